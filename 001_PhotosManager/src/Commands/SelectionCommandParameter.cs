@@ -1,0 +1,29 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using Photos.MediaCollection.Models;
+using WinRT;
+
+namespace PhotosManager.Commands
+{
+    public partial class SelectionCommandParameter : ObservableObject
+    {
+        /// <summary>
+        /// Observable so bindings can update the parameter in place between invocations; null means
+        /// the value is not known.
+        /// </summary>
+        [ObservableProperty]
+        private bool? shouldSelect;
+
+        [ObservableProperty]
+        private ulong? anchorKey;
+
+        [ObservableProperty]
+        private ulong? currentKey;
+
+        public SelectionCommandParameter(bool? shouldSelect, ulong? anchorKey, ulong? currentKey)
+        {
+            this.ShouldSelect = shouldSelect;
+            this.AnchorKey = anchorKey;
+            this.CurrentKey = currentKey;
+        }
+    }
+}

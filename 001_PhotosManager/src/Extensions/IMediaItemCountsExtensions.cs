@@ -1,0 +1,20 @@
+using PhotosCore;
+
+namespace PhotosManager.Extensions;
+
+/// <summary>
+/// Extension methods for IMediaItemCounts.
+/// </summary>
+public static class IMediaItemCountsExtensions
+{
+    /// <summary>
+    /// Whether the IMediaItemCounts has anything to actually show in the gallery experience given a type filter.
+    /// </summary>
+    public static bool IsEmpty(this IMediaItemCounts mediaItemCounts, TypeFilter typeFilter) => typeFilter switch
+    {
+        TypeFilter.Photos => mediaItemCounts.PhotoCount == 0,
+        TypeFilter.Videos => mediaItemCounts.VideoCount == 0,
+        TypeFilter.Total => mediaItemCounts.TotalCount == 0,
+        _ => mediaItemCounts.TotalCount == 0,
+    };
+}

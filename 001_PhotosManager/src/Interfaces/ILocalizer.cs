@@ -1,0 +1,10 @@
+namespace PhotosManager.Interfaces
+{
+    public interface ILocalizer
+    {
+        /// <summary>
+        /// Returns the string for a resource key.
+        /// </summary>
+        string Localize(string resourceKey);
+    }
+}

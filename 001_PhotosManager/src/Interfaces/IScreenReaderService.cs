@@ -1,0 +1,14 @@
+using System;
+
+namespace PhotosManager.Interfaces
+{
+    public interface IScreenReaderService
+    {
+        event EventHandler<string> SpeechTriggered;
+
+        /// <summary>
+        /// Raises SpeechTriggered for a view to announce.
+        /// </summary>
+        void TriggerSpeech(string text);
+    }
+}

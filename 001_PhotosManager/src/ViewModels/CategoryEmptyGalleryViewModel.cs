@@ -1,0 +1,61 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using Lightbox;
+using PhotosManager.Extensions;
+using PhotosManager.Models;
+using PhotosManager.Utils;
+
+namespace PhotosManager.ViewModels
+{
+    public class CategoryEmptyGalleryViewModel : ObservableObject
+    {
+        public CategoryEmptyGalleryViewModel()
+        {
+        }
+
+        /// <summary>
+        /// Every getter returns an empty string when the parameter is not a
+        /// CategoryGalleryPageParameter, so the bound text stays blank rather than failing.
+        /// </summary>
+        public string GetNoPhotosHeader(object pageParameter)
+        {
+            if (pageParameter is not CategoryGalleryPageParameter context)
+            {
+                return string.Empty;
+            }
+
+            // MDMC.All picks the plural "Categories" resource keys; any other category uses the
+            // singular "Category" keys. The other three getters follow the same rule.
+            return (context.Category == MDMC.All) ? "CategoriesEmptyGalleryControl/NoPhotosHeader".Localized() : "CategoryEmptyGalleryControl/NoPhotosHeader".Localized();
+        }
+
+        public string GetNoPhotosText(object pageParameter)
+        {
+            if (pageParameter is not CategoryGalleryPageParameter context)
+            {
+                return string.Empty;
+            }
+
+            return context.Category == MDMC.All ? "CategoriesEmptyGalleryControl/NoPhotosText".Localized() : "CategoryEmptyGalleryControl/NoPhotosText".Localized();
+        }
+
+        public string GetNoVideosHeader(object pageParameter)
+        {
+            if (pageParameter is not CategoryGalleryPageParameter context)
+            {
+                return string.Empty;
+            }
+
+            return (context.Category == MDMC.All) ? "CategoriesEmptyGalleryControl/NoVideosHeader".Localized() : "CategoryEmptyGalleryControl/NoVideosHeader".Localized();
+        }
+
+        public string GetNoVideosText(object pageParameter)
+        {
+            if (pageParameter is not CategoryGalleryPageParameter context)
+            {
+                return string.Empty;
+            }
+
+            return context.Category == MDMC.All ? "CategoriesEmptyGalleryControl/NoVideosText".Localized() : "CategoryEmptyGalleryControl/NoVideosText".Localized();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Microsoft.UI.Xaml.Media.Animation;
+using PhotosManager.Interfaces;
+using Windows.System;
+
+namespace PhotosManager.ViewModels;
+
+public partial class EmptyPhotosOrVideosViewModel(IEmptyCollectionChecker emptyCollectionChecker) :
+    ObservableObject
+{
+    /// <summary>
+    /// Exposed so the view can bind to the checker directly; Subscribe and Unsubscribe only forward
+    /// to it, so calls should stay paired.
+    /// </summary>
+    public IEmptyCollectionChecker EmptyCollectionChecker { get; } = emptyCollectionChecker;
+
+    public void Subscribe()
+    {
+        EmptyCollectionChecker.Subscribe();
+    }
+
+    public void Unsubscribe()
+    {
+        EmptyCollectionChecker.Unsubscribe();
+    }
+}

@@ -1,0 +1,52 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using Photos.Models.Queries;
+using Photos.Telemetry;
+using Photos.Telemetry.Helpers;
+using Photos.Telemetry.SearchHelpers;
+using PhotosCore;
+using PhotosCore.Enums;
+using PhotosManager.Extensions;
+using PhotosManager.Interfaces;
+using System;
+
+namespace PhotosManager.ViewModels;
+
+public partial class LocationConsentViewModel : ViewModel
+{
+    public LocationConsentViewModel(IStore store, IUIState uiState, IApplicationSettings applicationSettings)
+        : base(store, uiState)
+    {
+        ApplicationSettings = applicationSettings;
+    }
+
+    public IApplicationSettings ApplicationSettings { get; private init; }
+
+    /// <summary>
+    /// These overrides only call the base and add nothing of their own.
+    /// </summary>
+    public override void Subscribe()
+    {
+        base.Subscribe();
+    }
+
+    public override void Unsubscribe()
+    {
+        base.Unsubscribe();
+    }
+
+    /// <summary>
+    /// Both choices mark the prompt as dismissed; they differ only in the consent value that is
+    /// stored.
+    /// </summary>
+    public void EnableGeolocationConsent()
+    {
+        ApplicationSettings.IsGeolocationConsentEnabled = true;
+        ApplicationSettings.IsSearchGeolocationConsentDismissed = true;
+    }
+
+    public void DenyGeolocationConsent()
+    {
+        ApplicationSettings.IsGeolocationConsentEnabled = false;
+        ApplicationSettings.IsSearchGeolocationConsentDismissed = true;
+    }
+}

@@ -1,0 +1,23 @@
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml;
+using OneDriveUI.OneDrive;
+
+namespace PhotosManager.Views.Controls
+{
+    
+    public sealed partial class AccountView : UserControl
+    {
+        /// <summary>
+        /// The registered name is OneDriveUserAccount, so bindings target that name even though the
+        /// field is called ItemProperty.
+        /// </summary>
+        public static readonly DependencyProperty ItemProperty =
+            DependencyProperty.Register(nameof(OneDriveUserAccount), typeof(IUserAccount), typeof(AccountView), new PropertyMetadata(null));
+        public IUserAccount OneDriveUserAccount { get { return (IUserAccount)GetValue(ItemProperty); } set { SetValue(ItemProperty, value); } }
+        
+        public AccountView()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.CompilerServices;
+using WinRT;
+#nullable enable
+namespace ABI.Lightbox
+{
+    /// <summary>
+    /// Exposes only the vtable pointer of the ABI interface.
+    /// </summary>
+    public static class IViewerFileCollectionListMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr => IViewerFileCollectionList.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,10 @@
+using Windows.Storage;
+
+namespace Lightbox
+{
+    internal interface IUnifiedEditorPage
+    {
+        // Functions
+        public void ClosePage(StorageFile activatedFileOverride);
+    }
+}

@@ -1,0 +1,165 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // The field '...' is never used
+#pragma warning disable 0436 // The type '...' in assembly '' conflicts with the imported type '...' in assembly ''
+#nullable enable
+
+#pragma warning disable CS0169
+#pragma warning disable CS0414
+#pragma warning disable CS0649
+#pragma warning disable IDE0008
+#pragma warning disable IDE1006
+#pragma warning disable IDE0059
+
+#pragma warning disable CA2020
+
+#pragma warning disable CS0105
+
+using ABI.WinRT.Interop;
+using ABI.WinRT.Interop;
+using global::System;
+using global::System.Runtime.CompilerServices;
+using global::System.Reflection;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Runtime.CompilerServices;
+using global::System.Diagnostics.CodeAnalysis;
+using ABI.Lightbox;
+using ABI.Microsoft.Windows.ApplicationModel.Resources;
+using ABI.Windows.Storage;
+using ABI.Windows.Storage.Pickers;
+using ABI.Microsoft.UI.Xaml;
+using ABI.System;
+using ABI.System;
+using ABI.Windows.Globalization.NumberFormatting;
+namespace Lightbox
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Lightbox")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.Lightbox.OpenFileLocationCommandParameter))]
+    [global::ABI.Lightbox.OpenFileLocationCommandParameterRcwFactory]
+    [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Lightbox.IOpenFileLocationCommandParameter))]
+    [global::Windows.UI.Xaml.Data.BindableAttribute]
+    public sealed partial class OpenFileLocationCommandParameter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
+        global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        /// <summary>
+        /// Falls back to the native object reference when _inner is not set, so identity checks
+        /// still have a pointer to compare.
+        /// </summary>
+        private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+
+        private WinRT.IObjectReference _objRef_global__Lightbox_IOpenFileLocationCommandParameter => _inner;
+
+        /// <summary>
+        /// The factory reference is cached, but only while it belongs to the current context; from
+        /// another context it is fetched again and replaces the cached one.
+        /// </summary>
+        private static WinRT.IObjectReference _objRef_global__Lightbox_IOpenFileLocationCommandParameterFactory => ___objRef_global__Lightbox_IOpenFileLocationCommandParameterFactory is { } _objRef && _objRef.IsInCurrentContext ? _objRef : (___objRef_global__Lightbox_IOpenFileLocationCommandParameterFactory = global::WinRT.ActivationFactory.Get("Lightbox.OpenFileLocationCommandParameter", ABI.Lightbox.IOpenFileLocationCommandParameterFactoryMethods.IID));
+
+        public OpenFileLocationCommandParameter(
+            global::Lightbox.ViewerMode viewerMode,
+            global::Lightbox.MediaItem mediaItem)
+        {
+            // The native factory builds the object from viewerMode and mediaItem and returns an
+            // owned pointer.
+            nint instancePtr = _IOpenFileLocationCommandParameterFactoryMethods.CreateInstance(_objRef_global__Lightbox_IOpenFileLocationCommandParameterFactory, viewerMode, mediaItem);
+            try
+            {
+                // The object reference takes its own reference on the interface, which is why the
+                // raw pointer can be released in finally.
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(instancePtr, global::ABI.Lightbox.IOpenFileLocationCommandParameterMethods.IID, false);
+            }
+            finally
+            {
+                // Releases the pointer from CreateInstance even when wrapping throws, so no
+                // reference leaks.
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(instancePtr);
+            }
+            // Registration comes after _inner is set, because ThisPtr reads _inner.
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        public static I As<I>()
+        {
+            // Gets the activation factory as any interface the caller names; it is looked up each
+            // call and not cached.
+            return global::WinRT.ActivationFactory.Get("Lightbox.OpenFileLocationCommandParameter").AsInterface<I>();
+        }
+        /// <summary>
+        /// Same context check as the factory reference: a reference from another context is
+        /// replaced.
+        /// </summary>
+        private static WinRT.IObjectReference _objRef_global__Lightbox_IOpenFileLocationCommandParameterStatics => ___objRef_global__Lightbox_IOpenFileLocationCommandParameterStatics is { } _objRef && _objRef.IsInCurrentContext ? _objRef : (___objRef_global__Lightbox_IOpenFileLocationCommandParameterStatics = global::WinRT.ActivationFactory.Get("Lightbox.OpenFileLocationCommandParameter", ABI.Lightbox.IOpenFileLocationCommandParameterStaticsMethods.IID));
+
+        /// <summary>
+        /// Builds the object through the statics interface rather than the constructor; the result
+        /// comes back already wrapped.
+        /// </summary>
+        public static global::Lightbox.OpenFileLocationCommandParameter Create(
+            global::Lightbox.ViewerMode viewerMode,
+            global::Lightbox.MediaItem mediaItem) => ABI.Lightbox.IOpenFileLocationCommandParameterStaticsMethods.Create(_objRef_global__Lightbox_IOpenFileLocationCommandParameterStatics, viewerMode, mediaItem);
+        /// <summary>
+        /// A zero pointer maps to null instead of a wrapper.
+        /// </summary>
+        public static global::Lightbox.OpenFileLocationCommandParameter FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Lightbox.OpenFileLocationCommandParameter>.FromAbi(thisPtr);
+
+        internal OpenFileLocationCommandParameter(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Lightbox.IOpenFileLocationCommandParameterMethods.IID);
+
+        /// <summary>
+        /// Equality is identity of the native pointer, so two wrappers over one native object
+        /// compare equal, and null equals null.
+        /// </summary>
+        public static bool operator ==(OpenFileLocationCommandParameter x, OpenFileLocationCommandParameter y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(OpenFileLocationCommandParameter x, OpenFileLocationCommandParameter y) => !(x == y);
+        public bool Equals(OpenFileLocationCommandParameter? other) => this == other;
+        public override bool Equals(object? obj) => obj is OpenFileLocationCommandParameter other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        /// <summary>
+        /// Publishes one dictionary across threads; a thread that loses the race reads the winner
+        /// back.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public global::Lightbox.ViewerMode ViewerMode()
+        {
+            // Each call reads the value from the native object.
+            return ABI.Lightbox.IOpenFileLocationCommandParameterMethods.ViewerMode(_objRef_global__Lightbox_IOpenFileLocationCommandParameter);
+        }
+
+        public global::Lightbox.MediaItem MediaItem()
+        {
+            return ABI.Lightbox.IOpenFileLocationCommandParameterMethods.MediaItem(_objRef_global__Lightbox_IOpenFileLocationCommandParameter);
+        }
+
+        private bool IsOverridableInterface(in global::System.Guid iid)
+        {
+            return false;
+        }
+
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // IInspectable is left to the default runtime handling, and no IID is overridable.
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // A non-negative HRESULT from the native query means ppv holds the interface.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+namespace PhotosCore.Search.Suggestion
+{
+    // Managed wrapper for a native date suggestion; its shared members go through the
+    // SearchSuggestion interface rather than IDate.
+    [global::WinRT.WindowsRuntimeTypeAttribute("PhotosCore")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.PhotosCore.Search.Suggestion.Date))]
+    [global::ABI.PhotosCore.Search.Suggestion.DateRcwFactory]
+    [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::PhotosCore.Search.Suggestion.IDate))]
+#pragma warning disable CSWINRT3001
+    public sealed partial class Date : global::PhotosCore.Search.SearchSuggestion, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
+    {
+        private global::System.IntPtr ThisPtr
+        {
+            get
+            {
+                // _inner and NativeObject are the same reference, so either path gives the same
+                // pointer.
+                if (_inner is not null) { return _inner.ThisPtr; }
+                return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+            }
+        }
+        private global::WinRT.IObjectReference _objRef_global__PhotosCore_Search_Suggestion_IDate => _inner;
+        /// <summary>
+        /// Lazily queries SearchSuggestion once; when threads race, CompareExchange keeps the first
+        /// stored reference.
+        /// </summary>
+        private global::WinRT.IObjectReference Make___objRef_global__PhotosCore_Search_SearchSuggestion()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__PhotosCore_Search_SearchSuggestion, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.PhotosCore.Search.SearchSuggestionMethods.IID), null);
+            return ___objRef_global__PhotosCore_Search_SearchSuggestion;
+        }
+        private global::WinRT.IObjectReference _objRef_global__PhotosCore_Search_SearchSuggestion => ___objRef_global__PhotosCore_Search_SearchSuggestion ?? Make___objRef_global__PhotosCore_Search_SearchSuggestion();
+        /// <summary>
+        /// A zero pointer yields null instead of a wrapper.
+        /// </summary>
+        public static global::PhotosCore.Search.Suggestion.Date FromAbi(nint thisPtr) => thisPtr == default ? default : global::WinRT.MarshalInspectable<global::PhotosCore.Search.Suggestion.Date>.FromAbi(thisPtr);
+        /// <summary>
+        /// Throws from As if the object lacks the IDate interface.
+        /// </summary>
+        internal Date(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.PhotosCore.Search.Suggestion.IDateMethods.IID);
+        }
+        /// <summary>
+        /// Compares native pointers, so equality means the same native object; both null counts as
+        /// equal.
+        /// </summary>
+        public static bool operator ==(Date x, Date y) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(Date x, Date y) => !(x == y);
+        public bool Equals(global::PhotosCore.Search.Suggestion.Date other) => this == other;
+        public override bool Equals(object obj) => obj is Date that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        /// <summary>
+        /// Serialization is done natively; this wrapper adds no formatting.
+        /// </summary>
+        public string Serialize()
+        {
+            return global::ABI.PhotosCore.Search.SearchSuggestionMethods.Serialize(_objRef_global__PhotosCore_Search_SearchSuggestion);
+        }
+        public string SearchString => global::ABI.PhotosCore.Search.SearchSuggestionMethods.get_SearchString(_objRef_global__PhotosCore_Search_SearchSuggestion);
+        public global::PhotosCore.Search.ViewType ViewType => global::ABI.PhotosCore.Search.SearchSuggestionMethods.get_ViewType(_objRef_global__PhotosCore_Search_SearchSuggestion);
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false;
+        }
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            // IInspectable is left to the runtime; other IIDs go to the native object and return
+            // NotHandled with ppv zero when unsupported.
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid) { return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled; }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0) { return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled; }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+#pragma warning restore CSWINRT3001
+}
