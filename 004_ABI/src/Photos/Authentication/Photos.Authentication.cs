@@ -159,6 +159,11 @@ namespace Photos.Authentication
         /// identity checks still work on wrappers that were built without it.
         /// </summary>
         private global::System.IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Authentication_IAuthenticationProviderFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Authentication_IAuthenticationProviderStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::WinRT.IObjectReference _objRef_global__Photos_Authentication_IAuthenticationProvider => _inner;
 
         private static global::WinRT.IObjectReference _objRef_global__Photos_Authentication_IAuthenticationProviderFactory
@@ -182,7 +187,7 @@ namespace Photos.Authentication
         /// </summary>
         public AuthenticationProvider(global::Windows.Storage.ApplicationData ApplicationData, bool isEntraIDEnabled)
         {
-            var ____objRef = _IAuthenticationProviderFactoryMethods.CreateInstance(_objRef_global__Photos_Authentication_IAuthenticationProviderFactory, ApplicationData, isEntraIDEnabled);
+            var ____objRef = global::ABI.Photos.Authentication.IAuthenticationProviderFactoryMethods.CreateInstance(_objRef_global__Photos_Authentication_IAuthenticationProviderFactory, ApplicationData, isEntraIDEnabled);
             try
             {
                 // The wrapper takes its own reference on the interface, so the temporary reference
@@ -408,6 +413,10 @@ namespace Photos.Authentication
     public sealed partial class AuthenticationResponse : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private global::System.IntPtr ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Authentication_IAuthenticationResponseFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::WinRT.IObjectReference _objRef_global__Photos_Authentication_IAuthenticationResponse => _inner;
 
         private static global::WinRT.IObjectReference _objRef_global__Photos_Authentication_IAuthenticationResponseFactory
@@ -429,7 +438,7 @@ namespace Photos.Authentication
         /// </summary>
         public AuthenticationResponse(string accessToken, string idToken, string expiresIn)
         {
-            var ____objRef = _IAuthenticationResponseFactoryMethods.CreateInstance(_objRef_global__Photos_Authentication_IAuthenticationResponseFactory, accessToken, idToken, expiresIn);
+            var ____objRef = global::ABI.Photos.Authentication.IAuthenticationResponseFactoryMethods.CreateInstance(_objRef_global__Photos_Authentication_IAuthenticationResponseFactory, accessToken, idToken, expiresIn);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(____objRef, global::ABI.Photos.Authentication.IAuthenticationResponseMethods.IID, false);

@@ -28,6 +28,10 @@ namespace Photos.Authentication
                 return ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
             }
         }
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference? ___objRef_global__Photos_Authentication_IUserDataFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
         private global::WinRT.IObjectReference _objRef_global__Photos_Authentication_IUserData => _inner;
         private static global::WinRT.IObjectReference _objRef_global__Photos_Authentication_IUserDataFactory
         {
@@ -45,7 +49,7 @@ namespace Photos.Authentication
         }
         public UserData(string firstName, string lastName, string email, string userId)
         {
-            var __params = _IUserDataFactoryMethods.CreateInstance(_objRef_global__Photos_Authentication_IUserDataFactory, firstName, lastName, email, userId);
+            var __params = global::ABI.Photos.Authentication.IUserDataFactoryMethods.CreateInstance(_objRef_global__Photos_Authentication_IUserDataFactory, firstName, lastName, email, userId);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__params, global::ABI.Photos.Authentication.IUserDataMethods.IID, false);

@@ -15,6 +15,10 @@ namespace Photos.Windowing
     public sealed partial class WindowServiceProjected : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private global::WinRT.IObjectReference _objRef_global__Photos_Windowing_IWindowServiceProjected => _inner;
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Windowing_IWindowServiceProjectedStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         public static I As<I>() => WinRT.ActivationFactory.Get("Photos.Windowing.WindowServiceProjected").AsInterface<I>();
 
         private static global::WinRT.IObjectReference _objRef_global__Photos_Windowing_IWindowServiceProjectedStatics
@@ -192,8 +196,6 @@ namespace ABI.Photos.Windowing
 
     using global::Microsoft.UI.Windowing;
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [Guid("8166205C-39D9-5745-9336-B792C9CBAF0E")]
     public static partial class CloseRequestedEventHandler
     {
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider

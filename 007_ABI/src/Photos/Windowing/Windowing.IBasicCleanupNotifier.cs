@@ -18,6 +18,9 @@ namespace Photos.Windowing
         private global::WinRT.IObjectReference _inner;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Photos_Windowing_IBasicCleanupNotifier => _inner;
+        private global::WinRT.IObjectReference ___objRef_global__Photos_Windowing_ICleanupNotifier;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Queries the native object for the notifier interface on first use only. CompareExchange
         /// lets racing threads both query, but only the first result is stored and every caller

@@ -14,6 +14,9 @@ namespace Photos.Windowing
         private global::WinRT.IObjectReference _inner;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Photos_Windowing_ICleanupMonitor => _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Windowing_CleanupMonitor;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// The activation factory is cached statically but reused only while it belongs to the
         /// current COM context; from any other context a fresh factory is fetched and overwrites

@@ -14,6 +14,9 @@ namespace Photos.Windowing
         private global::WinRT.IObjectReference _inner;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Photos_Windowing_ICoreApplicationView => _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Windowing_CoreApplicationView;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// The factory cache is per process but valid only inside the COM context it was obtained
         /// in; a call from another context replaces it.

@@ -6,8 +6,7 @@ namespace ABI.Photos.Authentication
 
     /// <summary>
     /// Marshalling helpers for AuthenticationProvider. Every path runs through the
-    /// IAuthenticationProviderMethods IID with isAggregation set, so managed subclasses present the
-    /// same interface to native code.
+    /// IAuthenticationProviderMethods IID.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AuthenticationProvider
@@ -16,12 +15,12 @@ namespace ABI.Photos.Authentication
         /// A null provider gives a null reference rather than a marshaler. Callers passing the
         /// result on must handle null.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Authentication.AuthenticationProvider obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Photos.Authentication.AuthenticationProvider>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Photos.Authentication.IAuthenticationProviderMethods.IID, isAggregation: true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Authentication.AuthenticationProvider obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Photos.Authentication.AuthenticationProvider>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Photos.Authentication.IAuthenticationProviderMethods.IID) : null;
         /// <summary>
         /// There is no null check here, unlike CreateMarshaler. FromManaged screens out null before
         /// calling this.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Authentication.AuthenticationProvider obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Photos.Authentication.IAuthenticationProviderMethods.IID, isAggregation: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Authentication.AuthenticationProvider obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Photos.Authentication.IAuthenticationProviderMethods.IID);
         /// <summary>
         /// A null reference maps to a zero pointer, so a missing provider crosses to native code as
         /// null.

@@ -6,8 +6,7 @@ namespace ABI.Photos.Authentication
 
     /// <summary>
     /// Marshalling helpers for AuthenticationResponse. Every path uses the
-    /// IAuthenticationResponseMethods IID with isAggregation set, so derived managed types marshal
-    /// through the same interface.
+    /// IAuthenticationResponseMethods IID.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AuthenticationResponse
@@ -16,12 +15,12 @@ namespace ABI.Photos.Authentication
         /// A null response yields a null reference and no marshaler. Code that uses the result must
         /// allow for null.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Authentication.AuthenticationResponse obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Photos.Authentication.AuthenticationResponse>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Photos.Authentication.IAuthenticationResponseMethods.IID, isAggregation: true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Authentication.AuthenticationResponse obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Photos.Authentication.AuthenticationResponse>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Photos.Authentication.IAuthenticationResponseMethods.IID) : null;
         /// <summary>
         /// This method has no null guard of its own. FromManaged checks for null before it gets
         /// here.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Authentication.AuthenticationResponse obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Photos.Authentication.IAuthenticationResponseMethods.IID, isAggregation: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Authentication.AuthenticationResponse obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Photos.Authentication.IAuthenticationResponseMethods.IID);
         /// <summary>
         /// A null reference becomes a zero pointer, which native code receives as null.
         /// </summary>

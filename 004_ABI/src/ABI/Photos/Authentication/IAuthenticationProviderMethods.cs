@@ -11,7 +11,7 @@ namespace ABI.Photos.Authentication
     /// Per-object event sources for the provider's four change events. Each native event is wired
     /// once per managed wrapper, however many handlers subscribe.
     /// </summary>
-    static class IAuthenticationProviderMethods
+    static partial class IAuthenticationProviderMethods
     {
         /// <summary>
         /// This stays null until the first subscription. It is volatile so a table published by one

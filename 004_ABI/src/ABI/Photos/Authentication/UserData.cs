@@ -5,7 +5,7 @@ namespace ABI.Photos.Authentication
     using global::WinRT;
 
     /// <summary>
-    /// Marshalling helpers for UserData, using the IUserDataMethods IID with isAggregation set.
+    /// Marshalling helpers for UserData, using the IUserDataMethods IID.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct UserData
@@ -13,11 +13,11 @@ namespace ABI.Photos.Authentication
         /// <summary>
         /// Null input returns a null reference and creates no marshaler.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Authentication.UserData obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Photos.Authentication.UserData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Photos.Authentication.IUserDataMethods.IID, isAggregation: true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Authentication.UserData obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::Photos.Authentication.UserData>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Photos.Authentication.IUserDataMethods.IID) : null;
         /// <summary>
         /// There is no null check here. FromManaged does that filtering first.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Authentication.UserData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Photos.Authentication.IUserDataMethods.IID, isAggregation: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Authentication.UserData obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Photos.Authentication.IUserDataMethods.IID);
         /// <summary>
         /// A missing reference is passed to native code as a zero pointer.
         /// </summary>

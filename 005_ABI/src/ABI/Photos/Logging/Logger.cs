@@ -13,7 +13,7 @@ namespace ABI.Photos.Logging
         /// result before calling GetAbi or DisposeMarshaler.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Logging.Logger obj) =>
-            obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Logging.Logger>.CreateMarshaler(obj, global::ABI.Photos.Logging.ILoggerMethods.IID) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Logging.Logger>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Photos.Logging.ILoggerMethods.IID) : null;
         /// <summary>
         /// Unlike CreateMarshaler there is no null check here; null handling is left to
         /// MarshalInspectable.

@@ -88,7 +88,7 @@ namespace ABI.Photos.Windowing
     /// <summary>
     /// Helpers for the CleanupCompleted event on native notifier objects.
     /// </summary>
-    public static class ICleanupNotifierMethods
+    public static partial class ICleanupNotifierMethods
     {
         // Cache of event tables per object instance.
         // Stored in a ConditionalWeakTable so entries are removed when the instance is GC'ed.
