@@ -1,6 +1,5 @@
 using Microsoft.Graph.Beta;
 using Microsoft.Graph.Beta.Models;
-using Microsoft.Graph.Beta.Drives.Item.Search;
 using Microsoft.Kiota.Abstractions;
 using Microsoft.Kiota.Abstractions.Extensions;
 using Microsoft.Kiota.Abstractions.Serialization;
@@ -207,7 +206,7 @@ namespace OneDrive
             {
                 return new Dictionary<string, Action<IParseNode>>(base.GetFieldDeserializers())
                 {
-                    { "value", n => { Value = n.GetCollectionOfObjectValues<RecommendationDriveItem>(RecommendationDriveItem.CreateFromDiscriminatorValue)?.ToList() ?? []; } },
+                    ["value"] = n => { Value = n.GetCollectionOfObjectValues<RecommendationDriveItem>(RecommendationDriveItem.CreateFromDiscriminatorValue)?.ToList() ?? []; },
                 };
             }
             /// <summary>
@@ -226,7 +225,7 @@ namespace OneDrive
         /// <summary>
         /// The result itself may be null, separate from a failed result.
         /// </summary>
-        Task<IResult<List<DriveItem>>?> GetRecommendedItems(Item rec);
+        Task<IResult<List<DriveItem>>?> GetRecommendedItems(RecommendationDriveItem rec);
     }
     /// <summary>
     /// Also acts as the Kiota authentication provider, so the same object signs Graph requests and

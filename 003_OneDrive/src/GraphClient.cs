@@ -273,8 +273,8 @@ namespace OneDrive
                     }
                 }, cancelToken);
 
-                // A missing Value gives PageResult a null list rather than an empty one.
-                return new PageResult(Common.Result.Success(), results?.Value?.Select(v => new ResultItem(v)).ToList(), Client.RequestAdapter);
+                // PageResult keeps the page itself, so its next link can be followed.
+                return new PageResult(Common.Result.Success(), results, Client.RequestAdapter);
             }
             catch (Exception ex)
             {
@@ -346,10 +346,8 @@ namespace OneDrive
                     // only to reuse its method and defaults; the URI is replaced right after.
                     var urlBuilder = new UriBuilder(string.Format(RecommendedItemsConsumerTemplate, Client.RequestAdapter.BaseUrl));
                     var query = System.Web.HttpUtility.ParseQueryString(urlBuilder.Query);
-                    // The key is encoded here because the query collection is built by hand;
-                    // "$expand" encodes to "%24expand", so the server receives the expand option
-                    // in escaped form.
-                    query[System.Web.HttpUtility.UrlEncode(RestPathFragment.expand)] = RestPathFragment.thumbnails;
+                    // The query collection encodes its keys itself when written back to the URI.
+                    query[RestPathFragment.expand] = RestPathFragment.thumbnails;
                     // targetDate uses the culture's sortable pattern, giving local time without an
                     // offset, for example 2024-03-05T14:07:09 for five past two on that day.
                     query["targetDate"] = DateTimeOffset.Now.LocalDateTime.ToString(format);
@@ -386,7 +384,7 @@ namespace OneDrive
             }
         }
 
-        public async Task<Common.IResult<List<DriveItem>>> GetRecommendedItems(Item rec)
+        public async Task<Common.IResult<List<DriveItem>>> GetRecommendedItems(IRecommendationRequests.RecommendationDriveItem rec)
         {
             try
             {

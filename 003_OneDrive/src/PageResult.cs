@@ -2,8 +2,8 @@ using OneDrive.Common;
 using Microsoft.Kiota.Abstractions;
 using Microsoft.Graph.Beta.Models;
 using Microsoft.Graph.Beta.Drives.Item.Items.Item.SearchWithQ;
-using IGraphClient;
-using SearchItemsPage = IGraphClient.ISearchItemsPage;
+using static OneDrive.IGraphClient;
+using SearchItemsPage = OneDrive.IGraphClient.ISearchItemsPage;
 
 namespace OneDrive;
 // limit usage of this type to only internal code. don't expose paged tokens / pools of memory used and recycled by graph client

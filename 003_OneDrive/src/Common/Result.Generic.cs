@@ -1,6 +1,6 @@
 using System.Diagnostics;
 using System.Net;
-using SearchItemsPage = IGraphClient.ISearchItemsPage;
+using SearchItemsPage = OneDrive.IGraphClient.ISearchItemsPage;
 
 namespace OneDrive.Common;
 
@@ -27,13 +27,13 @@ public class Result<T> : Result, IResult<T>
     /// <summary>
     /// Same exception handling as the non-generic version, but ResultVal stays at default(T).
     /// </summary>
-    public static new IResult<T> Failure<E>(E except) where E : Exception
+    public static new IResult<T> Failure<E>(E failure) where E : Exception
     {
-        Trace.WriteLine($"[DEBUG -> Exception converted to {nameof(Result)}.Failure] {except}");
+        Trace.WriteLine($"[DEBUG -> Exception converted to {nameof(Result)}.Failure] {failure}");
 
         return new Result<T>(StatusCode.Failure,
-                                            except.Message,
-                                            (except as Microsoft.Graph.ServiceException)?.ResponseStatusCode is int i 
+                                            failure.Message,
+                                            (failure as Microsoft.Graph.ServiceException)?.ResponseStatusCode is int i 
                                             ? (HttpStatusCode)i 
                                             : null);
     }

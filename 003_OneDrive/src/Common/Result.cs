@@ -32,13 +32,13 @@ public class Result : ResultBase
     /// the exception is a Graph ServiceException with a response code; other exceptions leave
     /// GraphHttpErrorCode null.
     /// </summary>
-    public static IResult Failure<E>(E except) where E : Exception
+    public static IResult Failure<E>(E failure) where E : Exception
     {
-        Trace.WriteLine($"[DEBUG -> Exception converted to {nameof(Result)}.Failure] {except}");
+        Trace.WriteLine($"[DEBUG -> Exception converted to {nameof(Result)}.Failure] {failure}");
 
         return new Result(StatusCode.Failure,
-                                   except.Message,
-                                   (except as Microsoft.Graph.ServiceException)?.ResponseStatusCode is int i
+                                   failure.Message,
+                                   (failure as Microsoft.Graph.ServiceException)?.ResponseStatusCode is int i
                                    ? (HttpStatusCode)i
                                    : null);
     }

@@ -3,7 +3,7 @@ using System.Text.Json;
 using Microsoft.Graph.Beta.Models;
 using OneDrive.Common;
 using Beta = Microsoft.Graph.Beta;
-using SearchItemsPage = IGraphClient.ISearchItemsPage;
+using SearchItemsPage = OneDrive.IGraphClient.ISearchItemsPage;
 
 
 namespace OneDrive.Models;

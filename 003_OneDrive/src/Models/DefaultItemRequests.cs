@@ -1,6 +1,6 @@
 using Microsoft.Graph.Beta.Models;
 using OneDrive.Common;
-using IGraphClient;
+using static OneDrive.IGraphClient;
 using OneDrive;
 
 namespace OneDrive.Models;

@@ -19,7 +19,7 @@ public struct DefaultRecommendationRequests : IRecommendationRequests
         return Result<IRecommendationRequests.RecommendationDriveItemCollectionResponse>.Failure("Calling object is null.");
     }
 
-    public async Task<IResult<List<DriveItem>>> GetRecommendedItems(Item rec)
+    public async Task<IResult<List<DriveItem>>> GetRecommendedItems(IRecommendationRequests.RecommendationDriveItem rec)
     {
         await Task.CompletedTask;
         return Result<List<DriveItem>>.Failure("Calling object is null.");
