@@ -15,6 +15,7 @@ using Photos.Experimentation;
 using static OneDrive.IAccountRequests;
 using static OneDrive.IItemRequests;
 using AuthenticationProvider = Photos.Authentication.AuthenticationProvider;
+using Album = OneDriveUI.Models.Album;
 
 namespace OneDriveUI.OneDrive;
 

@@ -36,7 +36,9 @@ public enum StatusCode
 
     // Failure conditions
     Failure,
-    Exception
+    Exception,
+    GenericError,
+    NonInteractiveUserInteractionRequired
 }
 #region Results returning T
 /// <summary>

@@ -142,6 +142,8 @@ namespace Photos.Authentication
         Loading = 0,
         SignedOut = 1,
         SignedIn = 2,
+        // Value not in the sources: C# default numbering
+        RequiresAttention = 3,
     }
 }
 namespace Photos.Authentication
