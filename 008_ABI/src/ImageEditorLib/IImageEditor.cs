@@ -39,7 +39,7 @@ namespace ImageEditorLib
     [global::WinRT.WindowsRuntimeType("ImageEditorLib")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.ImageEditorLib.EditorSaveEventHandler))]
     [global::WinRT.WinRTExposedType(typeof(global::ABI.ImageEditorLib.EditorSaveEventHandlerWinRTTypeDetails))]
-    public delegate void EditorSaveEventHandler(global::System.Object sender, global::System.Int32 ExportType, global::ImageEditorLib.IImageReader imageReader, global::System.Boolean hasTransparencyBeenAdded, global::System.Boolean requiresProvenance);
+    public delegate void EditorSaveEventHandler(global::System.Object sender, global::ImageEditorLib.EditorExportFileType ExportType, global::ImageEditorLib.IImageReader imageReader, global::System.Boolean hasTransparencyBeenAdded, global::System.Boolean requiresProvenance);
 }
 
 namespace ImageEditorLib

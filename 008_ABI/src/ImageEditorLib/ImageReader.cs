@@ -12,6 +12,10 @@ namespace ImageEditorLib
     [global::WinRT.ProjectedRuntimeClass(typeof(IImageReader2))]
     public sealed partial class ImageReader : IImageReader, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__ImageEditorLib_IImageReader;
         /// <summary>
         /// Equality, hashing and the ABI pointer all read from _inner, which holds IImageReader2
         /// rather than IImageReader.

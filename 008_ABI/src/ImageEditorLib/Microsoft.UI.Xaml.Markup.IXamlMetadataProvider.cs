@@ -14,6 +14,10 @@ namespace ImageEditorLib
     [global::ABI.ImageEditorLib.XamlMetaDataProviderRcwFactory]
     public sealed unsafe partial class XamlMetaDataProvider : global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__ImageEditorLib_XamlMetaDataProvider;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Prefers the inner reference; when it is null, falls back to the native object that the
         /// IWinRTObject interface reports, so equality and hashing still work for instances built

@@ -15,6 +15,11 @@ namespace ImageLib
         global::WinRT.IWinRTObject,
         global::Photos.Utils.IEditorImageSource
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__ImageLib_D2DImage;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Photos_Utils_IEditorImageSource;
         /// <summary>
         /// Uses _inner when it is set, otherwise the native object's pointer.
         /// </summary>

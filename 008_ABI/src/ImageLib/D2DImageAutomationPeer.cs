@@ -92,6 +92,27 @@ namespace ImageLib
 
             return CustomQueryInterfaceResult.NotHandled;
         }
+
+        private static class _ID2DImageAutomationPeerFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::ImageLib.D2DImageControl owner)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __owner = default;
+                nint __retval = default;
+                try
+                {
+                    __owner = global::ABI.ImageLib.D2DImageControl.CreateMarshaler2(owner);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__owner), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__owner);
+                }
+            }
+        }
     }
 }
 #pragma warning restore 0108

@@ -105,6 +105,11 @@ namespace ImageLib
             get;
             set;
         }
+        public global::ImageLib.D2DImage Source
+        {
+            get;
+            set;
+        }
 
         event global::System.EventHandler<global::Windows.Storage.FileProperties.PhotoOrientation> OrientationChanged;
 

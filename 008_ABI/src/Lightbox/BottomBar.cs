@@ -61,49 +61,49 @@ namespace Lightbox
             set => global::ABI.Lightbox.IBottomBarMethods.set_CanStepZoomOut(_objRef_Lightbox_IBottomBar, value);
         }
 
-        public global::Photos.Controls.Lightbox.Commands.IAsyncCommand CommandBingVisualSearch
+        public global::Lightbox.IAsyncCommand CommandBingVisualSearch
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_CommandBingVisualSearch(_objRef_Lightbox_IBottomBar);
             set => global::ABI.Lightbox.IBottomBarMethods.set_CommandBingVisualSearch(_objRef_Lightbox_IBottomBar, value);
         }
 
-        public global::Photos.Controls.Lightbox.Commands.IAsyncCommand CommandCopilotSearch
+        public global::Lightbox.IAsyncCommand CommandCopilotSearch
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_CommandCopilotSearch(_objRef_Lightbox_IBottomBar);
             set => global::ABI.Lightbox.IBottomBarMethods.set_CommandCopilotSearch(_objRef_Lightbox_IBottomBar, value);
         }
 
-        public global::Photos.Controls.Lightbox.Commands.IAsyncCommand CommandInfoPane
+        public global::Lightbox.IAsyncCommand CommandInfoPane
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_CommandInfoPane(_objRef_Lightbox_IBottomBar);
             set => global::ABI.Lightbox.IBottomBarMethods.set_CommandInfoPane(_objRef_Lightbox_IBottomBar, value);
         }
 
-        public global::Photos.Controls.Lightbox.Commands.IAsyncCommand CommandToggleFavourite
+        public global::Lightbox.IAsyncCommand CommandToggleFavourite
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_CommandToggleFavourite(_objRef_Lightbox_IBottomBar);
             set => global::ABI.Lightbox.IBottomBarMethods.set_CommandToggleFavourite(_objRef_Lightbox_IBottomBar, value);
         }
 
-        public global::Photos.Controls.Lightbox.Commands.IAsyncCommand CommandZoomActualSize
+        public global::Lightbox.IAsyncCommand CommandZoomActualSize
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_CommandZoomActualSize(_objRef_Lightbox_IBottomBar);
             set => global::ABI.Lightbox.IBottomBarMethods.set_CommandZoomActualSize(_objRef_Lightbox_IBottomBar, value);
         }
 
-        public global::Photos.Controls.Lightbox.Commands.IAsyncCommand CommandZoomFitView
+        public global::Lightbox.IAsyncCommand CommandZoomFitView
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_CommandZoomFitView(_objRef_Lightbox_IBottomBar);
             set => global::ABI.Lightbox.IBottomBarMethods.set_CommandZoomFitView(_objRef_Lightbox_IBottomBar, value);
         }
 
-        public global::Photos.Controls.Lightbox.Commands.IAsyncCommand CommandZoomIn
+        public global::Lightbox.IAsyncCommand CommandZoomIn
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_CommandZoomIn(_objRef_Lightbox_IBottomBar);
             set => global::ABI.Lightbox.IBottomBarMethods.set_CommandZoomIn(_objRef_Lightbox_IBottomBar, value);
         }
 
-        public global::Photos.Controls.Lightbox.Commands.IAsyncCommand CommandZoomOut
+        public global::Lightbox.IAsyncCommand CommandZoomOut
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_CommandZoomOut(_objRef_Lightbox_IBottomBar);
             set => global::ABI.Lightbox.IBottomBarMethods.set_CommandZoomOut(_objRef_Lightbox_IBottomBar, value);
@@ -113,12 +113,12 @@ namespace Lightbox
         /// The view-model properties from here on have getters only. The native control owns these
         /// objects and callers cannot replace them.
         /// </summary>
-        public global::Photos.Controls.Lightbox.Filmstrip.FilmstripViewModel FilmstripViewModel
+        public global::Lightbox.FilmstripViewModel FilmstripViewModel
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_FilmstripViewModel(_objRef_Lightbox_IBottomBar);
         }
 
-        public global::Photos.Controls.Lightbox.FullScreen.FullScreenViewModel FullScreenViewModel
+        public global::Lightbox.FullScreenViewModel FullScreenViewModel
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_FullScreenViewModel(_objRef_Lightbox_IBottomBar);
         }
@@ -147,17 +147,17 @@ namespace Lightbox
             set => global::ABI.Lightbox.IBottomBarMethods.set_IsZoomPercentageAvailable(_objRef_Lightbox_IBottomBar, value);
         }
 
-        public global::Photos.Controls.Lightbox.Monitoring.NetworkMonitorViewModel NetworkMonitorViewModel
+        public global::Lightbox.NetworkMonitorViewModel NetworkMonitorViewModel
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_NetworkMonitorViewModel(_objRef_Lightbox_IBottomBar);
         }
 
-        public global::Photos.Controls.Lightbox.Ocr.OcrViewModel OcrViewModel
+        public global::Lightbox.OcrViewModel OcrViewModel
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_OcrViewModel(_objRef_Lightbox_IBottomBar);
         }
 
-        public global::Photos.Controls.ViewModels.BottomBarViewModel ViewModel
+        public global::Lightbox.BottomBarViewModel ViewModel
         {
             get => global::ABI.Lightbox.IBottomBarMethods.get_ViewModel(_objRef_Lightbox_IBottomBar);
         }

@@ -185,7 +185,7 @@ namespace Lightbox
             get => global::ABI.Lightbox.ICenterCenteredPanelMethods.get_RightPadding(_objRef_global__Lightbox_ICenterCenteredPanel);
             set => global::ABI.Lightbox.ICenterCenteredPanelMethods.set_RightPadding(_objRef_global__Lightbox_ICenterCenteredPanel, value);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
         /// <summary>
         /// Decides which interface requests the native object answers directly.
         /// </summary>
@@ -194,7 +194,7 @@ namespace Lightbox
             ppv = global::System.IntPtr.Zero;
             // IInspectable and overridable interfaces return NotHandled so that the default lookup
             // answers them. This keeps overrides on the managed side reachable.
-            if ((this as global::Microsoft.UI.Xaml.DependencyObject).IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

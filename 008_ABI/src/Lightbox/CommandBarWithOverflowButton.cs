@@ -86,14 +86,14 @@ namespace Lightbox
                 return global::ABI.Lightbox.ICommandBarWithOverflowButtonMethods.get_OverflowMenuButton(_objRef_global__Lightbox_ICommandBarWithOverflowButton);
             }
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = global::System.IntPtr.Zero;
             // IInspectable and overridable interfaces return NotHandled so the default lookup and
             // overrides apply. Other interfaces are queried on the native object, and a failure
             // leaves ppv zero.
-            if ((this as global::Microsoft.UI.Xaml.DependencyObject).IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

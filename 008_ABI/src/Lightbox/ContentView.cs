@@ -136,14 +136,14 @@ namespace Lightbox
                 return global::ABI.Lightbox.IContentViewMethods.get_ViewModel(_objRef_global__Lightbox_IContentView);
             }
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = global::System.IntPtr.Zero;
             // IInspectable and overridable interfaces fall to the default lookup. Others,
             // including the input handler provider interface, are answered by the native object,
             // and a failure leaves ppv zero.
-            if ((this as global::Microsoft.UI.Xaml.DependencyObject).IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -273,7 +273,7 @@ namespace Lightbox
         {
             get => global::ABI.Lightbox.IContentViewModelMethods.get_AppBarCommandParameter(_objRef_global__Lightbox_IContentViewModel);
         }
-        public global::Photos.Authentication.IAppState AppState
+        public global::Lightbox.IAppState AppState
         {
             get => global::ABI.Lightbox.IContentViewModelMethods.get_AppState(_objRef_global__Lightbox_IContentViewModel);
         }

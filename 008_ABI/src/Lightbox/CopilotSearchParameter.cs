@@ -33,7 +33,7 @@ public sealed class CopilotSearchParameter : global::System.Runtime.InteropServi
     /// reading a stale reference.
     /// </summary>
     private static global::WinRT.IObjectReference _objRef_global__Lightbox_ICopilotSearchParameterStatics => ___objRef_global__Lightbox_ICopilotSearchParameterStatics is {} ret && ret.IsInCurrentContext ? ret : (___objRef_global__Lightbox_ICopilotSearchParameterStatics = global::WinRT.ActivationFactory.Get("Lightbox.CopilotSearchParameter", global::ABI.Lightbox.ICopilotSearchParameterStaticsMethods.IID));
-    public static global::Lightbox.CopilotSearchParameter Create(global::MediaItem mediaItem)
+    public static global::Lightbox.CopilotSearchParameter Create(global::Lightbox.MediaItem mediaItem)
     {
         return global::ABI.Lightbox.ICopilotSearchParameterStaticsMethods.Create(_objRef_global__Lightbox_ICopilotSearchParameterStatics, mediaItem);
     }
@@ -82,7 +82,7 @@ public sealed class CopilotSearchParameter : global::System.Runtime.InteropServi
     }
     global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 #nullable disable
-    public global::MediaItem MediaItem => global::ABI.Lightbox.ICopilotSearchParameterMethods.get_MediaItem(_objRef_global__Lightbox_ICopilotSearchParameter);
+    public global::Lightbox.MediaItem MediaItem => global::ABI.Lightbox.ICopilotSearchParameterMethods.get_MediaItem(_objRef_global__Lightbox_ICopilotSearchParameter);
     private bool IsOverridableInterface(in global::System.Guid iid)
     {
         return false;

@@ -19,7 +19,7 @@ public sealed partial class CopyCommandParameter : global::System.Runtime.Intero
     /// factory again and replaces the cached one.
     /// </summary>
     private static global::WinRT.IObjectReference _objRef_global__Lightbox_ICopyCommandParameterFactory => ___objRef_global__Lightbox_ICopyCommandParameterFactory is {} ret && ret.IsInCurrentContext ? ret : (___objRef_global__Lightbox_ICopyCommandParameterFactory = global::WinRT.ActivationFactory.Get("Lightbox.CopyCommandParameter", global::ABI.Lightbox.ICopyCommandParameterFactoryMethods.IID));
-    public CopyCommandParameter(global::MediaItem mediaItem, bool isOcrEnabled, bool hasOcrTextSelected)
+    public CopyCommandParameter(global::Lightbox.MediaItem mediaItem, bool isOcrEnabled, bool hasOcrTextSelected)
     {
         // The factory returns a raw owned pointer; the reference taken from it below holds its own
         // count, so the raw pointer must be released in every case.
@@ -52,7 +52,7 @@ public sealed partial class CopyCommandParameter : global::System.Runtime.Intero
     /// Alternative to the constructor that lets the native statics build the object and hand back
     /// an already wrapped instance.
     /// </summary>
-    public static global::Lightbox.CopyCommandParameter Create(global::MediaItem mediaItem, bool isOcrEnabled, bool hasOcrTextSelected)
+    public static global::Lightbox.CopyCommandParameter Create(global::Lightbox.MediaItem mediaItem, bool isOcrEnabled, bool hasOcrTextSelected)
     {
         return global::ABI.Lightbox.ICopyCommandParameterStaticsMethods.Create(_objRef_global__Lightbox_ICopyCommandParameterStatics, mediaItem, isOcrEnabled, hasOcrTextSelected);
     }
@@ -105,7 +105,7 @@ public sealed partial class CopyCommandParameter : global::System.Runtime.Intero
     /// </summary>
     public bool HasOcrTextSelected => global::ABI.Lightbox.ICopyCommandParameterMethods.get_HasOcrTextSelected(_objRef_global__Lightbox_ICopyCommandParameter);
     public bool IsOcrEnabled => global::ABI.Lightbox.ICopyCommandParameterMethods.get_IsOcrEnabled(_objRef_global__Lightbox_ICopyCommandParameter);
-    public global::MediaItem MediaItem => global::ABI.Lightbox.ICopyCommandParameterMethods.get_MediaItem(_objRef_global__Lightbox_ICopyCommandParameter);
+    public global::Lightbox.MediaItem MediaItem => global::ABI.Lightbox.ICopyCommandParameterMethods.get_MediaItem(_objRef_global__Lightbox_ICopyCommandParameter);
     private bool IsOverridableInterface(in global::System.Guid iid)
     {
         return false;

@@ -216,7 +216,7 @@ namespace Lightbox
         {
             get => global::ABI.Lightbox.ICustomMTCMethods.get_ViewModel(_objRef_global__Lightbox_ICustomMTC);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
         /// <summary>
         /// Interfaces that XAML lets derived classes override, and IInspectable, are left to the
         /// default handling. Any other interface is answered by the native object, and only when

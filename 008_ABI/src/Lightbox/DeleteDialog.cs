@@ -75,7 +75,7 @@ namespace Lightbox
         {
             get => global::ABI.Lightbox.IDeleteDialogMethods.get_Result(_objRef_global__Lightbox_IDeleteDialog);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;

@@ -138,7 +138,7 @@ public sealed class EditPage : global::Microsoft.UI.Xaml.Controls.Page, global::
     {
         get => global::ABI.Lightbox.IEditPageMethods.get_BackButtonViewModel(_objRef_global__Lightbox_IEditPage);
     }
-    public global::Photos.Models.NotificationData ErrorData
+    public global::Lightbox.NotificationData ErrorData
     {
         get => global::ABI.Lightbox.IEditPageMethods.get_ErrorData(_objRef_global__Lightbox_IEditPage);
         set => global::ABI.Lightbox.IEditPageMethods.set_ErrorData(_objRef_global__Lightbox_IEditPage, value);

@@ -118,7 +118,7 @@ public sealed class EditTitleBar : global::Microsoft.UI.Xaml.Controls.UserContro
     {
         get => global::ABI.Lightbox.IEditTitleBarMethods.get_NavigationViewModel(_objRef_global__Lightbox_IEditTitleBar);
     }
-    public global::Photos.Models.UserAvatarViewModel UserAvatarViewModel
+    public global::Lightbox.UserAvatarViewModel UserAvatarViewModel
     {
         get => global::ABI.Lightbox.IEditTitleBarMethods.get_UserAvatarViewModel(_objRef_global__Lightbox_IEditTitleBar);
     }

@@ -397,6 +397,11 @@ namespace Lightbox
             get;
             set;
         }
+        public global::Lightbox.MediaItem FocusedMediaItem
+        {
+            get;
+            set;
+        }
         public global::System.Boolean IsInfoPaneOpen
         {
             get;

@@ -10,6 +10,10 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.Bindable]
     public sealed partial class MediaItemProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IMediaItemPropertiesFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Prefers the cached inner reference; falls back to the native object when it is null, so
         /// identity checks keep working through IWinRTObject.
@@ -129,6 +133,26 @@ namespace Lightbox
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+        private static class _IMediaItemPropertiesFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Lightbox.FileProperties fileProperties)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __fileProperties = default;
+                nint __retval = default;
+                try
+                {
+                    __fileProperties = global::ABI.Lightbox.FileProperties.CreateMarshaler2(fileProperties);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__fileProperties), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__fileProperties);
+                }
+            }
+        }
     }
     [global::WinRT.WindowsRuntimeType("Lightbox")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Lightbox.MediaItemPropertiesStore))]
@@ -136,6 +160,10 @@ namespace Lightbox
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Lightbox.IMediaItemPropertiesStore))]
     public sealed partial class MediaItemPropertiesStore : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IMediaItemPropertiesStoreFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Lightbox_IMediaItemPropertiesStore => _inner;
         private static global::WinRT.IObjectReference _objRef_global__Lightbox_IMediaItemPropertiesStoreFactory => ___objRef_global__Lightbox_IMediaItemPropertiesStoreFactory is { } _objRef && _objRef.IsInCurrentContext ? _objRef : (___objRef_global__Lightbox_IMediaItemPropertiesStoreFactory = global::WinRT.ActivationFactory.Get("Lightbox.MediaItemPropertiesStore", global::ABI.Lightbox.IMediaItemPropertiesStoreFactoryMethods.IID));
@@ -278,6 +306,17 @@ namespace Lightbox
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+        private static class _IMediaItemPropertiesStoreFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, uint maxSize)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, uint, nint*, int>**)ThisPtr)[6](ThisPtr, maxSize, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
     }
     [global::WinRT.WindowsRuntimeType("Lightbox")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Lightbox.MediaItemsState))]
@@ -286,6 +325,12 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.Bindable]
     public sealed partial class MediaItemsState : global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_MediaItemsState;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IMediaItemsStateStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Lightbox_IMediaItemsState => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__System_ComponentModel_INotifyPropertyChanged()

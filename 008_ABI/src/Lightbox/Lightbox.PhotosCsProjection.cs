@@ -19,6 +19,11 @@ namespace Lightbox
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IMediaItemFactory;
         /// <summary>
         /// The native pointer backing this wrapper; equality and hashing below compare it, so two
         /// wrappers over one native object count as equal.
@@ -217,6 +222,29 @@ namespace Lightbox
             }
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _IMediaItemFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, uint queryResultIndex, global::Windows.Storage.StorageFile storageFile, global::Lightbox.MediaStore mediaStore, global::Photos.Models.WindowActivationKind activationKind)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __storageFile = default;
+                global::WinRT.ObjectReferenceValue __mediaStore = default;
+                nint __retval = default;
+                try
+                {
+                    __storageFile = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(storageFile);
+                    __mediaStore = global::ABI.Lightbox.MediaStore.CreateMarshaler2(mediaStore);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, uint, IntPtr, IntPtr, global::Photos.Models.WindowActivationKind, nint*, int>**)ThisPtr)[6](ThisPtr, queryResultIndex, global::WinRT.MarshalInspectable<object>.GetAbi(__storageFile), global::WinRT.MarshalInspectable<object>.GetAbi(__mediaStore), activationKind, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__storageFile);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaStore);
+                }
+            }
         }
     }
 }

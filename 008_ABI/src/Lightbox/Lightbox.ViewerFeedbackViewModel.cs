@@ -10,6 +10,9 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.BindableAttribute]
     public sealed partial class ViewerFeedbackViewModel : global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Calls on the panel's own interface go straight through the wrapped native reference, so
         /// no separate cached reference is kept for it.

@@ -9,6 +9,10 @@ namespace Lightbox
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Lightbox.IViewerFileCollectionListFromMemoryBuffer))]
     public sealed partial class ViewerFileCollectionListFromMemoryBuffer : global::Lightbox.IViewerFileCollectionList, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_IViewerFileCollectionList;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IViewerFileCollectionListFromMemoryBufferFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::WinRT.IObjectReference _objRef_global__Lightbox_IViewerFileCollectionListFromMemoryBuffer => _inner;
         private global::WinRT.IObjectReference _inner;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
@@ -131,6 +135,26 @@ namespace Lightbox
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
+        private static class _IViewerFileCollectionListFromMemoryBufferFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Photos.Models.IMemoryBuffer memoryBuffer)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __memoryBuffer = default;
+                nint __retval = default;
+                try
+                {
+                    __memoryBuffer = global::WinRT.MarshalInterface<global::Photos.Models.IMemoryBuffer>.CreateMarshaler2(memoryBuffer);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__memoryBuffer), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__memoryBuffer);
+                }
+            }
+        }
     }
 #pragma warning restore CS0169
 }

@@ -15,6 +15,13 @@ namespace Lightbox
     [ProjectedRuntimeClass(typeof(IViewerNavState))]
     public sealed partial class ViewerNavState : ISerializable, IMutableInitialItemCollection, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IViewerNavStateFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_ISerializable;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_IMutableInitialItemCollection;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_ViewerNavState;
         /// <summary>
         /// Resolves the native interface pointer for this wrapper. Identity checks and hashing both
         /// use it, so two wrappers of the same native object compare equal.
@@ -508,6 +515,112 @@ namespace Lightbox
                 return CustomQueryInterfaceResult.Handled;
             }
             return CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _IViewerNavStateFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem> activatedItems, global::Lightbox.IFileCollection fileCollection, global::Photos.Models.WindowActivationKind activationKind)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __activatedItems = default;
+                global::WinRT.ObjectReferenceValue __fileCollection = default;
+                nint __retval = default;
+                try
+                {
+                    __activatedItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem>>.CreateMarshaler2(activatedItems);
+                    __fileCollection = global::WinRT.MarshalInterface<global::Lightbox.IFileCollection>.CreateMarshaler2(fileCollection);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, global::Photos.Models.WindowActivationKind, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__activatedItems), global::WinRT.MarshalInspectable<object>.GetAbi(__fileCollection), activationKind, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__activatedItems);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__fileCollection);
+                }
+            }
+            public static unsafe nint CreateInstance2(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem> activatedItems, global::Lightbox.IFileCollection fileCollection, global::Photos.Models.WindowActivationKind activationKind, bool startWithSlideshow)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __activatedItems = default;
+                global::WinRT.ObjectReferenceValue __fileCollection = default;
+                nint __retval = default;
+                try
+                {
+                    __activatedItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem>>.CreateMarshaler2(activatedItems);
+                    __fileCollection = global::WinRT.MarshalInterface<global::Lightbox.IFileCollection>.CreateMarshaler2(fileCollection);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, global::Photos.Models.WindowActivationKind, byte, nint*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__activatedItems), global::WinRT.MarshalInspectable<object>.GetAbi(__fileCollection), activationKind, (byte)(startWithSlideshow ? 1 : 0), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__activatedItems);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__fileCollection);
+                }
+            }
+            public static unsafe nint CreateInstance3(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem> activatedItems, global::Lightbox.IFileCollection fileCollection, global::Photos.Models.WindowActivationKind activationKind, bool startWithSlideshow, global::Lightbox.IMutableInitialItemCollection fileResultHandler)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __activatedItems = default;
+                global::WinRT.ObjectReferenceValue __fileCollection = default;
+                global::WinRT.ObjectReferenceValue __fileResultHandler = default;
+                nint __retval = default;
+                try
+                {
+                    __activatedItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem>>.CreateMarshaler2(activatedItems);
+                    __fileCollection = global::WinRT.MarshalInterface<global::Lightbox.IFileCollection>.CreateMarshaler2(fileCollection);
+                    __fileResultHandler = global::WinRT.MarshalInterface<global::Lightbox.IMutableInitialItemCollection>.CreateMarshaler2(fileResultHandler);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, global::Photos.Models.WindowActivationKind, byte, IntPtr, nint*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__activatedItems), global::WinRT.MarshalInspectable<object>.GetAbi(__fileCollection), activationKind, (byte)(startWithSlideshow ? 1 : 0), global::WinRT.MarshalInspectable<object>.GetAbi(__fileResultHandler), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__activatedItems);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__fileCollection);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__fileResultHandler);
+                }
+            }
+            public static unsafe nint CreateInstance4(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem> activatedItems, global::Lightbox.IFileCollection fileCollection, global::Photos.Models.WindowActivationKind activationKind, bool startWithSlideshow, bool startWithMultiView, global::Lightbox.IMutableInitialItemCollection fileResultHandler)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __activatedItems = default;
+                global::WinRT.ObjectReferenceValue __fileCollection = default;
+                global::WinRT.ObjectReferenceValue __fileResultHandler = default;
+                nint __retval = default;
+                try
+                {
+                    __activatedItems = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.IStorageItem>>.CreateMarshaler2(activatedItems);
+                    __fileCollection = global::WinRT.MarshalInterface<global::Lightbox.IFileCollection>.CreateMarshaler2(fileCollection);
+                    __fileResultHandler = global::WinRT.MarshalInterface<global::Lightbox.IMutableInitialItemCollection>.CreateMarshaler2(fileResultHandler);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, global::Photos.Models.WindowActivationKind, byte, byte, IntPtr, nint*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__activatedItems), global::WinRT.MarshalInspectable<object>.GetAbi(__fileCollection), activationKind, (byte)(startWithSlideshow ? 1 : 0), (byte)(startWithMultiView ? 1 : 0), global::WinRT.MarshalInspectable<object>.GetAbi(__fileResultHandler), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__activatedItems);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__fileCollection);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__fileResultHandler);
+                }
+            }
+            public static unsafe nint CreateInstance5(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.Activation.FileActivatedEventArgs activatedEventArgs, global::Photos.Models.WindowActivationKind activationKind)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __activatedEventArgs = default;
+                nint __retval = default;
+                try
+                {
+                    __activatedEventArgs = global::ABI.Windows.ApplicationModel.Activation.FileActivatedEventArgs.CreateMarshaler2(activatedEventArgs);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Photos.Models.WindowActivationKind, nint*, int>**)ThisPtr)[10](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__activatedEventArgs), activationKind, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__activatedEventArgs);
+                }
+            }
         }
     }
 }

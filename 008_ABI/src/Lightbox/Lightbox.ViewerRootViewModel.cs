@@ -15,6 +15,10 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.Bindable]
     public sealed partial class ViewerRootViewModel : System.ComponentModel.INotifyPropertyChanged, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
         /// <summary>
         /// Resolves the native interface pointer for this wrapper. Equality and hashing are based
         /// on it.

@@ -17,6 +17,9 @@ namespace Lightbox
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Lightbox.XamlBindingUtils))]
     public sealed partial class XamlBindingUtils : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Prefers the wrapped reference and falls back to the native object only when none is
         /// held; equality and hashing both rest on this pointer.

@@ -16,6 +16,9 @@ namespace Lightbox
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Lightbox.XamlMetaDataProvider))]
     public sealed unsafe partial class XamlMetaDataProvider : global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         /// <summary>
         /// Prefers the wrapped reference, else the native object's pointer; equality and hashing
         /// depend on this value.

@@ -21,6 +21,10 @@ namespace Lightbox
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Lightbox.ISaveResult))]
     public sealed partial class SaveResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_SaveResult;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         /// <summary>
         /// Falls back to the native object when _inner is null, so ThisPtr resolves the same way
         /// whether or not _inner has been set.
@@ -48,7 +52,7 @@ namespace Lightbox
             _inner = ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(_objRef_global__Lightbox_SaveResult, ABI.Lightbox.ISaveResultMethods.IID);
             // Registration ties this managed wrapper to the native pointer; it must follow the
             // assignment of _inner, because ThisPtr reads _inner.
-            _ = ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
+            ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
             ComWrappersHelper.Init(_inner, false);
         }
 

@@ -22,6 +22,10 @@ namespace Lightbox
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Lightbox.ISelectionManager))]
     public sealed partial class SelectionManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_SelectionManager;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         /// <summary>
         /// Falls back to the native object when _inner is null, so ThisPtr resolves the same way
         /// whether or not _inner has been set.
@@ -46,7 +50,7 @@ namespace Lightbox
             _inner = ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(_objRef_global__Lightbox_SelectionManager, ABI.Lightbox.ISelectionManagerMethods.IID);
             // Must come after _inner is set, because ThisPtr reads _inner to get the native
             // pointer that is registered.
-            _ = ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
+            ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
             ComWrappersHelper.Init(_inner, false);
         }
 

@@ -22,6 +22,11 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.Bindable]
     public sealed partial class SendFeedbackCommandParameter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_ISendFeedbackCommandParameterStatics;
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_ISendFeedbackCommandParameterFactory;
         /// <summary>
         /// Falls back to the native object when _inner is null, so ThisPtr resolves the same way
         /// whether or not _inner has been set.
@@ -60,7 +65,7 @@ namespace Lightbox
             }
 
             // ThisPtr reads _inner, so registration must wait until _inner is set.
-            _ = ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
+            ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
             ComWrappersHelper.Init(_inner, false);
         }
         /// <summary>
@@ -79,7 +84,7 @@ namespace Lightbox
                 MarshalInspectable<object>.DisposeAbi(____inner);
             }
 
-            _ = ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
+            ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
             ComWrappersHelper.Init(_inner, false);
         }
 
@@ -209,6 +214,37 @@ namespace Lightbox
             }
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _ISendFeedbackCommandParameterFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, bool isFeedbackAvailable)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, byte, nint*, int>**)ThisPtr)[6](ThisPtr, (byte)(isFeedbackAvailable ? 1 : 0), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            public static unsafe nint CreateInstance2(global::WinRT.IObjectReference _obj, bool isFeedbackAvailable, string searchString, global::Lightbox.FeedbackType feedbackType, global::Lightbox.MediaItem mediaItem)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.MarshalString __searchString = default;
+                global::WinRT.ObjectReferenceValue __mediaItem = default;
+                nint __retval = default;
+                try
+                {
+                    __searchString = global::WinRT.MarshalString.CreateMarshaler(searchString);
+                    __mediaItem = global::ABI.Lightbox.MediaItem.CreateMarshaler2(mediaItem);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, byte, IntPtr, global::Lightbox.FeedbackType, IntPtr, nint*, int>**)ThisPtr)[7](ThisPtr, (byte)(isFeedbackAvailable ? 1 : 0), global::WinRT.MarshalString.GetAbi(__searchString), feedbackType, global::WinRT.MarshalInspectable<object>.GetAbi(__mediaItem), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeMarshaler(__searchString);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaItem);
+                }
+            }
         }
     }
 }

@@ -22,6 +22,11 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.Bindable]
     public sealed partial class SetAsCommandParameter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_ISetAsCommandParameterFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_ISetAsCommandParameterStatics;
         /// <summary>
         /// Falls back to the native object when _inner is null, so ThisPtr resolves the same way
         /// whether or not _inner has been set.
@@ -57,7 +62,7 @@ namespace Lightbox
             }
 
             // Registration needs ThisPtr, which depends on _inner being assigned above.
-            _ = ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
+            ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
             ComWrappersHelper.Init(_inner, false);
         }
 
@@ -170,6 +175,26 @@ namespace Lightbox
             }
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _ISetAsCommandParameterFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Lightbox.ViewerMode viewerMode, global::Lightbox.MediaItem mediaItem)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __mediaItem = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaItem = global::ABI.Lightbox.MediaItem.CreateMarshaler2(mediaItem);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, global::Lightbox.ViewerMode, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, viewerMode, global::WinRT.MarshalInspectable<object>.GetAbi(__mediaItem), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaItem);
+                }
+            }
         }
     }
 }

@@ -17,6 +17,10 @@ namespace Lightbox
     public sealed unsafe partial class MediaLoadState : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
     global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IMediaLoadStateFactory;
         /// <summary>
         /// Uses the wrapped interface pointer when this instance owns one, and otherwise falls back
         /// to the native object the projection tracks, so equality and hashing see the same pointer
@@ -167,6 +171,17 @@ namespace Lightbox
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _IMediaLoadStateFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Lightbox.DisplayMediaType _mediaType, global::Lightbox.LoadMediaError _loadMediaError, int _errorCode)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, global::Lightbox.DisplayMediaType, global::Lightbox.LoadMediaError, int, nint*, int>**)ThisPtr)[6](ThisPtr, _mediaType, _loadMediaError, _errorCode, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
         }
 }
 

@@ -266,7 +266,7 @@ namespace Lightbox
         /// Defers to the base class; interfaces it reports as overridable are answered by the
         /// managed object, not forwarded.
         /// </summary>
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
         /// <summary>
         /// Decides which interface queries go to the native inner object.
         /// </summary>

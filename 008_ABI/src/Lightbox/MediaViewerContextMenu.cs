@@ -92,7 +92,7 @@ namespace Lightbox
             global::ABI.Lightbox.IMediaViewerContextMenuMethods.get_OcrViewModel(_objRef_global__Lightbox_IMediaViewerContextMenu);
         public global::Lightbox.MediaViewerContextMenuViewModel ViewModel =>
             global::ABI.Lightbox.IMediaViewerContextMenuMethods.get_ViewModel(_objRef_global__Lightbox_IMediaViewerContextMenu);
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
         /// <summary>
         /// Same forwarding rule as the media viewer: only interfaces outside IInspectable and the
         /// overridable set go to the native object.

@@ -11,6 +11,10 @@ namespace Lightbox
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Lightbox.INavigationService2))]
     unsafe public sealed partial class NavigationService : global::Lightbox.INavigationService, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_INavigationService;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Falls back to the native object when _inner is null; this pointer is the identity used
         /// for equality and hashing.

@@ -7,6 +7,11 @@ namespace Lightbox;
 [global::Windows.UI.Xaml.Data.Bindable]
 public sealed partial class OcrCommandParameter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
 {
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+    private global::WinRT.IObjectReference _inner;
+    private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IOcrCommandParameterFactory;
+    private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IOcrCommandParameterStatics;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
     /// <summary>
     /// The OcrCommandParameter properties read through this reference, and the values fixed at
     /// construction can only be read back, never changed.
@@ -144,4 +149,27 @@ public sealed partial class OcrCommandParameter : global::System.Runtime.Interop
 
         return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
     }
+        private static class _IOcrCommandParameterFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, bool isOcrControlLoaded, global::Lightbox.ViewerMode viewerMode, global::Lightbox.MediaItem mediaItem, global::Lightbox.MediaQualityType mediaQualityType, global::Photos.Controls.Ocr.OcrScanResult ocrScanResult)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __mediaItem = default;
+                global::WinRT.ObjectReferenceValue __ocrScanResult = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaItem = global::ABI.Lightbox.MediaItem.CreateMarshaler2(mediaItem);
+                    __ocrScanResult = global::ABI.Photos.Controls.Ocr.OcrScanResult.CreateMarshaler2(ocrScanResult);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, byte, global::Lightbox.ViewerMode, IntPtr, global::Lightbox.MediaQualityType, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, (byte)(isOcrControlLoaded ? 1 : 0), viewerMode, global::WinRT.MarshalInspectable<object>.GetAbi(__mediaItem), mediaQualityType, global::WinRT.MarshalInspectable<object>.GetAbi(__ocrScanResult), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaItem);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__ocrScanResult);
+                }
+            }
+        }
 }

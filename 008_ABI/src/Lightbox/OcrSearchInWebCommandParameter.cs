@@ -7,6 +7,11 @@ namespace Lightbox;
 [global::Windows.UI.Xaml.Data.Bindable]
 public sealed partial class OcrSearchInWebCommandParameter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
 {
+    private global::WinRT.IObjectReference _inner;
+    private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IOcrSearchInWebCommandParameterFactory;
+    private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IOcrSearchInWebCommandParameterStatics;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
     private global::WinRT.IObjectReference _objRef_global__Lightbox_IOcrSearchInWebCommandParameter => _inner;
     /// <summary>
     /// The factory reference is reused only within the same COM context, and is fetched again when
@@ -111,4 +116,15 @@ public sealed partial class OcrSearchInWebCommandParameter : global::System.Runt
 
         return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
     }
+        private static class _IOcrSearchInWebCommandParameterFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, bool isTextSelected)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, byte, nint*, int>**)ThisPtr)[6](ThisPtr, (byte)(isTextSelected ? 1 : 0), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
 }

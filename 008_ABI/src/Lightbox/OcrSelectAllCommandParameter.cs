@@ -147,5 +147,16 @@ namespace Lightbox
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+        private static class _IOcrSelectAllCommandParameterFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, bool isTextSelectable)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, byte, nint*, int>**)ThisPtr)[6](ThisPtr, (byte)(isTextSelectable ? 1 : 0), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
     }
 }

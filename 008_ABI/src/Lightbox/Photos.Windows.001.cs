@@ -146,7 +146,7 @@ namespace Lightbox
         {
             get => ABI.Lightbox.IGenericDialogMethods.get_TitleText(_objRef_global__Lightbox_IGenericDialog);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid) =>
+        protected override bool IsOverridableInterface(global::System.Guid iid) =>
             base.IsOverridableInterface(iid);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)

@@ -75,7 +75,7 @@ namespace Lightbox
         {
             get => ABI.Lightbox.IInfoPaneMethods.get_ViewModel(_objRef_global__Lightbox_IInfoPane);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid) =>
+        protected override bool IsOverridableInterface(global::System.Guid iid) =>
             base.IsOverridableInterface(iid);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
@@ -142,7 +142,7 @@ namespace Lightbox
         {
             get => ABI.Lightbox.ILoadingBorderMethods.get_ViewModel(_objRef_global__Lightbox_ILoadingBorder);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid) =>
+        protected override bool IsOverridableInterface(global::System.Guid iid) =>
             base.IsOverridableInterface(iid);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
@@ -239,7 +239,7 @@ namespace Lightbox
             get => ABI.Lightbox.ILoadingSpinnerOverlayMethods.get_SavingPercentageText(_objRef_global__Lightbox_ILoadingSpinnerOverlay);
             set => ABI.Lightbox.ILoadingSpinnerOverlayMethods.set_SavingPercentageText(_objRef_global__Lightbox_ILoadingSpinnerOverlay, value);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid) =>
+        protected override bool IsOverridableInterface(global::System.Guid iid) =>
             base.IsOverridableInterface(iid);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
@@ -350,7 +350,7 @@ namespace Lightbox
             get => ABI.Lightbox.IMediaAnnotationMethods.get_IsMotionPhoto(_objRef_global__Lightbox_IMediaAnnotation);
             set => ABI.Lightbox.IMediaAnnotationMethods.set_IsMotionPhoto(_objRef_global__Lightbox_IMediaAnnotation, value);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid) =>
+        protected override bool IsOverridableInterface(global::System.Guid iid) =>
             base.IsOverridableInterface(iid);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)

@@ -9,6 +9,10 @@ namespace Lightbox
             global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
             global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_ILayoutRowDataFactory;
         /// <summary>
         /// Prefers the cached interface reference; falls back to the native object when _inner was
         /// never assigned, so the pointer is always obtained from some live reference.
@@ -173,6 +177,17 @@ namespace Lightbox
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+        private static class _ILayoutRowDataFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, uint rowNum, float spacing)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, uint, float, nint*, int>**)ThisPtr)[6](ThisPtr, rowNum, spacing, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
     }
     [global::WinRT.WindowsRuntimeTypeAttribute("Lightbox")]
     [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.Lightbox.LoadingBorderViewModel))]
@@ -185,6 +200,10 @@ namespace Lightbox
             global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
             global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Lightbox_ILoadingBorderViewModel => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__System_ComponentModel_INotifyPropertyChanged()

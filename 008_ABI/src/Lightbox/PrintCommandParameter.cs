@@ -41,6 +41,11 @@ namespace Lightbox
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IPrintCommandParameterFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IPrintCommandParameterStatics;
         /// <summary>
         /// Falls back to the native object reference when _inner is not set.
         /// </summary>
@@ -154,6 +159,26 @@ namespace Lightbox
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _IPrintCommandParameterFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Lightbox.ViewerMode viewerMode, global::Lightbox.MediaItem mediaItem)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __mediaItem = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaItem = global::ABI.Lightbox.MediaItem.CreateMarshaler2(mediaItem);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, global::Lightbox.ViewerMode, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, viewerMode, global::WinRT.MarshalInspectable<object>.GetAbi(__mediaItem), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaItem);
+                }
+            }
         }
     }
 }

@@ -11,6 +11,12 @@ namespace Lightbox
 
     public sealed partial class ResizeCommandParameter : global::Lightbox.IEditCommandParameter, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_IEditCommandParameter;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IResizeCommandParameterFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IResizeCommandParameterStatics;
         /// <summary>
         /// Prefers the interface pointer held by this wrapper and falls back to the native object
         /// only while _inner is still unset, so identity checks always compare the native instance
@@ -185,6 +191,29 @@ namespace Lightbox
             if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _IResizeCommandParameterFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Lightbox.MediaItem mediaItem, global::Lightbox.MediaQualityType mediaItemQualityType, global::Lightbox.ViewerMode viewerMode, global::Lightbox.ContentDecodingState contentDecodingState, global::Lightbox.FileProperties fileProperties)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __mediaItem = default;
+                global::WinRT.ObjectReferenceValue __fileProperties = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaItem = global::ABI.Lightbox.MediaItem.CreateMarshaler2(mediaItem);
+                    __fileProperties = global::ABI.Lightbox.FileProperties.CreateMarshaler2(fileProperties);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Lightbox.MediaQualityType, global::Lightbox.ViewerMode, global::Lightbox.ContentDecodingState, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__mediaItem), mediaItemQualityType, viewerMode, contentDecodingState, global::WinRT.MarshalInspectable<object>.GetAbi(__fileProperties), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaItem);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__fileProperties);
+                }
+            }
         }
     }
 }

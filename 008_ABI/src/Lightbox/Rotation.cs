@@ -133,5 +133,16 @@ namespace Lightbox
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+        private static class _IRotationFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.Storage.FileProperties.PhotoOrientation absoluteRotation, global::Windows.Storage.FileProperties.PhotoOrientation deltaRotation)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Storage.FileProperties.PhotoOrientation, global::Windows.Storage.FileProperties.PhotoOrientation, nint*, int>**)ThisPtr)[6](ThisPtr, absoluteRotation, deltaRotation, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
     }
 }

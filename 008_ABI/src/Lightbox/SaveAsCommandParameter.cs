@@ -157,5 +157,25 @@ namespace Lightbox
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+        private static class _ISaveAsCommandParameterFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Lightbox.ViewerMode viewerMode, global::Lightbox.MediaItem mediaItem)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __mediaItem = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaItem = global::ABI.Lightbox.MediaItem.CreateMarshaler2(mediaItem);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, global::Lightbox.ViewerMode, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, viewerMode, global::WinRT.MarshalInspectable<object>.GetAbi(__mediaItem), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaItem);
+                }
+            }
+        }
     }
 }

@@ -9,6 +9,9 @@ namespace Lightbox
     [global::WinRT.ProjectedRuntimeClass(typeof(IShareCharmService))]
     public sealed partial class ShareCharmService : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// The native pointer is taken from _inner when set, falling back to the projected native
         /// object, so identity checks work whichever constructor ran.

@@ -10,6 +10,11 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.Bindable]
     public sealed partial class ShareCommandParameter : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IShareCommandParameterFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IShareCommandParameterStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// The native pointer is taken from _inner when set, falling back to the projected native
         /// object, so identity checks work whichever constructor ran.
@@ -120,6 +125,26 @@ namespace Lightbox
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _IShareCommandParameterFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Lightbox.ViewerMode viewerMode, global::Lightbox.MediaItem mediaItem)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __mediaItem = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaItem = global::ABI.Lightbox.MediaItem.CreateMarshaler2(mediaItem);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, global::Lightbox.ViewerMode, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, viewerMode, global::WinRT.MarshalInspectable<object>.GetAbi(__mediaItem), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaItem);
+                }
+            }
         }
     }
 }

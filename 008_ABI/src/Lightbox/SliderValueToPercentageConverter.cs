@@ -10,6 +10,11 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.Bindable]
     public sealed partial class SliderValueToPercentageConverter : global::Microsoft.UI.Xaml.Data.IValueConverter, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_ISliderValueToPercentageConverter;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_SliderValueToPercentageConverter;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// The native pointer is taken from _inner when set, otherwise from the projected native
         /// object.

@@ -6,6 +6,10 @@ namespace Lightbox
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Lightbox.ISlideshowMediaItem))]
     public sealed partial class SlideshowMediaItem : global::Slideshow.IMediaItem, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__Slideshow_IMediaItem;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Lightbox_ISlideshowMediaItem => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__Slideshow_IMediaItem()

@@ -6,6 +6,12 @@ namespace Lightbox
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Lightbox.ISlideshowPageNavState))]
     public sealed partial class SlideshowPageNavState : global::Lightbox.ISerializable, global::Lightbox.IPageNavState, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_ISerializable;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_IPageNavState;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_ISlideshowPageNavStateFactory;
         private global::System.IntPtr ThisPtr => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Lightbox_ISlideshowPageNavState => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__Lightbox_ISerializable()
@@ -146,6 +152,29 @@ namespace Lightbox
             }
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _ISlideshowPageNavStateFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Slideshow.IMediaItemAsyncList mediaItems, uint slideshowStartIndex, global::Photos.Telemetry.EntryPoint entryPoint, string originalPageType)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __mediaItems = default;
+                global::WinRT.MarshalString __originalPageType = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaItems = global::WinRT.MarshalInterface<global::Slideshow.IMediaItemAsyncList>.CreateMarshaler2(mediaItems);
+                    __originalPageType = global::WinRT.MarshalString.CreateMarshaler(originalPageType);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, uint, global::Photos.Telemetry.EntryPoint, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__mediaItems), slideshowStartIndex, entryPoint, global::WinRT.MarshalString.GetAbi(__originalPageType), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaItems);
+                    global::WinRT.MarshalString.DisposeMarshaler(__originalPageType);
+                }
+            }
         }
 }
 }

@@ -11,6 +11,11 @@ namespace Lightbox
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Lightbox.IStorageFileProvider))]
     sealed public partial class StorageFileProvider : global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IStorageFileProviderFactory;
         /// <summary>
         /// Identity comes from the native pointer. _inner is always set by the constructors, so the
         /// fallback through NativeObject reads the same reference.
@@ -194,6 +199,32 @@ namespace Lightbox
         public uint TotalItemInQueryCount =>
             global::ABI.Lightbox.IStorageFileProviderMethods.get_TotalItemInQueryCount(_objRef_global__Lightbox_IStorageFileProvider);
         private bool IsOverridableInterface(global::System.Guid iid) => false;
+        private static class _IStorageFileProviderFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Lightbox.MediaItemsState mediaItemsState, global::Lightbox.MediaStore mediaStore, global::Lightbox.Telemetry.AppTelemetryService telemetryService)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __mediaItemsState = default;
+                global::WinRT.ObjectReferenceValue __mediaStore = default;
+                global::WinRT.ObjectReferenceValue __telemetryService = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaItemsState = global::ABI.Lightbox.MediaItemsState.CreateMarshaler2(mediaItemsState);
+                    __mediaStore = global::ABI.Lightbox.MediaStore.CreateMarshaler2(mediaStore);
+                    __telemetryService = global::ABI.Lightbox.Telemetry.AppTelemetryService.CreateMarshaler2(telemetryService);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__mediaItemsState), global::WinRT.MarshalInspectable<object>.GetAbi(__mediaStore), global::WinRT.MarshalInspectable<object>.GetAbi(__telemetryService), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaItemsState);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaStore);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__telemetryService);
+                }
+            }
+        }
     }
     
     [WindowsRuntimeType("Lightbox")]
@@ -204,6 +235,11 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.Bindable]
     sealed public partial class StringToVisibilityConverter : global::Microsoft.UI.Xaml.Data.IValueConverter, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_IStringToVisibilityConverter;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_StringToVisibilityConverter;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference Make___objRef_global__Lightbox_IStringToVisibilityConverter()
         {
@@ -306,6 +342,10 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.Bindable]
     sealed public partial class TeachingTipContainerViewModel : global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Lightbox_ITeachingTipContainerViewModel => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__System_ComponentModel_INotifyPropertyChanged()

@@ -15,6 +15,10 @@ namespace Lightbox
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_TempFileService;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         /// <summary>
         /// Prefers the interface reference held by this wrapper; falls back to the native object
         /// only when _inner has not been set.

@@ -16,6 +16,10 @@ namespace Lightbox
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
         global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IToastNotificationDataFactory;
         /// <summary>
         /// Same lookup as the other wrappers: _inner first, then the native object.
         /// </summary>
@@ -175,6 +179,43 @@ namespace Lightbox
             }
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _IToastNotificationDataFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Controls.InfoBarSeverity severity, string message)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.MarshalString __message = default;
+                nint __retval = default;
+                try
+                {
+                    __message = global::WinRT.MarshalString.CreateMarshaler(message);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.UI.Xaml.Controls.InfoBarSeverity, IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, severity, global::WinRT.MarshalString.GetAbi(__message), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeMarshaler(__message);
+                }
+            }
+            public static unsafe nint CreateInstance2(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Controls.InfoBarSeverity severity, string message, int durationInMs)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.MarshalString __message = default;
+                nint __retval = default;
+                try
+                {
+                    __message = global::WinRT.MarshalString.CreateMarshaler(message);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.UI.Xaml.Controls.InfoBarSeverity, IntPtr, int, nint*, int>**)ThisPtr)[7](ThisPtr, severity, global::WinRT.MarshalString.GetAbi(__message), durationInMs, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeMarshaler(__message);
+                }
+            }
         }
     }
 }

@@ -10,6 +10,12 @@ namespace Lightbox
     [global::Windows.UI.Xaml.Data.Bindable]
     public sealed partial class ToggleFavouriteCommandParameter : global::Lightbox.IEditCommandParameter, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_IEditCommandParameter;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IToggleFavouriteCommandParameterFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_IToggleFavouriteCommandParameterStatics;
         /// <summary>
         /// Prefer the pointer held by this wrapper; fall back to the native object only when _inner
         /// has not been set.
@@ -175,6 +181,26 @@ global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        private static class _IToggleFavouriteCommandParameterFactoryMethods
+        {
+            public static unsafe nint CreateInstance(global::WinRT.IObjectReference _obj, global::Lightbox.MediaItem mediaItem, global::Lightbox.MediaQualityType mediaItemQualityType, global::Lightbox.ViewerMode viewerMode, global::Lightbox.ContentDecodingState contentDecodingState, bool canFavouriteInContext)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __mediaItem = default;
+                nint __retval = default;
+                try
+                {
+                    __mediaItem = global::ABI.Lightbox.MediaItem.CreateMarshaler2(mediaItem);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Lightbox.MediaQualityType, global::Lightbox.ViewerMode, global::Lightbox.ContentDecodingState, byte, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__mediaItem), mediaItemQualityType, viewerMode, contentDecodingState, (byte)(canFavouriteInContext ? 1 : 0), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__mediaItem);
+                }
+            }
         }
     }
 }

@@ -159,7 +159,7 @@ namespace Lightbox
             ppv = (nint)0;
             // Overridable interfaces and IInspectable are left to the default handling, so managed
             // overrides and the identity interface are not bypassed.
-            if (((global::Microsoft.UI.Xaml.DependencyObject)this).IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

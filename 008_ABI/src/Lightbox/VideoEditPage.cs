@@ -230,7 +230,7 @@ namespace Lightbox
             ppv = (nint)0;
             // Overridable interfaces and IInspectable keep their default handling so managed
             // overrides and object identity stay intact.
-            if (((global::Microsoft.UI.Xaml.DependencyObject)this).IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

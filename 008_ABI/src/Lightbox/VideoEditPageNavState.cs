@@ -9,6 +9,12 @@ namespace Lightbox
     [global::ABI.Lightbox.VideoEditPageNavStateRcwFactory]
     public sealed partial class VideoEditPageNavState : global::Lightbox.ISerializable, global::Lightbox.IPageNavState, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_ISerializable;
+        private global::WinRT.IObjectReference ___objRef_global__Lightbox_IPageNavState;
+        private static global::WinRT.IObjectReference ___objRef_global__Lightbox_VideoEditPageNavState;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         /// <summary>
         /// Prefer the pointer held by this wrapper; fall back to the native object only when _inner
         /// has not been set.

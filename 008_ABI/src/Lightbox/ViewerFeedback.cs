@@ -113,7 +113,7 @@ namespace Lightbox
             ppv = (nint)0;
             // Overridable interfaces and IInspectable are left to default handling to preserve
             // managed overrides and identity.
-            if (((global::Microsoft.UI.Xaml.DependencyObject)this).IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -111,7 +111,7 @@ namespace Lightbox
             ppv = (nint)0;
             // Overridable interfaces and IInspectable stay with default handling so overrides and
             // identity are kept.
-            if (((global::Microsoft.UI.Xaml.DependencyObject)this).IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -109,7 +109,7 @@ namespace Lightbox
             set => global::ABI.Lightbox.IViewerRootTitlebarTemplateSelectorMethods.set_ViewerTitleBarTemplate(_objRef_global__Lightbox_IViewerRootTitlebarTemplateSelector, value);
         }
 
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
             => base.IsOverridableInterface(iid);
 
         /// <summary>

@@ -103,7 +103,7 @@ namespace Lightbox
         public void UpdateSystemPadding(double leftInset, double rightInset)
         => global::ABI.Photos.Models.ITitleBarMethods.UpdateSystemPadding(_objRef_global__Photos_Models_ITitleBar, leftInset, rightInset);
 
-        public global::Photos.Models.BackButtonViewModel BackButtonViewModel
+        public global::Lightbox.BackButtonViewModel BackButtonViewModel
         {
             get => global::ABI.Lightbox.IViewerTitleBarMethods.get_BackButtonViewModel(_objRef_global__Lightbox_IViewerTitleBar);
         }
@@ -122,17 +122,17 @@ namespace Lightbox
             get => global::ABI.Photos.Models.ITitleBarMethods.get_InteractiveElements(_objRef_global__Photos_Models_ITitleBar);
         }
 
-        public global::Photos.Models.NavigationViewModel NavigationViewModel
+        public global::Lightbox.NavigationViewModel NavigationViewModel
         {
             get => global::ABI.Lightbox.IViewerTitleBarMethods.get_NavigationViewModel(_objRef_global__Lightbox_IViewerTitleBar);
         }
 
-        public global::Photos.Models.OcrViewModel OcrViewModel
+        public global::Lightbox.OcrViewModel OcrViewModel
         {
             get => global::ABI.Lightbox.IViewerTitleBarMethods.get_OcrViewModel(_objRef_global__Lightbox_IViewerTitleBar);
         }
 
-        public global::Photos.Models.OneDriveSyncClientViewModel OneDriveSyncClientViewModel
+        public global::Lightbox.OneDriveSyncClientViewModel OneDriveSyncClientViewModel
         {
             get => global::ABI.Lightbox.IViewerTitleBarMethods.get_OneDriveSyncClientViewModel(_objRef_global__Lightbox_IViewerTitleBar);
         }
@@ -145,14 +145,14 @@ namespace Lightbox
             get => global::ABI.Lightbox.IViewerTitleBarMethods.get_ShouldInitialLoadNoInternetDesignerTitleBarTeachingTip(_objRef_global__Lightbox_IViewerTitleBar);
         }
 
-        public global::Photos.Models.ViewerTitleBarViewModel ViewModel
+        public global::Lightbox.ViewerTitleBarViewModel ViewModel
         {
             get => global::ABI.Lightbox.IViewerTitleBarMethods.get_ViewModel(_objRef_global__Lightbox_IViewerTitleBar);
         }
 
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
             => base.IsOverridableInterface(iid);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)

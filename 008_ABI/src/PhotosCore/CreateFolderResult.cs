@@ -11,6 +11,9 @@ namespace PhotosCore
     [global::WinRT.WindowsRuntimeType("PhotosCore")]
     public sealed partial class CreateFolderResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_ICreateFolderResultFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Native object this wrapper forwards to, held as the default interface. Equality and
         /// hashing are based on its pointer.

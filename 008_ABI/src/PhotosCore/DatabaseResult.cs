@@ -11,6 +11,9 @@ namespace PhotosCore
     [global::WinRT.WindowsRuntimeType("PhotosCore")]
     public sealed partial class DatabaseResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IDatabaseResultStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Native object this wrapper forwards to. This class has no public constructor, so
         /// instances come only from CreateSuccess, FromAbi or the internal constructor.

@@ -6,6 +6,10 @@ namespace PhotosCore
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::PhotosCore.IDiscoveryProgress))]
     public sealed partial class DiscoveryProgress : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IDiscoveryProgressFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Uses the wrapped reference when present and otherwise the one reported through
         /// IWinRTObject, so equality and hashing always work on a native pointer.

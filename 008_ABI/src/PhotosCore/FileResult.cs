@@ -6,6 +6,10 @@ namespace PhotosCore
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::PhotosCore.IFileResult))]
     public sealed partial class FileResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IFileResultFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Falls back to the IWinRTObject native reference when _inner is null, so equality and
         /// hashing always have a pointer to compare.

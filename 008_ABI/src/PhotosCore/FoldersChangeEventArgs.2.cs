@@ -6,6 +6,11 @@ namespace PhotosCore
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::PhotosCore.IFoldersChangeEventArgs))]
     public sealed partial class FoldersChangeEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_FoldersChangeEventArgs;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IFoldersChangeEventArgsFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// When _inner is unset, the pointer comes from the IWinRTObject native reference instead.
         /// </summary>

@@ -6,6 +6,10 @@ namespace PhotosCore
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::PhotosCore.IGalleryRangeChangeInputTracker2))]
     public sealed partial class GalleryRangeChangeInputTracker : global::PhotosCore.IGalleryRangeChangeInputTracker, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IGalleryRangeChangeInputTracker;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Returns the pointer from _inner, or from the IWinRTObject native reference when _inner
         /// is null.

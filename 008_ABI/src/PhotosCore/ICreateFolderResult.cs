@@ -14,4 +14,5 @@ namespace PhotosCore;
 interface ICreateFolderResult
 {
     ulong Key { get; }
+    HResultObject HResultObject { get; }
 }

@@ -14,4 +14,5 @@ namespace PhotosCore;
 interface IFileResult
 {
     StorageFile StorageFile { get; }
+    HResultObject HResultObject { get; }
 }

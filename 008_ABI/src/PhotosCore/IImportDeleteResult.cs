@@ -13,4 +13,5 @@ namespace PhotosCore;
 interface IImportDeleteResult
 {
     ImportDeleteErrorSource ErrorSource { get; }
+    HResultObject HResultObject { get; }
 }

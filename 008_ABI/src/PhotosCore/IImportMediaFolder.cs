@@ -46,4 +46,8 @@ interface IImportMediaFolder
     bool IsDeviceUnreachable { get; set; }
 
     bool IsMassStorage { get; }
+    ImportProgress DeleteProgress { get; }
+    DiscoveryProgress DiscoveryProgress { get; }
+    ImportProgress ImportProgress { get; }
+    global::Windows.Foundation.Collections.IObservableVector<ImportMediaItem> Items { get; }
 }

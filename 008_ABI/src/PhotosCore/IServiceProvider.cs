@@ -15,6 +15,7 @@ public interface IServiceProvider
 {
     IApplicationDataStore AppData { get; }
     IGalleryRangeChangeInputTracker GalleryRangeChangeInputTracker { get; }
+    ImageCategorizationProvider ImageCategorizationProvider { get; }
     IStore Store { get; }
     ITelemetry Telemetry { get; }
     IUIState UIState { get; }

@@ -76,6 +76,17 @@ namespace PhotosCore
         global::Windows.Foundation.IAsyncAction SyncMediaCollectionWithFileSystemAsync();
         global::Windows.Foundation.IAsyncAction StartListeningToFileSystemChangesAsync();
         global::Windows.Foundation.IAsyncAction UpdateSyncRootsAsync();
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::PhotosCore.GeoMediaItem>> GetAllKnownGeoPointsAsync();
+        global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::PhotosCore.GeoMediaItem>> GetGeoPointsByMapBoundsAsync(double north, double south, double east, double west);
+        global::Windows.Foundation.Collections.IObservableVector<global::PhotosCore.Search.SuggestionCategory> GetSearchSuggestions();
+        global::Windows.Foundation.IAsyncAction SetSearchTermForSuggestions(global::System.Collections.Generic.IReadOnlyList<string> splitSearchTerm, global::PhotosCore.Search.SearchParams queryInfo, bool shouldForceShowSuggestions);
+        global::Windows.Foundation.IAsyncAction RefreshEmptyQueryLocationSuggestions(global::PhotosCore.Search.SearchParams queryInfo);
+        global::Windows.Foundation.IAsyncAction SearchMediaItemsAsync(global::PhotosCore.Search.SearchParams queryinfo, global::Photos.Models.Sort sortBy, global::Photos.Models.SortDirection direction);
+        global::PhotosCore.WindowsIndexer.SearchScopeStatus GetWindowsIndexerSearchScopeStatus();
         global::Windows.Foundation.IAsyncOperation<global::PhotosCore.IMediaFolder> GetDefaultSaveMediaFolderAsync();
+        public delegate void ItemAddedEventHandler();
+        public delegate void ItemsRemovedEventHandler();
+        public delegate void AlbumMediaCompletedEventHandler();
+        public delegate void AlbumMediaGroupCompletedEventHandler();
     }
 }

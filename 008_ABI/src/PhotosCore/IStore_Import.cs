@@ -23,11 +23,15 @@ public interface IStore_Import
 
     bool HasImportFolder(ulong key);
     void Initialize();
+    ImportMediaFolder SelectImportFolder(ulong key);
+    IAsyncOperation<HResultObject> DiscoverFilesFromImportFolderAsync(ulong key);
     /// <summary>
     /// Cancels work per folder; each step of discovery, import and delete has its own cancel.
     /// </summary>
     void CancelDiscoverFilesFromImportFolder(ulong key);
+    IAsyncOperation<HResultObject> ImportFromImportFolderAsync(ulong key, IMediaFolder destination, ulong[] selectedItemKeys, bool deleteAfterImport);
     void CancelImportFromImportFolder(ulong key);
+    IAsyncOperation<HResultObject> DeleteFromImportFolderAsync(ulong key, ulong[] selectedItemKeys);
     void CancelDeleteFromImportFolder(ulong key);
     /// <summary>
     /// Releases the import folder for this key.

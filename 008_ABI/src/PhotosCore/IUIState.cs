@@ -38,7 +38,10 @@ namespace PhotosCore
         /// </summary>
         bool ShowOnlySelectedImportItems { get; set; }
         global::PhotosCore.TypeFilter TypeFilter { get; }
+        global::Windows.Foundation.Collections.IObservableVector<global::PhotosCore.ImportMediaFolder> AllImportFolders { get; }
+        global::PhotosCore.ImportMediaFolder SelectedImportFolder { get; }
         event global::PhotosCore.SignalDelegate ActiveDevicesChangeEvent;
+        event global::System.EventHandler<global::PhotosCore.FoldersChangeEventArgs> FoldersChangeEvent;
     }
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.PhotosCore.IUIStateStatics))]
     [global::WinRT.WindowsRuntimeTypeAttribute("PhotosCore")]

@@ -13,6 +13,10 @@ namespace PhotosCore
     [global::WinRT.ProjectedRuntimeClass(typeof(global::PhotosCore.IImportDeleteResult))]
     public sealed partial class ImportDeleteResult : ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IImportDeleteResultFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// When _inner is not yet set, the pointer comes from the IWinRTObject native object
         /// instead, so equality and hashing still have a value to use.

@@ -6,6 +6,11 @@ namespace PhotosCore
     [global::WinRT.ProjectedRuntimeClass(typeof(global::PhotosCore.IImportMediaFolder))]
     public sealed partial class ImportMediaFolder: global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IImportMediaFolderStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Uses the wrapped interface pointer when one was captured at construction, otherwise
         /// falls back to the native object, so equality and hashing compare the same native

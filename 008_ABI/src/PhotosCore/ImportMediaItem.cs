@@ -6,6 +6,12 @@ namespace PhotosCore
     [global::WinRT.ProjectedRuntimeClass(typeof(global::PhotosCore.IImportMediaItem))]
     public sealed partial class ImportMediaItem: global::System.ComponentModel.INotifyPropertyChanged, global::PhotosCore.IMediaItemBase, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IMediaItemBase;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IImportMediaItemStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Same identity rule as the folder wrapper: prefer the captured item interface, otherwise
         /// use the native object's pointer.

@@ -6,6 +6,10 @@ namespace PhotosCore;
 [global::ABI.PhotosCore.ImportProgressRcwFactory]
 public sealed partial class ImportProgress : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 {
+    private global::WinRT.IObjectReference _inner;
+    private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IImportProgressFactory;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
     /// <summary>
     /// When the wrapper was built without its own interface reference, the pointer comes from the
     /// native object instead, so equality and hashing still work on the same identity.
@@ -42,7 +46,7 @@ public sealed partial class ImportProgress : global::System.Runtime.InteropServi
         {
             // The wrapper takes its own reference to the interface, so releasing the factory's
             // pointer afterwards leaves the object alive.
-            _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(instancePtr, global::ABI.PhotosCore.IImportProgressMethods.IID, unwrapObject: false);
+            _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(instancePtr, global::ABI.PhotosCore.IImportProgressMethods.IID, requireQI: false);
         }
         finally
         {
@@ -64,7 +68,7 @@ public sealed partial class ImportProgress : global::System.Runtime.InteropServi
         global::System.IntPtr instancePtr = _IImportProgressFactoryMethods.CreateInstance2(_objRef_global__PhotosCore_IImportProgressFactory, success, fail, goal, failedItemKeys, bytesComplete);
         try
         {
-            _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(instancePtr, global::ABI.PhotosCore.IImportProgressMethods.IID, unwrapObject: false);
+            _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(instancePtr, global::ABI.PhotosCore.IImportProgressMethods.IID, requireQI: false);
         }
         finally
         {

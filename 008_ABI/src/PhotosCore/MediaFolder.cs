@@ -6,6 +6,11 @@ namespace PhotosCore;
 [global::ABI.PhotosCore.MediaFolderRcwFactory]
 public sealed partial class MediaFolder : global::PhotosCore.IMediaFolder, global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 {
+    private global::WinRT.IObjectReference _inner;
+    private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IMediaFolder;
+    private volatile global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
     /// <summary>
     /// Falls back to the native object's pointer when _inner is null, so identity still resolves.
     /// </summary>

@@ -6,6 +6,13 @@ namespace PhotosCore;
 [global::ABI.PhotosCore.MediaItemRcwFactory]
 public sealed partial class MediaItem : global::PhotosCore.IMediaItem, global::PhotosCore.IMediaItemBase, global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
 {
+    private global::WinRT.IObjectReference _inner;
+    private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IMediaItem;
+    private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IMediaItemBase;
+    private volatile global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+    private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_MediaItem;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
     /// <summary>
     /// Falls back to the native object's pointer when _inner is null.
     /// </summary>

@@ -18,6 +18,13 @@ namespace PhotosCore
     [global::ABI.PhotosCore.MediaItemCollectionRcwFactory]
     public sealed partial class MediaItemCollection : global::PhotosCore.IMediaItemCollection, global::System.Collections.Generic.IList<global::System.Object>, global::System.Collections.Specialized.INotifyCollectionChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IMediaItemCollection;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Specialized_INotifyCollectionChanged;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IList_object_;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IEnumerable_object_;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Uses _inner once a constructor has set it, and otherwise falls back to the runtime's
         /// native object. Equality, hashing and registration all rest on this pointer.

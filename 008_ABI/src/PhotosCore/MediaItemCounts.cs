@@ -12,6 +12,10 @@ namespace PhotosCore
     [global::ABI.PhotosCore.MediaItemCountsRcwFactory]
     public sealed partial class MediaItemCounts : global::PhotosCore.IMediaItemCounts, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IMediaItemCounts;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Uses _inner once a constructor has set it, and otherwise the runtime's native object.
         /// Equality and hashing use this pointer.

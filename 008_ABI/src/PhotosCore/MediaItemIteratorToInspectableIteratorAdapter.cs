@@ -16,6 +16,10 @@ namespace PhotosCore
     [global::ABI.PhotosCore.MediaItemIteratorToInspectableIteratorAdapterRcwFactory]
     public sealed partial class MediaItemIteratorToInspectableIteratorAdapter : global::System.Collections.Generic.IEnumerator<global::System.Object>, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IEnumerator_object_;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Uses _inner once a constructor has set it, and otherwise the runtime's native object.
         /// Identity comparisons use this pointer.

@@ -6,6 +6,13 @@ namespace PhotosCore
     [global::WinRT.ProjectedRuntimeClass(typeof(global::PhotosCore.IPhotosCollectionProxyMediaItem))]
     public sealed partial class PhotosCollectionProxyMediaItem : global::PhotosCore.IMediaItem, global::PhotosCore.IMediaItemBase, global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IMediaItem;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IMediaItemBase;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IPhotosCollectionProxyMediaItemFactory;
         /// <summary>
         /// Falls back to the object reference exposed through IWinRTObject when _inner is null, so
         /// identity and hashing always resolve to a native pointer.

@@ -13,6 +13,11 @@ namespace PhotosCore
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IServiceProvider;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IServiceProviderFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Prefers _inner and otherwise reads the native object, which is also _inner, so both
         /// paths yield the same pointer.
@@ -155,6 +160,10 @@ namespace PhotosCore
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IStore;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__PhotosCore_IStore2 => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__PhotosCore_IStore()
@@ -242,6 +251,10 @@ namespace PhotosCore
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IStore_Codecs;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__PhotosCore_IStore_Codecs2 => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__PhotosCore_IStore_Codecs()
@@ -320,6 +333,10 @@ namespace PhotosCore
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IStore_Import;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__PhotosCore_IStore_Import2 => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__PhotosCore_IStore_Import()

@@ -9,6 +9,13 @@ namespace PhotosCore
     [global::WinRT.ProjectedRuntimeClass(typeof(global::PhotosCore.IUIState2))]
     public sealed partial class UIState : global::PhotosCore.IUIState, global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IUIState;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_UIState;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IUIStateStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity pointer used by equality and hashing; falls back to NativeObject when _inner is
         /// unset, so both paths must name the same native object.

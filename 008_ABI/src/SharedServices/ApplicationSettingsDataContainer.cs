@@ -25,6 +25,11 @@ namespace SharedServices
     [global::WinRT.ProjectedRuntimeClass(typeof(global::SharedServices.IApplicationSettingsDataContainer))]
     public sealed partial class ApplicationSettingsDataContainer : global::Photos.Models.IApplicationDataStoreContainer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IApplicationSettingsDataContainerFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Photos_Models_IApplicationDataStoreContainer;
         /// <summary>
         /// The native pointer this wrapper stands for; equality and hashing use it, so two wrappers
         /// over the same native object compare equal.
@@ -188,6 +193,27 @@ namespace SharedServices
             }
 
             return CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private static class _IApplicationSettingsDataContainerFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.Storage.ApplicationDataContainer container)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __container = default;
+                nint __retval = default;
+                try
+                {
+                    __container = global::ABI.Windows.Storage.ApplicationDataContainer.CreateMarshaler2(container);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__container), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__container);
+                }
+            }
         }
     }
 }

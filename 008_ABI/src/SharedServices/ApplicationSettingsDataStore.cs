@@ -24,6 +24,11 @@ namespace SharedServices
     [global::WinRT.ProjectedRuntimeClass(typeof(global::SharedServices.IApplicationSettingsDataStore))]
     public sealed partial class ApplicationSettingsDataStore : global::Photos.Models.IApplicationDataStore, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_ApplicationSettingsDataStore;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Photos_Models_IApplicationDataStore;
         /// <summary>
         /// Native pointer behind this wrapper; ==, Equals and GetHashCode all compare it, so they
         /// reflect native identity.

@@ -24,6 +24,11 @@ namespace SharedServices
     [global::WinRT.ProjectedRuntimeClass(typeof(global::SharedServices.IBingApiService2))]
     public sealed partial class BingApiService : global::SharedServices.IBingApiService, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_BingApiService;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IBingApiService;
         /// <summary>
         /// Native pointer behind this wrapper, used for equality and hashing so wrappers over one
         /// native object match.

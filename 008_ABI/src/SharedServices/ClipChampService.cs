@@ -17,6 +17,12 @@ namespace SharedServices
     [ProjectedRuntimeClass(typeof(IClipChampService2))]
     public sealed partial class ClipChampService : IClipChampService, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IClipChampServiceFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IClipChampServiceStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IClipChampService;
         /// <summary>
         /// Prefers the object reference set by a constructor; falls back to the native object so
         /// the pointer is still read when _inner is not yet assigned.
@@ -181,6 +187,30 @@ namespace SharedServices
                 return CustomQueryInterfaceResult.Handled;
             }
             return CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private static class _IClipChampServiceFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.IClipChampServiceTelemetry telemetryService, global::Photos.Experimentation.IExperimentationService experimentationService)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __telemetryService = default;
+                global::WinRT.ObjectReferenceValue __experimentationService = default;
+                nint __retval = default;
+                try
+                {
+                    __telemetryService = global::WinRT.MarshalInterface<global::Photos.Telemetry.IClipChampServiceTelemetry>.CreateMarshaler2(telemetryService);
+                    __experimentationService = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationService>.CreateMarshaler2(experimentationService);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__telemetryService), global::WinRT.MarshalInspectable<object>.GetAbi(__experimentationService), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__telemetryService);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__experimentationService);
+                }
+            }
         }
     }
 }

@@ -17,6 +17,11 @@ namespace SharedServices
     [ProjectedRuntimeClass(typeof(IClipboardService))]
     public sealed partial class ClipboardService : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_ClipboardService;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IClipboardServiceStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Prefers _inner; falls back to the native object reference when _inner is not yet
         /// assigned.

@@ -16,6 +16,11 @@ namespace SharedServices
     [ProjectedRuntimeClass(typeof(IDataTransferService))]
     public sealed partial class DataTransferService : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_DataTransferService;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IDataTransferServiceStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Uses _inner when set, otherwise the native object reference.
         /// </summary>

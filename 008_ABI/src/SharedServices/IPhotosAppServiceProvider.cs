@@ -23,7 +23,11 @@ public interface IPhotosAppServiceProvider
 
     public IThemeService ThemeService { get; }
 
-    public IViewerApplicationSettings ViewerApplicationSettings { get; }
+    public global::Photos.Models.IViewerApplicationSettings ViewerApplicationSettings { get; }
 
     public IWindowCoordinator WindowCoordinator { get; }
+
+    public FrameNavigator FrameNavigator { get; }
+
+    public InteractiveRegionsTracker InteractiveRegionsTracker { get; }
 }

@@ -76,4 +76,8 @@ public interface IPhotosPackageManager
     public IAsyncAction TryStartPackageMonitoringAsync();
 
     public string GetPackageFamilyName(PhotosPackageType type);
+
+    public event PackageStatusChangedEventHandler PackageStatusChanged;
+
+    public event RequestAllPackagesForUserCompletedEventHandler RequestAllPackagesForUserCompleted;
 }

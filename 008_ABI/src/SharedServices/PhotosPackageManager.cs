@@ -15,6 +15,12 @@ namespace SharedServices
     [global::WinRT.ProjectedRuntimeClass(typeof(IPhotosPackageManager2))]
     public sealed partial class PhotosPackageManager : global::SharedServices.IPhotosPackageManager, ICustomQueryInterface, IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IPhotosPackageManagerFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_PhotosPackageManager;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IPhotosPackageManager;
         /// <summary>
         /// ThisPtr prefers _inner, and only when _inner is null does it go through the NativeObject
         /// view. Equality and hashing both rest on this pointer.
@@ -196,6 +202,27 @@ namespace SharedServices
             // A non-negative HRESULT from TryAs counts as success. On failure ppv keeps the
             // default value set above.
             return ((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0 ? CustomQueryInterfaceResult.Handled : CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private static class _IPhotosPackageManagerFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.IAppTelemetryLog telemetry)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __telemetry = default;
+                nint __retval = default;
+                try
+                {
+                    __telemetry = global::WinRT.MarshalInterface<global::Photos.Telemetry.IAppTelemetryLog>.CreateMarshaler2(telemetry);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__telemetry), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__telemetry);
+                }
+            }
         }
     }
 }

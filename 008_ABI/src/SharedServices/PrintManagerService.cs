@@ -15,6 +15,10 @@ namespace SharedServices
     [global::WinRT.ProjectedRuntimeClass(typeof(IPrintManagerService))]
     public sealed partial class PrintManagerService : ICustomQueryInterface, IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_PrintManagerService;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// ThisPtr prefers _inner and falls back to the NativeObject view only when _inner is null.
         /// Equality and hashing depend on this pointer.

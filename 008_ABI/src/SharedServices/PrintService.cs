@@ -15,6 +15,11 @@ namespace SharedServices
     [global::WinRT.ProjectedRuntimeClass(typeof(IPrintService2))]
     public sealed partial class PrintService : global::SharedServices.IPrintService, ICustomQueryInterface, IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IPrintServiceFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IPrintService;
         /// <summary>
         /// The pointer used for equality and hashing comes from _inner when it is set, otherwise
         /// from the NativeObject view.
@@ -165,6 +170,30 @@ namespace SharedServices
 
             // The result is Handled only when TryAs returns a non-negative HRESULT.
             return ((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0 ? CustomQueryInterfaceResult.Handled : CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private static class _IPrintServiceFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.IPrintServiceTelemetry telemetryService, global::SharedServices.PrintManagerService printManagerService)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __telemetryService = default;
+                global::WinRT.ObjectReferenceValue __printManagerService = default;
+                nint __retval = default;
+                try
+                {
+                    __telemetryService = global::WinRT.MarshalInterface<global::Photos.Telemetry.IPrintServiceTelemetry>.CreateMarshaler2(telemetryService);
+                    __printManagerService = global::ABI.SharedServices.PrintManagerService.CreateMarshaler2(printManagerService);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__telemetryService), global::WinRT.MarshalInspectable<object>.GetAbi(__printManagerService), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__telemetryService);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__printManagerService);
+                }
+            }
         }
     }
 }

@@ -14,6 +14,10 @@ namespace SharedServices
     [global::WinRT.ProjectedRuntimeClass(typeof(global::SharedServices.IInteractiveRegionsTracker))]
     public sealed partial class InteractiveRegionsTracker : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_InteractiveRegionsTracker;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// ThisPtr prefers _inner and falls back to the native object reference only when _inner is
         /// null. Equality and hashing depend on it, so both follow whichever reference is in use.
@@ -170,6 +174,11 @@ namespace SharedServices
     [global::WinRT.ProjectedRuntimeClass(typeof(global::SharedServices.INetworkMonitorService2))]
     public sealed partial class NetworkMonitorService : global::SharedServices.INetworkMonitorService, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_NetworkMonitorService;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_INetworkMonitorService;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__SharedServices_INetworkMonitorService2 => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__SharedServices_INetworkMonitorService()
@@ -328,6 +337,10 @@ namespace SharedServices
     [global::WinRT.ProjectedRuntimeClass(typeof(global::SharedServices.IPackageInstallStatusChangedEventArgs))]
     public sealed partial class PackageInstallStatusChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IPackageInstallStatusChangedEventArgsFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__SharedServices_IPackageInstallStatusChangedEventArgs => _inner;
         /// <summary>
@@ -464,6 +477,22 @@ namespace SharedServices
                 ? CustomQueryInterfaceResult.Handled
                 : CustomQueryInterfaceResult.NotHandled;
         }
+
+        private static class _IPackageInstallStatusChangedEventArgsFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, string packageFamilyName, global::SharedServices.PackageInstallStatus installStatus)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.MarshalString.Pinnable __packageFamilyName = new(packageFamilyName);
+                nint __retval = default;
+                fixed (void* ___packageFamilyName = __packageFamilyName)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::SharedServices.PackageInstallStatus, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __packageFamilyName), installStatus, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+            }
+        }
     }
 
     [global::WinRT.WindowsRuntimeType("SharedServices")]
@@ -472,6 +501,10 @@ namespace SharedServices
     [global::WinRT.ProjectedRuntimeClass(typeof(global::SharedServices.IPhotosAppServiceProviderProxy))]
     public sealed partial class PhotosAppServiceProviderProxy : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IPhotosAppServiceProviderProxyStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__SharedServices_IPhotosAppServiceProviderProxy => _inner;
         public static I As<I>()

@@ -15,6 +15,10 @@ namespace SharedServices
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IThemeServiceFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IThemeService;
         private global::WinRT.IObjectReference _inner;
         /// <summary>
         /// Uses the NativeObject pointer when _inner has not been set.
@@ -171,6 +175,27 @@ namespace SharedServices
             }
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private static class _IThemeServiceFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Photos.Models.IViewerApplicationSettings viewerApplicationSettings)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __viewerApplicationSettings = default;
+                nint __retval = default;
+                try
+                {
+                    __viewerApplicationSettings = global::WinRT.MarshalInterface<global::Photos.Models.IViewerApplicationSettings>.CreateMarshaler2(viewerApplicationSettings);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__viewerApplicationSettings), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__viewerApplicationSettings);
+                }
+            }
         }
     }
 }

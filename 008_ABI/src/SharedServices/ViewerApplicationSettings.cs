@@ -11,6 +11,11 @@ namespace SharedServices
     [global::WinRT.WindowsRuntimeType("SharedServices")]
     public sealed partial class ViewerApplicationSettings : global::Photos.Models.IViewerApplicationSettings,global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static volatile global::WinRT.IObjectReference ___objRef_global__SharedServices_IViewerApplicationSettingsFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Photos_Models_IViewerApplicationSettings;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
         /// <summary>
         /// Native object this wrapper forwards to, held as the default interface. It is only null
         /// when a derived path supplies the native object through IWinRTObject.NativeObject, which
@@ -235,6 +240,27 @@ namespace SharedServices
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private static class _IViewerApplicationSettingsFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Photos.Models.IApplicationDataStore dataStore)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __dataStore = default;
+                nint __retval = default;
+                try
+                {
+                    __dataStore = global::WinRT.MarshalInterface<global::Photos.Models.IApplicationDataStore>.CreateMarshaler2(dataStore);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__dataStore), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__dataStore);
+                }
+            }
         }
     }
 }

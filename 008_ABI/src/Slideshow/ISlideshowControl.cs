@@ -41,6 +41,7 @@ internal interface ISlideshowControl
     public string EscapeAcceleratorKey { get; }
 
     public string ExitButtonGlyph { get; }
+    public ItemStatusPaneViewModel ItemStatusPaneVM { get; }
 
     public event RequestParentCloseHandler OnRequestParentClose;
     public event RequestParentRemoveSlideshowHandler OnRequestParentRemoveSlideshow;

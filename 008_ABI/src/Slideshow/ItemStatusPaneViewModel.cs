@@ -14,6 +14,11 @@ namespace Slideshow
     [Windows.UI.Xaml.Data.Bindable]
     public sealed partial class ItemStatusPaneViewModel : INotifyPropertyChanged, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Slideshow_ItemStatusPaneViewModel;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity pointer for this wrapper; prefers the interface reference taken at construction
         /// and falls back to the native object only while _inner is unset.

@@ -417,7 +417,7 @@ namespace Slideshow
         /// Defers entirely to the base class. GetInterface relies on this answer to decide which
         /// queries stay with the default handling.
         /// </summary>
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }
@@ -431,7 +431,7 @@ namespace Slideshow
             ppv = global::System.IntPtr.Zero;
             // Overridable interfaces and IInspectable are left to the default handling. Forwarding
             // them to the native object would bypass this managed wrapper.
-            if (((global::Microsoft.UI.Xaml.DependencyObject)this).IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
@@ -552,7 +552,7 @@ namespace Slideshow
         {
             global::ABI.Slideshow.ISlideshowTitleMethods.Content_SizeChanged(_objRef_global__Slideshow_ISlideshowTitle, containerWidth, containerHeight);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }
@@ -563,7 +563,7 @@ namespace Slideshow
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = global::System.IntPtr.Zero;
-            if (((global::Microsoft.UI.Xaml.DependencyObject)this).IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -27,9 +27,7 @@ namespace Slideshow
         /// thread is seen by others without a lock.
         /// </summary>
         private static volatile WinRT.IObjectReference ___objRef_global__Slideshow_ItemStatusPane;
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         private WinRT.IObjectReference _objRef_global__Slideshow_IItemStatusPane => _inner;
         private static WinRT.IObjectReference _objRef_global__Slideshow_ItemStatusPane
         {

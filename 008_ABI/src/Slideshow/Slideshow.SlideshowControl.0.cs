@@ -34,9 +34,7 @@ namespace Slideshow
         /// its own IID.
         /// </summary>
         private static volatile WinRT.IObjectReference ___objRef_global__Slideshow_ISlideshowControlStatics;
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         private nint ThisPtr => _inner?.ThisPtr ?? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         private WinRT.IObjectReference _objRef_global__Slideshow_ISlideshowControl => _inner;
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private WinRT.IObjectReference Make___objRef_global__System_ComponentModel_INotifyPropertyChanged()
@@ -46,7 +44,6 @@ namespace Slideshow
             global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_ComponentModel_INotifyPropertyChanged, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.System.ComponentModel.INotifyPropertyChangedMethods.IID), null);
             return ___objRef_global__System_ComponentModel_INotifyPropertyChanged;
         }
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         private WinRT.IObjectReference _objRef_global__System_ComponentModel_INotifyPropertyChanged => ___objRef_global__System_ComponentModel_INotifyPropertyChanged ?? Make___objRef_global__System_ComponentModel_INotifyPropertyChanged();
         private static WinRT.IObjectReference _objRef_global__Slideshow_SlideshowControl
         {

@@ -13,6 +13,11 @@ namespace Slideshow
     [Windows.UI.Xaml.Data.Bindable]
     public sealed partial class SlideshowGenericVisibilityConverter : Microsoft.UI.Xaml.Data.IValueConverter, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Slideshow_ISlideshowGenericVisibilityConverter;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Slideshow_SlideshowGenericVisibilityConverter;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity pointer; uses the IValueConverter reference from construction, otherwise the
         /// native object.

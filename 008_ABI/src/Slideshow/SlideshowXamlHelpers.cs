@@ -13,6 +13,10 @@ namespace Slideshow
     [Windows.UI.Xaml.Data.Bindable]
     public sealed partial class SlideshowXamlHelpers : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Slideshow_ISlideshowXamlHelpersStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity pointer from the stored interface, or from the native object if _inner is not
         /// set.

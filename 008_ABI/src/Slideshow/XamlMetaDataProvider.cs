@@ -12,6 +12,10 @@ namespace Slideshow
     [ProjectedRuntimeClass(typeof(Microsoft.UI.Xaml.Markup.IXamlMetadataProvider))]
     public sealed partial class XamlMetaDataProvider : Microsoft.UI.Xaml.Markup.IXamlMetadataProvider, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Slideshow_XamlMetaDataProvider;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity pointer from the IXamlMetadataProvider reference, with the native object as
         /// fallback.

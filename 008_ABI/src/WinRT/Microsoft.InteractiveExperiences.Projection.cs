@@ -153,10 +153,9 @@ namespace WinRT
             {
             }
             /// <summary>
-            /// The lambda parameters mirror the native delegate signature exactly. ExportType is
-            /// kept as an int and is not interpreted here.
+            /// The lambda parameters mirror the native delegate signature exactly.
             /// </summary>
-            protected override global::ImageEditorLib.EditorSaveEventHandler GetEventInvoke() => new global::ImageEditorLib.EditorSaveEventHandler((object sender, int ExportType, global::ImageEditorLib.IImageReader imageReader, bool hasTransparencyBeenAdded, bool requiresProvenance) =>
+            protected override global::ImageEditorLib.EditorSaveEventHandler GetEventInvoke() => new global::ImageEditorLib.EditorSaveEventHandler((object sender, global::ImageEditorLib.EditorExportFileType ExportType, global::ImageEditorLib.IImageReader imageReader, bool hasTransparencyBeenAdded, bool requiresProvenance) =>
                     {
                         // The target delegate is read once into a local so that the null check and
                         // the call use the same instance. This keeps the call safe from a handler

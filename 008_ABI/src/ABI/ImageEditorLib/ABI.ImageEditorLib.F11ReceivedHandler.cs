@@ -4,6 +4,15 @@ namespace ABI.ImageEditorLib
     [global::System.Runtime.InteropServices.GuidAttribute("ADD6F005-A04F-5B90-AE02-D028E7E5FAB4")]
     public static partial class F11ReceivedHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x05, 0xF0, 0xD6, 0xAD, 0x4F, 0xA0, 0x90, 0x5B, 0xAE, 0x02, 0xD0, 0x28, 0xE7, 0xE5, 0xFA, 0xB4 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         /// <summary>
         /// Never assigned in this part of the class; GetDelegateInterface hands it to ComWrappers
         /// as the vtable for IID, so it must point at a table whose Invoke slot is Do_Abi_Invoke.

@@ -6,6 +6,15 @@ namespace ABI.ImageEditorLib
     [global::System.Runtime.InteropServices.Guid("6353AB05-199B-54FF-87A7-3322EC8EC3B0")]
     public static partial class EditorCloseEventHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x05, 0xAB, 0x53, 0x63, 0x9B, 0x19, 0xFF, 0x54, 0x87, 0xA7, 0x33, 0x22, 0xEC, 0x8E, 0xC3, 0xB0 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
         public static global::WinRT.IObjectReference CreateMarshaler(global::ImageEditorLib.EditorCloseEventHandler managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ImageEditorLib.EditorCloseEventHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
@@ -35,6 +44,51 @@ namespace ABI.ImageEditorLib
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+            public unsafe void Invoke(object sender)
+            {
+                var _obj = _nativeDelegate;
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __sender = default;
+                try
+                {
+                    __sender = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(sender);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender)));
+                    global::System.GC.KeepAlive(_obj);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                }
+            }
         }
     }
     internal sealed class EditorCloseEventHandlerWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::ImageEditorLib.EditorCloseEventHandler>

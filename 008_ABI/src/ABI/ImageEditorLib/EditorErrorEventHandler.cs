@@ -6,6 +6,15 @@ namespace ABI.ImageEditorLib
     [global::System.Runtime.InteropServices.Guid("623AC39A-B71B-5E46-94C4-D77628D82439")]
     public static partial class EditorErrorEventHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x9A, 0xC3, 0x3A, 0x62, 0x1B, 0xB7, 0x46, 0x5E, 0x94, 0xC4, 0xD7, 0x76, 0x28, 0xD8, 0x24, 0x39 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
         public static global::WinRT.IObjectReference CreateMarshaler(global::ImageEditorLib.EditorErrorEventHandler managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ImageEditorLib.EditorErrorEventHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
@@ -35,6 +44,58 @@ namespace ABI.ImageEditorLib
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+            public unsafe void Invoke(object sender, global::ImageEditorLib.ImageEditorErrorType errorType, global::System.Exception errorCode, string errorData)
+            {
+                var _obj = _nativeDelegate;
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __sender = default;
+                global::WinRT.ObjectReferenceValue __errorCode = default;
+                global::WinRT.MarshalString.Pinnable __errorData = new(errorData);
+                try
+                {
+                    fixed (void* ___errorData = __errorData)
+                    {
+                        __sender = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(sender);
+                        __errorCode = global::WinRT.MarshalInspectable<global::System.Exception>.CreateMarshaler2(errorCode);
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ImageEditorLib.ImageEditorErrorType, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender), errorType, global::WinRT.MarshalInspectable<object>.GetAbi(__errorCode), global::WinRT.MarshalString.GetAbi(ref __errorData)));
+                        global::System.GC.KeepAlive(_obj);
+                    }
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__errorCode);
+                }
+            }
         }
     }
     internal sealed class EditorErrorEventHandlerWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::ImageEditorLib.EditorErrorEventHandler>

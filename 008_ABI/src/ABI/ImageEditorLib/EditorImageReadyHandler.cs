@@ -6,6 +6,15 @@ namespace ABI.ImageEditorLib
     [global::System.Runtime.InteropServices.Guid("B21BFD70-568A-536C-A91E-360F0FB4B9F1")]
     public static partial class EditorImageReadyHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x70, 0xFD, 0x1B, 0xB2, 0x8A, 0x56, 0x6C, 0x53, 0xA9, 0x1E, 0x36, 0x0F, 0x0F, 0xB4, 0xB9, 0xF1 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         public static readonly nint AbiToProjectionVftablePtr;
         /// <summary>
         /// Null delegates map to a null reference, which native code reads as no handler.
@@ -25,7 +34,7 @@ namespace ABI.ImageEditorLib
         /// Wraps the native delegate pointer as a managed delegate bound to this IID.
         /// </summary>
         public static global::ImageEditorLib.EditorImageReadyHandler CreateRcw(nint ptr)
-            => new global::ImageEditorLib.EditorImageReadyHandler(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, IID)).Invoke);
+            => new global::ImageEditorLib.EditorImageReadyHandler(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke);
         /// <summary>
         /// The returned pointer owns a reference that the caller must release.
         /// </summary>
@@ -81,6 +90,51 @@ namespace ABI.ImageEditorLib
             }
             // Zero means S_OK and is returned only when the handler did not throw.
             return 0;
+        }
+
+
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+            public unsafe void Invoke(object sender)
+            {
+                var _obj = _nativeDelegate;
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __sender = default;
+                try
+                {
+                    __sender = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(sender);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender)));
+                    global::System.GC.KeepAlive(_obj);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                }
+            }
         }
     }
     /// <summary>

@@ -10,6 +10,15 @@ namespace ABI.ImageEditorLib
     [Guid("7E386F17-657C-5D84-8000-42D559CDBF16")]
     public unsafe static partial class EditorStylizerPivotTeachingTipDismissRequestedHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x17, 0x6F, 0x38, 0x7E, 0x7C, 0x65, 0x84, 0x5D, 0x80, 0x00, 0x42, 0xD5, 0x59, 0xCD, 0xBF, 0x16 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         /// <summary>
         /// Set by the static constructor in the partial counterpart; GetDelegateInterface pairs it
         /// with IID so native callers reach Do_Abi_Invoke through this table.
@@ -72,6 +81,51 @@ namespace ABI.ImageEditorLib
         /// interface pointer.
         /// </summary>
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+
+
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+            public unsafe void Invoke(object sender)
+            {
+                var _obj = _nativeDelegate;
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __sender = default;
+                try
+                {
+                    __sender = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(sender);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender)));
+                    global::System.GC.KeepAlive(_obj);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                }
+            }
+        }
     }
 
     sealed class EditorStylizerPivotTeachingTipDismissRequestedHandlerWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::ImageEditorLib.EditorStylizerPivotTeachingTipDismissRequestedHandler>

@@ -10,6 +10,15 @@ namespace ABI.ImageEditorLib
     [Guid("AD03FE9F-914B-554F-80C0-A0D1B6856C42")]
     public unsafe static partial class EditorTelemetryEventHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x9F, 0xFE, 0x03, 0xAD, 0x4B, 0x91, 0x4F, 0x55, 0x80, 0xC0, 0xA0, 0xD1, 0xB6, 0x85, 0x6C, 0x42 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         /// <summary>
         /// Filled in by the partial counterpart; the vtable entry must match the three-argument
         /// Invoke signature below.
@@ -56,6 +65,59 @@ namespace ABI.ImageEditorLib
         public static (int length, IntPtr data) FromManagedArray(global::ImageEditorLib.EditorTelemetryEventHandler[] array) => MarshalInterfaceHelper<global::ImageEditorLib.EditorTelemetryEventHandler>.FromManagedArray(array, (o) => FromManaged(o));
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::ImageEditorLib.EditorTelemetryEventHandler>.MarshalerArray array) => MarshalInterfaceHelper<global::ImageEditorLib.EditorTelemetryEventHandler>.DisposeMarshalerArray(array);
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+
+
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+            public unsafe void Invoke(object sender, string type, string data)
+            {
+                var _obj = _nativeDelegate;
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __sender = default;
+                global::WinRT.MarshalString.Pinnable __type = new(type);
+                global::WinRT.MarshalString.Pinnable __data = new(data);
+                try
+                {
+                    fixed (void* ___type = __type)
+                    {
+                        fixed (void* ___data = __data)
+                        {
+                            __sender = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(sender);
+                            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender), global::WinRT.MarshalString.GetAbi(ref __type), global::WinRT.MarshalString.GetAbi(ref __data)));
+                            global::System.GC.KeepAlive(_obj);
+                        }
+                    }
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                }
+            }
+        }
     }
 
     /// <summary>

@@ -6,11 +6,12 @@
 
 namespace ABI.ImageEditorLib
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("ADD6F005-A04F-5B90-AE02-D028E7E5FAB4")]
     public static partial class F11ReceivedHandler {
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             /// <summary>
             /// Holds the native callback object so that calls and interface lookups on this wrapper
             /// reach the editor component.
@@ -37,6 +38,23 @@ namespace ABI.ImageEditorLib
             /// </summary>
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return _additionalTypeData; }
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+            public unsafe void Invoke(object sender)
+            {
+                var _obj = _nativeDelegate;
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __sender = default;
+                try
+                {
+                    __sender = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(sender);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender)));
+                    global::System.GC.KeepAlive(_obj);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                }
+            }
         }
     }
 }

@@ -36,6 +36,31 @@ namespace ABI.ImageEditorLib
     public static class IImageReaderMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.ImageEditorLib.IImageReader.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0xC1, 0x99, 0x9F, 0xC0, 0x39, 0x3F, 0xEB, 0x5A, 0xBB, 0xB6, 0xC3, 0x9D, 0x1D, 0x44, 0x45, 0x50 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Photos.Utils.PixelData> GetPixelDataAsync(global::WinRT.IObjectReference _obj, bool enableTransparency)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, (byte)(enableTransparency ? 1 : 0), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Utils.PixelData>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Utils.PixelData>>.DisposeAbi(__retval);
+            }
+        }
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("C09F99C1-3F39-5AEB-BBB6-C39D1D444550")]

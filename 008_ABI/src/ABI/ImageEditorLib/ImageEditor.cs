@@ -47,12 +47,8 @@ namespace ABI.ImageEditorLib
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct ImageEditor
     {
-        /// <summary>
-        /// The tracker-aware marshaler keeps reference tracking intact for objects that take part
-        /// in XAML's cycle detection.
-        /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ImageEditorLib.ImageEditor obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ImageEditorLib.ImageEditor>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ImageEditorLib.IImageEditorMethods.IID, trackerObjectAware: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ImageEditorLib.ImageEditor obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ImageEditorLib.IImageEditorMethods.IID, trackerObjectAware: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ImageEditorLib.ImageEditor obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ImageEditorLib.ImageEditor>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ImageEditorLib.IImageEditorMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ImageEditorLib.ImageEditor obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ImageEditorLib.IImageEditorMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         public static global::ImageEditorLib.ImageEditor FromAbi(nint thisPtr) => global::ImageEditorLib.ImageEditor.FromAbi(thisPtr);
         /// <summary>

@@ -196,5 +196,456 @@ namespace ABI.ImageEditorLib
         /// 19.
         /// </summary>
         internal static unsafe ABI.WinRT.Interop.EventSource<global::ImageEditorLib.EditorWCRPackageDownloadRequestedHandler> Get_WCRPackageDownloadRequested2(global::WinRT.IObjectReference _obj, object _thisObj) => _WCRPackageDownloadRequested.GetValue(_thisObj, (key) => new global::WinRT._EventSource_global__ImageEditorLib_EditorWCRPackageDownloadRequestedHandler(_obj, (delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>)((*(void***)((IObjectReference)_obj).ThisPtr)[40]), (delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>)((*(void***)((IObjectReference)_obj).ThisPtr)[41]), 18));
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x16, 0xC6, 0xCD, 0x2A, 0xE8, 0xE1, 0xCC, 0x5F, 0xB7, 0x0D, 0x48, 0x65, 0x7C, 0x60, 0x67, 0xBF };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+
+        public static unsafe bool get_IsEditHvcReady(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[44](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe void SetFlowDirection(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.FlowDirection flowDirection)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.UI.Xaml.FlowDirection, int>**)ThisPtr)[45](ThisPtr, flowDirection));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetFullImageAsyncOperation(global::WinRT.IObjectReference _obj, global::Windows.Foundation.IAsyncOperation<global::Photos.Utils.PixelData> fullImageSourceAsyncOperation)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __fullImageSourceAsyncOperation = default;
+            try
+            {
+                __fullImageSourceAsyncOperation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Utils.PixelData>>.CreateMarshaler2(fullImageSourceAsyncOperation);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[46](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__fullImageSourceAsyncOperation)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__fullImageSourceAsyncOperation);
+            }
+        }
+
+        public static unsafe void SetThumbnailImageAsyncOperation(global::WinRT.IObjectReference _obj, global::Windows.Foundation.IAsyncOperation<global::Photos.Utils.PixelData> thumbnailSourceAsyncOperation)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __thumbnailSourceAsyncOperation = default;
+            try
+            {
+                __thumbnailSourceAsyncOperation = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Utils.PixelData>>.CreateMarshaler2(thumbnailSourceAsyncOperation);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[47](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__thumbnailSourceAsyncOperation)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__thumbnailSourceAsyncOperation);
+            }
+        }
+
+        public static unsafe void SendImagesAndMetadata(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[48](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetInitialPivot(global::WinRT.IObjectReference _obj, global::ImageEditorLib.ImageEditorPivot initialPivot)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ImageEditorLib.ImageEditorPivot, int>**)ThisPtr)[49](ThisPtr, initialPivot));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetFullImageSize(global::WinRT.IObjectReference _obj, global::Photos.Utils.ImageSize fullImageSize)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __fullImageSize = default;
+            try
+            {
+                __fullImageSize = global::ABI.Photos.Utils.ImageSize.CreateMarshaler2(fullImageSize);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[50](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__fullImageSize)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__fullImageSize);
+            }
+        }
+
+        public static unsafe void SetEnableSave(global::WinRT.IObjectReference _obj, bool enableSave)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[51](ThisPtr, (byte)(enableSave ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetFileFormatMetadata(global::WinRT.IObjectReference _obj, bool isUnsupportedFileFormat, string fileFormat)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __fileFormat = new(fileFormat);
+            fixed (void* ___fileFormat = __fileFormat)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr, int>**)ThisPtr)[52](ThisPtr, (byte)(isUnsupportedFileFormat ? 1 : 0), global::WinRT.MarshalString.GetAbi(ref __fileFormat)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+
+        public static unsafe void SetImageIsMotionPhoto(global::WinRT.IObjectReference _obj, bool isMotionPhoto)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[53](ThisPtr, (byte)(isMotionPhoto ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetLoadingAndDisableHVC(global::WinRT.IObjectReference _obj, bool isLoading)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[54](ThisPtr, (byte)(isLoading ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetShowControlPivot(global::WinRT.IObjectReference _obj, bool showControlPivot)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[55](ThisPtr, (byte)(showControlPivot ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsBackgroundBlurEnabled(global::WinRT.IObjectReference _obj, bool isBackgroundBlurEnabled)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[56](ThisPtr, (byte)(isBackgroundBlurEnabled ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetInitialBackgroundType(global::WinRT.IObjectReference _obj, global::ImageEditorLib.BackgroundType backgroundType)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ImageEditorLib.BackgroundType, int>**)ThisPtr)[57](ThisPtr, backgroundType));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsSpotFixEnabled(global::WinRT.IObjectReference _obj, bool isSpotFixEnabled)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[58](ThisPtr, (byte)(isSpotFixEnabled ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsGenerativeEraseEnabled(global::WinRT.IObjectReference _obj, bool isGenerativeEraseEnabled)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[59](ThisPtr, (byte)(isGenerativeEraseEnabled ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetUseSpotFixWhenGenerativeEraseAreaIsSmall(global::WinRT.IObjectReference _obj, bool useSpotFixWhenGenerativeEraseAreaIsSmall)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[60](ThisPtr, (byte)(useSpotFixWhenGenerativeEraseAreaIsSmall ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetGenerativeEraseAreaIsSmallMaxPixels(global::WinRT.IObjectReference _obj, long generativeEraseAreaIsSmallMaxPixels)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int>**)ThisPtr)[61](ThisPtr, generativeEraseAreaIsSmallMaxPixels));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetUseSpotFixOnClickInGenerativeErase(global::WinRT.IObjectReference _obj, bool useSpotFixOnClickInGenerativeErase)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[62](ThisPtr, (byte)(useSpotFixOnClickInGenerativeErase ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsAIBadgesEnabled(global::WinRT.IObjectReference _obj, bool isAIBadgesEnabled)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[63](ThisPtr, (byte)(isAIBadgesEnabled ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsOnline(global::WinRT.IObjectReference _obj, bool isOnline)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[64](ThisPtr, (byte)(isOnline ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetAuthState(global::WinRT.IObjectReference _obj, global::ImageEditorLib.AuthState state)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ImageEditorLib.AuthState, int>**)ThisPtr)[65](ThisPtr, state));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SendImageHasFacesToHVC(global::WinRT.IObjectReference _obj, bool hasFaces)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[66](ThisPtr, (byte)(hasFaces ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsCancelVisible(global::WinRT.IObjectReference _obj, bool isCancelVisible)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[67](ThisPtr, (byte)(isCancelVisible ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsStylizerEnabled(global::WinRT.IObjectReference _obj, bool enabled)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[68](ThisPtr, (byte)(enabled ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsStylizerDebugUIEnabled(global::WinRT.IObjectReference _obj, bool enabled)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[69](ThisPtr, (byte)(enabled ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void StylizerErrorChanged(global::WinRT.IObjectReference _obj, string type, string titleKey, string messageKey)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __type = new(type);
+            global::WinRT.MarshalString.Pinnable __titleKey = new(titleKey);
+            global::WinRT.MarshalString.Pinnable __messageKey = new(messageKey);
+            fixed (void* ___type = __type)
+            {
+                fixed (void* ___titleKey = __titleKey)
+                {
+                    fixed (void* ___messageKey = __messageKey)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[70](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __type), global::WinRT.MarshalString.GetAbi(ref __titleKey), global::WinRT.MarshalString.GetAbi(ref __messageKey)));
+                        global::System.GC.KeepAlive(_obj);
+                    }
+                }
+            }
+        }
+
+        public static unsafe void StylizerErrorChangedDebug(global::WinRT.IObjectReference _obj, string type, string title, string message)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __type = new(type);
+            global::WinRT.MarshalString.Pinnable __title = new(title);
+            global::WinRT.MarshalString.Pinnable __message = new(message);
+            fixed (void* ___type = __type)
+            {
+                fixed (void* ___title = __title)
+                {
+                    fixed (void* ___message = __message)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[71](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __type), global::WinRT.MarshalString.GetAbi(ref __title), global::WinRT.MarshalString.GetAbi(ref __message)));
+                        global::System.GC.KeepAlive(_obj);
+                    }
+                }
+            }
+        }
+
+        public static unsafe void SetImageCreationExtensionState(global::WinRT.IObjectReference _obj, string state)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __state = new(state);
+            fixed (void* ___state = __state)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[72](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __state)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+
+        public static unsafe void SetWCRPackageStates(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IReadOnlyDictionary<string, string> packageStates)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __packageStates = default;
+            try
+            {
+                __packageStates = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>.CreateMarshaler2(packageStates);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[73](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__packageStates)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__packageStates);
+            }
+        }
+
+        public static unsafe void ImageCreationExtensionStateChanged(global::WinRT.IObjectReference _obj, string state)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __state = new(state);
+            fixed (void* ___state = __state)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[74](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __state)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+
+        public static unsafe void WCRPackageStateChanged(global::WinRT.IObjectReference _obj, string packageName, string state)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __packageName = new(packageName);
+            global::WinRT.MarshalString.Pinnable __state = new(state);
+            fixed (void* ___packageName = __packageName)
+            {
+                fixed (void* ___state = __state)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[75](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __packageName), global::WinRT.MarshalString.GetAbi(ref __state)));
+                    global::System.GC.KeepAlive(_obj);
+                }
+            }
+        }
+
+        public static unsafe void SetStylizerPivotTeachingTipDismissed(global::WinRT.IObjectReference _obj, bool v)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[76](ThisPtr, (byte)(v ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void StylizerPivotTeachingTipDismissChanged(global::WinRT.IObjectReference _obj, bool v)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[77](ThisPtr, (byte)(v ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsSuperResolutionEnabled(global::WinRT.IObjectReference _obj, bool enabled)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[78](ThisPtr, (byte)(enabled ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsRelightImageEnabled(global::WinRT.IObjectReference _obj, bool enabled)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[79](ThisPtr, (byte)(enabled ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetIsRelightImageDevUIEnabled(global::WinRT.IObjectReference _obj, bool isEnabled)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[80](ThisPtr, (byte)(isEnabled ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> HasEdits(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[81](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<int> GetEditsAsExifOrientation(global::WinRT.IObjectReference _obj, string startingOrientation)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __startingOrientation = new(startingOrientation);
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___startingOrientation = __startingOrientation)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[82](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __startingOrientation), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void AddUserFacingMessageInHVC(global::WinRT.IObjectReference _obj, string id, string title, string message, global::ImageEditorLib.UserFacingMessageType messageType, string dismissButtonAriaLabel, bool shouldDismissOnAnyClickOrKeyPress)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __id = new(id);
+            global::WinRT.MarshalString.Pinnable __title = new(title);
+            global::WinRT.MarshalString.Pinnable __message = new(message);
+            global::WinRT.MarshalString.Pinnable __dismissButtonAriaLabel = new(dismissButtonAriaLabel);
+            fixed (void* ___id = __id)
+            {
+                fixed (void* ___title = __title)
+                {
+                    fixed (void* ___message = __message)
+                    {
+                        fixed (void* ___dismissButtonAriaLabel = __dismissButtonAriaLabel)
+                        {
+                            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::ImageEditorLib.UserFacingMessageType, global::System.IntPtr, byte, int>**)ThisPtr)[83](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __id), global::WinRT.MarshalString.GetAbi(ref __title), global::WinRT.MarshalString.GetAbi(ref __message), messageType, global::WinRT.MarshalString.GetAbi(ref __dismissButtonAriaLabel), (byte)(shouldDismissOnAnyClickOrKeyPress ? 1 : 0)));
+                            global::System.GC.KeepAlive(_obj);
+                        }
+                    }
+                }
+            }
+        }
+
+        public static unsafe void NetworkStatusChanged(global::WinRT.IObjectReference _obj, bool isConnected)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[84](ThisPtr, (byte)(isConnected ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void AuthStateChanged(global::WinRT.IObjectReference _obj, global::ImageEditorLib.AuthState state)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ImageEditorLib.AuthState, int>**)ThisPtr)[85](ThisPtr, state));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncAction SetAIResultAsync(global::WinRT.IObjectReference _obj, string modelName, global::ImageEditorLib.AIResult result, global::Photos.Utils.PixelData pixelData, string detailedErrorCode)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __modelName = new(modelName);
+            global::WinRT.ObjectReferenceValue __pixelData = default;
+            global::WinRT.MarshalString.Pinnable __detailedErrorCode = new(detailedErrorCode);
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___modelName = __modelName)
+                {
+                    fixed (void* ___detailedErrorCode = __detailedErrorCode)
+                    {
+                        __pixelData = global::ABI.Photos.Utils.PixelData.CreateMarshaler2(pixelData);
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ImageEditorLib.AIResult, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[86](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __modelName), result, global::WinRT.MarshalInspectable<object>.GetAbi(__pixelData), global::WinRT.MarshalString.GetAbi(ref __detailedErrorCode), &__retval));
+                        global::System.GC.KeepAlive(_obj);
+                        return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+                    }
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__pixelData);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
     }
 }

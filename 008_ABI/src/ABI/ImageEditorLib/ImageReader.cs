@@ -51,8 +51,8 @@ namespace ABI.ImageEditorLib
         /// Uses IImageReader2's id, so native code receives that interface pointer; null gives
         /// null.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ImageEditorLib.ImageReader obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ImageEditorLib.ImageReader>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ImageEditorLib.IImageReader2Methods.IID, trackerObjectAware: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ImageEditorLib.ImageReader obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ImageEditorLib.IImageReader2Methods.IID, trackerObjectAware: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ImageEditorLib.ImageReader obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ImageEditorLib.ImageReader>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ImageEditorLib.IImageReader2Methods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ImageEditorLib.ImageReader obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ImageEditorLib.IImageReader2Methods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         public static global::ImageEditorLib.ImageReader FromAbi(nint thisPtr) => global::ImageEditorLib.ImageReader.FromAbi(thisPtr);
         /// <summary>

@@ -21,7 +21,7 @@ namespace ABI.Lightbox
     /// follows the same three-part pattern: a nullable static field, a Make method that publishes
     /// the table once, and a Get method that creates or returns the per-object source.
     /// </summary>
-    internal static class IMediaView2Methods
+    internal static partial class IMediaView2Methods
     {
         /// <summary>
         /// Volatile makes a table published by one thread visible to readers on other threads

@@ -11,6 +11,7 @@ using WinRT;
 
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for passing PrintCommandParameter across the boundary as an interface
     /// pointer, with null mapping to a zero pointer.

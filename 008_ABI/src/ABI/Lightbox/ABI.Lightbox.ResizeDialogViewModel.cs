@@ -11,6 +11,7 @@ using WinRT;
 
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for ResizeDialogViewModel, mapping a null object to a zero pointer on the
     /// native side.

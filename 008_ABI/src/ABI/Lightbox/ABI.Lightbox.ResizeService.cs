@@ -10,6 +10,7 @@ using WinRT;
 
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for ResizeService, mapping a null object to a zero pointer on the native
     /// side.

@@ -1,5 +1,6 @@
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.ComponentModel;
     using global::WinRT;

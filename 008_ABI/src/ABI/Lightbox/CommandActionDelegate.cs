@@ -55,7 +55,7 @@ namespace ABI.Lightbox
         /// Native code calls this directly with the stdcall convention, so no managed exception may
         /// escape; failures come back as an HRESULT.
         /// </summary>
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Invoke(nint thisPtr, nint command, nint parameter, nint correlationGuid)
         {
             try

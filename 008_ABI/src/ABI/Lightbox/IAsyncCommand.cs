@@ -191,7 +191,7 @@ namespace ABI.Lightbox
 }
 namespace ABI.Lightbox
 {
-    internal static class IContentViewModelMethods
+    internal static partial class IContentViewModelMethods
     {
         private static volatile ConditionalWeakTable<object, EventSource<global::Lightbox.ContentViewModelEventHandler>> _BroadcastEvent_;
         private static ConditionalWeakTable<object, EventSource<global::Lightbox.ContentViewModelEventHandler>> MakeBroadcastEventTable()

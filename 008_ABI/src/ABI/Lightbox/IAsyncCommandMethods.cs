@@ -12,7 +12,7 @@ namespace ABI.Lightbox
     /// <summary>
     /// Native event plumbing for IAsyncCommand's CommandExecuted event.
     /// </summary>
-    public static class IAsyncCommandMethods
+    public static partial class IAsyncCommandMethods
     {
         /// <summary>
         /// There is one EventSource per managed wrapper object, keyed weakly. An entry goes away

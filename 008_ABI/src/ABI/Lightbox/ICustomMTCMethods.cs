@@ -13,7 +13,7 @@ namespace ABI.Lightbox
     using global::WinRT.Interop;
     using global::ABI.WinRT.Interop;
 
-    internal static class ICustomMTCMethods
+    internal static partial class ICustomMTCMethods
     {
         /// <summary>
         /// There is one lazily created table per event. Each table maps a managed wrapper object to

@@ -4,7 +4,7 @@ namespace ABI.Lightbox
     /// Per-object event sources for the custom media transport controls events, each kept in its
     /// own lazily created static table.
     /// </summary>
-    internal static class ICustomMTCViewModelMethods
+    internal static partial class ICustomMTCViewModelMethods
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Lightbox.GenericEventHandler>> MakeBeforeVideoPlayedTable()
         {

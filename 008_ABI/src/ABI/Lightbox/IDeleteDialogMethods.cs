@@ -4,7 +4,7 @@ namespace ABI.Lightbox
     /// Event source table for the delete dialog's CommandExecuted event, built the same lazy,
     /// race-tolerant way.
     /// </summary>
-    internal static class IDeleteDialogMethods
+    internal static partial class IDeleteDialogMethods
     {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Lightbox.CommandActionDelegate>> MakeCommandExecutedTable()
         {

@@ -1,6 +1,6 @@
 namespace ABI.Lightbox
 {
-    public static class IEditCommandParameterMethods
+    public static partial class IEditCommandParameterMethods
     {
         /// <summary>
         /// Forwards to the vtable pointer exposed by the ABI interface type.

@@ -3,7 +3,7 @@ namespace ABI.Lightbox
     /// <summary>
     /// Event access for the file collection's Changed event, plus its vtable pointer.
     /// </summary>
-    public static class IFileCollectionMethods
+    public static partial class IFileCollectionMethods
     {
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Lightbox.FileCollectionChangedHandler>> _Changed_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Lightbox.FileCollectionChangedHandler>> MakeChangedTable()

@@ -9,7 +9,7 @@ namespace ABI.Lightbox {
     /// Native-backed access to the FilmstripToggled event. Each object gets one cached event
     /// source, so repeated subscriptions share a single native registration.
     /// </summary>
-    internal static class IFilmstripServiceMethods
+    internal static partial class IFilmstripServiceMethods
     {
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<bool>>> _FilmstripToggled_;
         /// <summary>

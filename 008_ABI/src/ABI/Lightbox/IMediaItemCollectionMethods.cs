@@ -5,7 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Lightbox
 {
-    internal static class IMediaItemCollectionMethods
+    internal static partial class IMediaItemCollectionMethods
     {
         /// <summary>
         /// Cached event sources keyed weakly by the projected object, so entries go away along with

@@ -5,7 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Lightbox
 {
-    internal static class IMediaItemsStateMethods
+    internal static partial class IMediaItemsStateMethods
     {
         /// <summary>
         /// Weak per-object cache of the one-up change event source, created lock-free on first use.

@@ -29,7 +29,7 @@ namespace ABI.Lightbox
     /// weakly, so a cached event source lives only as long as the wrapper it belongs to, and the
     /// wrapper is never kept alive by this cache.
     /// </summary>
-    internal static class IMediaView2ModelMethods
+    internal static partial class IMediaView2ModelMethods
         {
             private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Lightbox.GenericEventHandler>> MakeContentDecodingStateChangedTable()
             {

@@ -9,7 +9,7 @@ namespace ABI.Lightbox
     /// table mapping a managed wrapper object to its event source, so every subscriber on the same
     /// wrapper shares one native registration.
     /// </summary>
-    internal static class IOcrServiceMethods
+    internal static partial class IOcrServiceMethods
     {
         /// <summary>
         /// Volatile, so a table published by CompareExchange on one thread is seen fully built by

@@ -8,7 +8,7 @@ namespace ABI.Lightbox
     /// Event-source helpers for the storage file provider. Its event indices 0 and 1 are separate
     /// from those of other interfaces.
     /// </summary>
-    internal static class IStorageFileProviderMethods
+    internal static partial class IStorageFileProviderMethods
     {
         /// <summary>
         /// Lazily published tables, one for the uint event and one for the ulong event. Both stay

@@ -7,7 +7,7 @@ namespace ABI.Lightbox
     /// <summary>
     /// Exposes only the vtable pointer of the ABI interface.
     /// </summary>
-    public static class IViewerFileCollectionListMethods
+    public static partial class IViewerFileCollectionListMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IViewerFileCollectionList.AbiToProjectionVftablePtr;
     }

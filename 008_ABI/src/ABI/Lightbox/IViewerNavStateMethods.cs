@@ -9,7 +9,7 @@ namespace ABI.Lightbox
     using global::Microsoft.UI.Xaml.Interop;
     using global::System.ComponentModel;
 
-    internal static class IViewerNavStateMethods
+    internal static partial class IViewerNavStateMethods
     {
         /// <summary>
         /// Holds one event source per projected object; it is weakly keyed so the entry goes away

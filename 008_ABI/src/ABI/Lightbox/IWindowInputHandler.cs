@@ -9,7 +9,7 @@ namespace ABI.Lightbox
     using global::Microsoft.UI.Xaml.Interop;
     using global::System.ComponentModel;
 
-    public static class IWindowInputHandlerMethods
+    public static partial class IWindowInputHandlerMethods
     {
         /// <summary>
         /// Same lazy, weakly keyed per-object cache as PageLoaded, so every subscription on one

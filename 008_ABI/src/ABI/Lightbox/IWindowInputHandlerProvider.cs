@@ -9,7 +9,7 @@ namespace ABI.Lightbox
     using global::Microsoft.UI.Xaml.Interop;
     using global::System.ComponentModel;
 
-    public static class IWindowInputHandlerProviderMethods
+    public static partial class IWindowInputHandlerProviderMethods
     {
         /// <summary>
         /// Forwards to the vtable pointer held by the ABI interface.

@@ -128,7 +128,7 @@ namespace ABI.Lightbox
         /// The native pointer is wrapped in an object reference for this IID, and its Invoke method
         /// becomes the returned delegate. Calling that delegate therefore calls into native code.
         /// </summary>
-        public static global::Lightbox.CanExecuteDelegate CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, IID)).Invoke;
+        public static global::Lightbox.CanExecuteDelegate CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke;
 
         /// <summary>
         /// Detach gives the caller ownership of the native reference. The caller must release it
@@ -216,7 +216,7 @@ namespace ABI.Lightbox
         /// The returned delegate is bound to a wrapper around the native pointer, so each call is
         /// forwarded to the native delegate.
         /// </summary>
-        public static global::Lightbox.CanExecuteDelegateWithParam CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, IID)).Invoke;
+        public static global::Lightbox.CanExecuteDelegateWithParam CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke;
 
         /// <summary>
         /// The returned pointer holds a reference owned by the caller, which must be released with

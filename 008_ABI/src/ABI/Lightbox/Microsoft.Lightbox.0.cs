@@ -7,15 +7,14 @@ namespace ABI.Lightbox
     {
         /// <summary>
         /// Null maps to a null reference, so callers must accept a null marshaler as a valid
-        /// result; withoutTypeDetails skips runtime type lookup because the IID already fixes the
-        /// interface.
+        /// result.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.ContentViewInputHandler obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Lightbox.ContentViewInputHandler>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IContentViewInputHandlerMethods.IID, withoutTypeDetails: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.ContentViewInputHandler obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Lightbox.ContentViewInputHandler>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IContentViewInputHandlerMethods.IID, unwrapObject: true);
         /// <summary>
         /// CreateMarshaler2 returns a value-type reference that holds one COM reference; it is
         /// either disposed or handed off with Detach, never both.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.ContentViewInputHandler obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IContentViewInputHandlerMethods.IID, withoutTypeDetails: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.ContentViewInputHandler obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IContentViewInputHandlerMethods.IID, unwrapObject: true);
         /// <summary>
         /// A null marshaler gives a null ABI pointer, which native code reads as a null object.
         /// </summary>
@@ -114,8 +113,8 @@ namespace ABI.Lightbox
         /// Same contract as the input handler marshaler: null maps to null, and the view model's
         /// own IID is used for the interface query.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.ContentViewModel obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Lightbox.ContentViewModel>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IContentViewModelMethods.IID, withoutTypeDetails: true);
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.ContentViewModel obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IContentViewModelMethods.IID, withoutTypeDetails: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.ContentViewModel obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Lightbox.ContentViewModel>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IContentViewModelMethods.IID, unwrapObject: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.ContentViewModel obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IContentViewModelMethods.IID, unwrapObject: true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Lightbox.ContentViewModel FromAbi(nint thisPtr) => global::Lightbox.ContentViewModel.FromAbi(thisPtr);
         /// <summary>
@@ -197,9 +196,9 @@ namespace ABI.Lightbox
         /// A null delegate gives a null reference here rather than an error, matching the other
         /// CreateMarshaler methods in this file.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.ContentViewModelEventHandler managedDelegate)=> managedDelegate is null ? null : global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, IID, withoutTypeDetails: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.ContentViewModelEventHandler managedDelegate)=> managedDelegate is null ? null : global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, IID, unwrapObject: true);
 
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.ContentViewModelEventHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, IID, withoutTypeDetails: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.ContentViewModelEventHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, IID, unwrapObject: true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::Lightbox.ContentViewModelEventHandler>.GetAbi(value);
 
@@ -263,8 +262,8 @@ namespace ABI.Lightbox
         /// <summary>
         /// Null search parameters marshal to a null reference instead of raising an error.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.CopilotSearchParameter obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Lightbox.CopilotSearchParameter>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ICopilotSearchParameterMethods.IID, withoutTypeDetails: true);
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.CopilotSearchParameter obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ICopilotSearchParameterMethods.IID, withoutTypeDetails: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.CopilotSearchParameter obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Lightbox.CopilotSearchParameter>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ICopilotSearchParameterMethods.IID, unwrapObject: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.CopilotSearchParameter obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ICopilotSearchParameterMethods.IID, unwrapObject: true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Lightbox.CopilotSearchParameter FromAbi(nint thisPtr) => global::Lightbox.CopilotSearchParameter.FromAbi(thisPtr);
         /// <summary>
@@ -313,8 +312,8 @@ namespace ABI.Lightbox
         /// <summary>
         /// Null copy parameters marshal to a null reference, the same as the other classes here.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.CopyCommandParameter obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Lightbox.CopyCommandParameter>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ICopyCommandParameterMethods.IID, withoutTypeDetails: true);
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.CopyCommandParameter obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ICopyCommandParameterMethods.IID, withoutTypeDetails: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.CopyCommandParameter obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Lightbox.CopyCommandParameter>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ICopyCommandParameterMethods.IID, unwrapObject: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.CopyCommandParameter obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ICopyCommandParameterMethods.IID, unwrapObject: true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Lightbox.CopyCommandParameter FromAbi(nint thisPtr) => global::Lightbox.CopyCommandParameter.FromAbi(thisPtr);
         /// <summary>
@@ -363,8 +362,8 @@ namespace ABI.Lightbox
         /// <summary>
         /// Marshalled under the class's own IID; null gives a null reference.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.CustomMTC obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Lightbox.CustomMTC>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ICustomMTCMethods.IID, withoutTypeDetails: true);
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.CustomMTC obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ICustomMTCMethods.IID, withoutTypeDetails: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Lightbox.CustomMTC obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Lightbox.CustomMTC>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ICustomMTCMethods.IID, unwrapObject: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Lightbox.CustomMTC obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ICustomMTCMethods.IID, unwrapObject: true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Lightbox.CustomMTC FromAbi(nint thisPtr) => global::Lightbox.CustomMTC.FromAbi(thisPtr);
         /// <summary>

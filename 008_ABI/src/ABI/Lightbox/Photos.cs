@@ -2,6 +2,7 @@
 
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;

@@ -275,7 +275,7 @@ namespace ABI.Lightbox
             Vtable = GetParameterDelegate.AbiToProjectionVftablePtr,
         };
     }
-    public static class IAppStateMethods
+    public static partial class IAppStateMethods
     {
         /// <summary>
         /// This forwards to IAppState so that callers which look up the vtable through the Methods

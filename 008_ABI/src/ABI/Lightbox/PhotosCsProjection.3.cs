@@ -1,4 +1,5 @@
 namespace ABI.Lightbox {
+    using WinRT = global::WinRT;
 
     /// <summary>
     /// This hides the marshaling helpers for the image buffer from IntelliSense. Every helper is

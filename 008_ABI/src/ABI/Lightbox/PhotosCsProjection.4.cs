@@ -11,6 +11,7 @@ using System.Runtime.InteropServices.WindowsRuntime;
 
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Every marshaling helper here is static. The struct holds no state and is never instantiated
     /// for data.
@@ -113,6 +114,7 @@ namespace ABI.Lightbox
 
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct RotationResult
     {
@@ -153,6 +155,7 @@ namespace ABI.Lightbox
 
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct RotationService
     {
@@ -193,6 +196,7 @@ namespace ABI.Lightbox
 
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SaveAsCommandParameter
     {
@@ -233,6 +237,7 @@ namespace ABI.Lightbox
 
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SaveResult
     {
@@ -273,6 +278,7 @@ namespace ABI.Lightbox
 
 namespace ABI.Lightbox
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ScreenReaderAnnouncementControl
     {

@@ -12,7 +12,7 @@ namespace ABI.Lightbox
     using global::Windows.Foundation;
     using global::WinRT;
 
-    internal static class IMediaViewerContextMenuViewModelMethods
+    internal static partial class IMediaViewerContextMenuViewModelMethods
     {
         /// <summary>
         /// One event source per managed wrapper, keyed weakly so this table never keeps a wrapper
@@ -51,7 +51,7 @@ namespace ABI.Lightbox
             });
         }
     }
-    internal static class IMediaViewerPageMethods
+    internal static partial class IMediaViewerPageMethods
     {
         private static volatile ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Lightbox.FirstThumbnailLoadStartedHandler>> _FirstThumbnailLoadStarted_;
         /// <summary>
@@ -79,7 +79,7 @@ namespace ABI.Lightbox
     /// <summary>
     /// Exposes the vtable that native callers use to reach a managed IMutableInitialItemCollection.
     /// </summary>
-    public static class IMutableInitialItemCollectionMethods
+    public static partial class IMutableInitialItemCollectionMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ABI.Lightbox.IMutableInitialItemCollection.AbiToProjectionVftablePtr;
     }
@@ -163,7 +163,7 @@ namespace ABI.Lightbox
             => IMutableInitialItemCollectionMethods.Remove(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Lightbox.IMutableInitialItemCollection).TypeHandle), filePath);
     }
 
-    public static class INavigationServiceMethods
+    public static partial class INavigationServiceMethods
     {
         /// <summary>
         /// Per-object event sources for Navigated. Creation follows the same CompareExchange

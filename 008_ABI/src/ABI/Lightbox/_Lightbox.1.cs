@@ -294,6 +294,7 @@ namespace Lightbox
     public interface IEditCommandParameter
     {
         ContentDecodingState ContentDecodingState{ get; }
+        MediaItem MediaItem{ get; }
         MediaQualityType MediaItemQualityType{ get; }
         ViewerMode ViewerMode{ get; }
     }
@@ -394,6 +395,7 @@ namespace Lightbox
         event FileCollectionChangedHandler Changed;
         Windows.Foundation.IAsyncOperation<System.UInt32> GetItemCountAsync ();
         Windows.Foundation.IAsyncOperation<System.UInt32> FindStartIndexAsync (object value);
+        Windows.Foundation.IAsyncOperation<FileCollectionFindIndexResult> FindStartIndexWithTimeoutAsync (object value);
         Windows.Foundation.IAsyncOperation<Windows.Storage.StorageFile> GetFileAsync (System.UInt32 startIndex);
         Windows.Foundation.IAsyncOperation<System.Collections.Generic.IReadOnlyList<Windows.Storage.StorageFile>> GetFilesAsync (System.UInt32 startIndex, System.UInt32 maxNumberOfItems);
         Windows.Foundation.IAsyncOperation<bool> IsEmptyAsync ();

@@ -8,8 +8,7 @@ using Windows.Foundation;
 using Windows.Foundation.Collections;
 namespace ABI.Lightbox
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("E092E482-5422-55A0-9101-C002F5EB46C0")]
+    using WinRT = global::WinRT;
     public static unsafe partial class ExecuteAsyncDelegate
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
@@ -63,8 +62,6 @@ namespace ABI.Lightbox
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("15EBA772-DF70-5A6D-B96A-56426AD74A3A")]
     public static unsafe partial class ExecuteAsyncDelegateWithParam
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
@@ -103,8 +100,6 @@ namespace ABI.Lightbox
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("A0D6E5A1-4029-54BB-9DCD-3792F9C5E5A1")]
     public static unsafe partial class ExecuteAsyncDelegateWithParamAndEntryPoint
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
@@ -143,8 +138,6 @@ namespace ABI.Lightbox
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("1DB26C09-79FF-5DC6-B0BF-F8E18723713B")]
     public static unsafe partial class GetParameterDelegate
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
@@ -183,8 +176,6 @@ namespace ABI.Lightbox
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("00A4E729-659D-59BB-9956-3761C29952C8")]
     public static unsafe partial class ContentViewModelEventHandler
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
@@ -223,8 +214,6 @@ namespace ABI.Lightbox
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("1D49EEF6-A5A9-5DD7-9A45-B12F728A00DC")]
     public static unsafe partial class FileCollectionChangedHandler
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
@@ -263,8 +252,6 @@ namespace ABI.Lightbox
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("E1EFE10C-4557-54DE-95BC-D5DB4B122EC7")]
     public static unsafe partial class FirstThumbnailLoadStartedHandler
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
@@ -303,8 +290,6 @@ namespace ABI.Lightbox
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("4D0AD454-E4D8-55C2-85E5-FB9DE201A276")]
     public static unsafe partial class GenericEventHandler
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
@@ -343,12 +328,13 @@ namespace ABI.Lightbox
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("E20306D0-B867-5EF5-82DA-EB01BD3AB748")]
     public static unsafe partial class MTCEnsureMediaSourceDelegate
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             /// <summary>
             /// No null check; NativeObject hands back exactly this reference.
             /// </summary>
@@ -383,12 +369,13 @@ namespace ABI.Lightbox
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("1156B8AB-1225-5B26-942C-5CAE30802968")]
     public static unsafe partial class MediaPlayerStateChangedEventHandler
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             /// <summary>
             /// No null check; NativeObject hands back exactly this reference.
             /// </summary>
@@ -423,12 +410,13 @@ namespace ABI.Lightbox
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("2379DB8D-C65D-5AF7-A481-3DA23B754F0C")]
     public static unsafe partial class PageLoadedEventHandler
     {
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             /// <summary>
             /// No null check; NativeObject hands back exactly this reference.
             /// </summary>

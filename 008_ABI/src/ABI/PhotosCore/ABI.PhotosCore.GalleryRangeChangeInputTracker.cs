@@ -7,7 +7,7 @@ namespace ABI.PhotosCore
     /// Static helpers behind the tracker's ABI interface; event state is kept per managed wrapper
     /// so every caller subscribing through the same wrapper shares one native registration.
     /// </summary>
-    public static unsafe class IGalleryRangeChangeInputTrackerMethods
+    public static unsafe partial class IGalleryRangeChangeInputTrackerMethods
     {
         /// <summary>
         /// Lazily created and published once; volatile so a thread reading after another's

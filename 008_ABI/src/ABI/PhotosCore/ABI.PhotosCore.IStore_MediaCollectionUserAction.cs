@@ -266,7 +266,7 @@ namespace ABI.PhotosCore
     /// <summary>
     /// Vtable projection of <see cref="global::PhotosCore.IStore_MediaCollectionUserAction" />.
     /// </summary>
-    public static class IStore_MediaCollectionUserActionMethods
+    public static partial class IStore_MediaCollectionUserActionMethods
     {
         /// <summary>
         /// Forwarding property so that callers outside this internal interface can reach the vtable

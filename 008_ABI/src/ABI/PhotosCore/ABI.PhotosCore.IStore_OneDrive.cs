@@ -213,7 +213,7 @@ namespace ABI.PhotosCore
     /// <summary>
     /// Vtable projection of <see cref="global::PhotosCore.IStore_OneDrive" />.
     /// </summary>
-    public static class IStore_OneDriveMethods
+    public static partial class IStore_OneDriveMethods
     {
         /// <summary>
         /// Forwarding property that exposes the internal interface's vtable pointer to public

@@ -83,7 +83,7 @@ namespace ABI.PhotosCore
     /// <summary>
     /// Vtable projection of <see cref="global::PhotosCore.IStore_PicturesLibrary" />.
     /// </summary>
-    public static class IStore_PicturesLibraryMethods
+    public static partial class IStore_PicturesLibraryMethods
     {
         /// <summary>
         /// Forwarding property that exposes the vtable pointer to public callers.

@@ -3,7 +3,7 @@ namespace ABI.PhotosCore
     /// <summary>
     /// Vtable projection of <see cref="global::PhotosCore.ISyncProviderRoot" />.
     /// </summary>
-    public static class ISyncProviderRootMethods
+    public static partial class ISyncProviderRootMethods
     {
         /// <summary>
         /// Forwards to the ISyncProviderRoot ABI interface's vtable pointer.

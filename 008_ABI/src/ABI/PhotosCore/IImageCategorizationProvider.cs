@@ -12,7 +12,7 @@ namespace ABI.PhotosCore
     /// <summary>
     /// Static helpers that call the native provider through its object reference.
     /// </summary>
-    public static class IImageCategorizationProviderMethods
+    public static partial class IImageCategorizationProviderMethods
     {
         /// <summary>
         /// One event source per managed wrapper object. The weak key lets the source go away with

@@ -1,5 +1,6 @@
 namespace ABI.PhotosCore
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Collections;
     using global::System.Collections.Generic;

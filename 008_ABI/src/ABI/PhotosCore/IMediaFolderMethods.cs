@@ -11,7 +11,7 @@ namespace ABI.PhotosCore
     /// <summary>
     /// Only exposes the vtable pointer for the media folder interface.
     /// </summary>
-    public static class IMediaFolderMethods
+    public static partial class IMediaFolderMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.PhotosCore.IMediaFolder.AbiToProjectionVftablePtr;
     }

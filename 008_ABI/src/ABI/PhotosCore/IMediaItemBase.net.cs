@@ -22,7 +22,7 @@ namespace ABI.PhotosCore
     /// Public access point so other projection code can reach the base interface's vtable pointer
     /// without using the internal interface directly.
     /// </summary>
-    public static class IMediaItemBaseMethods
+    public static partial class IMediaItemBaseMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IMediaItemBase.AbiToProjectionVftablePtr;
     }

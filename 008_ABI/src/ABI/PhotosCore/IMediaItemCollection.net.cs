@@ -18,7 +18,7 @@ namespace ABI.PhotosCore
     /// <summary>
     /// Registration helpers for the IMediaItemCollection projection.
     /// </summary>
-    public static class IMediaItemCollectionMethods
+    public static partial class IMediaItemCollectionMethods
     {
         /// <summary>
         /// Initializes the RCW Factory on the target type to enable support with ComWrappers.

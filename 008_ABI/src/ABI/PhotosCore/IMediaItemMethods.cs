@@ -9,7 +9,7 @@ namespace ABI.PhotosCore
     /// Exposes the media item's native function table to managed code under the same name used by
     /// other helper classes.
     /// </summary>
-    public static class IMediaItemMethods
+    public static partial class IMediaItemMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IMediaItem.AbiToProjectionVftablePtr;
     }

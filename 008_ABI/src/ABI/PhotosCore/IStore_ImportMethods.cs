@@ -7,7 +7,7 @@ namespace ABI.PhotosCore
     /// <summary>
     /// Only the vtable pointer of the IStore_Import projection is exposed here.
     /// </summary>
-    public static class IStore_ImportMethods
+    public static partial class IStore_ImportMethods
     {
         /// <summary>
         /// This lets callers outside the assembly reach the native-callable vtable for

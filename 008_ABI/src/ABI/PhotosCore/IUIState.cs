@@ -16,7 +16,7 @@ namespace ABI.PhotosCore
     /// Event plumbing for IUIState. Each managed wrapper object gets one event source per event, so
     /// adding and removing handlers on the same wrapper share state.
     /// </summary>
-    public static class IUIStateMethods
+    public static partial class IUIStateMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.PhotosCore.IUIState.AbiToProjectionVftablePtr;
 
@@ -84,28 +84,6 @@ namespace ABI.PhotosCore
                     return new global::ABI.WinRT.Interop.EventHandlerEventSource<global::PhotosCore.FoldersChangeEventArgs>(_obj, (*(delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>**)abiDelegateInstancePtr)[7], (*(delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>**)abiDelegateInstancePtr)[8], 1);
                 }
             });
-        }
-    }
-    /// <summary>
-    /// Managed implementation of IUIState on a native object, exposing its two events.
-    /// </summary>
-    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    [global::System.Runtime.InteropServices.Guid("EECB093B-4B86-53F1-B570-64C458544C31")]
-    internal interface IUIState : global::PhotosCore.IUIState
-    {
-        event global::PhotosCore.SignalDelegate global::PhotosCore.IUIState.ActiveDevicesChange
-        {
-            // Add and remove go through the same per-wrapper source, so a handler can only be
-            // removed through the wrapper it was added on.
-            add => global::ABI.PhotosCore.IUIStateMethods.Get_ActiveDevicesChangeEvent(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::PhotosCore.IUIState).TypeHandle), this).Item1(value);
-            remove => global::ABI.PhotosCore.IUIStateMethods.Get_ActiveDevicesChangeEvent(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::PhotosCore.IUIState).TypeHandle), this).Item2(value);
-        }
-
-        public static readonly nint AbiToProjectionVftablePtr;
-        event global::System.EventHandler<global::PhotosCore.FoldersChangeEventArgs> global::PhotosCore.IUIState.FoldersChange
-        {
-            add => global::ABI.PhotosCore.IUIStateMethods.Get_FoldersChangeEvent(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::PhotosCore.IUIState).TypeHandle), this).Item1(value);
-            remove => global::ABI.PhotosCore.IUIStateMethods.Get_FoldersChangeEvent(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::PhotosCore.IUIState).TypeHandle), this).Item2(value);
         }
     }
 }

@@ -289,7 +289,7 @@ namespace ABI.PhotosCore
     /// Public accessor for the internal interface's entry-point table, so code outside this type
     /// can reach it.
     /// </summary>
-    public static class IMediaItemCountsMethods
+    public static partial class IMediaItemCountsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.PhotosCore.IMediaItemCounts.AbiToProjectionVftablePtr;
     }
@@ -392,7 +392,7 @@ namespace ABI.PhotosCore
     /// <summary>
     /// Public accessor for the search result interface's entry-point table.
     /// </summary>
-    public static class ISearchResultMediaItemMethods
+    public static partial class ISearchResultMediaItemMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.PhotosCore.ISearchResultMediaItem.AbiToProjectionVftablePtr;
     }
@@ -823,7 +823,7 @@ namespace ABI.PhotosCore
     /// <summary>
     /// Only the entry-point table accessor for IServiceProvider is declared here.
     /// </summary>
-    public static class IServiceProviderMethods
+    public static partial class IServiceProviderMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.PhotosCore.IServiceProvider.AbiToProjectionVftablePtr;
     }

@@ -4,6 +4,7 @@
 #pragma warning disable CA1416 // This call site is reachable on all platforms. 'X' is unsupported on: 'ios', 'maccatalyst', 'tvos'
 namespace ABI.PhotosCore
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("5F97FD22-3034-5EE2-8B84-B53C2CE5B31E")]
     partial interface IUIState : global::PhotosCore.IUIState, global::System.ComponentModel.INotifyPropertyChanged
@@ -15,6 +16,7 @@ namespace ABI.PhotosCore
         /// IUIState alive and goes away with it.
         /// </summary>
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::PhotosCore.IUIState, global::WinRT.EventRegistrationTokenTable<global::PhotosCore.SignalDelegate>> _ActiveDevicesChangeEvent_tokenTables;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::PhotosCore.IUIState, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<global::PhotosCore.FoldersChangeEventArgs>>> _FoldersChangeEvent_tokenTables;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AllImportFolders_16(global::System.IntPtr thisPtr, global::System.IntPtr* value)
         {

@@ -40,7 +40,7 @@ namespace ABI.PhotosCore
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<global::PhotosCore.Store_OneDrive>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::PhotosCore.Store_OneDrive>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::PhotosCore.Store_OneDrive>.DisposeMarshalerArray(array);
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<global::PhotosCore.Store_OneDrive>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<global::PhotosCore.Store_OneDrive>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class Store_OneDriveRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute

@@ -39,7 +39,7 @@ namespace ABI.PhotosCore
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<global::PhotosCore.SyncProviderRoot>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::PhotosCore.SyncProviderRoot>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::PhotosCore.SyncProviderRoot>.DisposeMarshalerArray(array);
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<global::PhotosCore.SyncProviderRoot>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<global::PhotosCore.SyncProviderRoot>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class SyncProviderRootRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute

@@ -38,7 +38,7 @@ namespace ABI.PhotosCore
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<global::PhotosCore.UIState>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::PhotosCore.UIState>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::PhotosCore.UIState>.DisposeMarshalerArray(array);
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<global::PhotosCore.UIState>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<global::PhotosCore.UIState>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class UIStateRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute

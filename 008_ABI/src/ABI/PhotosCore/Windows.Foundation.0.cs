@@ -26,7 +26,6 @@ using global::WinRT;
 
 namespace ABI.PhotosCore
 {
-    [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("442C0618-D41E-5E74-96D4-0EB909B1A0EA")]
@@ -331,7 +330,7 @@ namespace ABI.PhotosCore
     /// </summary>
     [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 
-    public static class IStore_MediaCollectionMethods
+    public static partial class IStore_MediaCollectionMethods
     {
         /// <summary>
         /// Keyed weakly on the handler delegate, so an entry disappears once the delegate is

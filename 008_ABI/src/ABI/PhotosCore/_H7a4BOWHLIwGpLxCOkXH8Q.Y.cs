@@ -6,6 +6,13 @@ namespace ABI.PhotosCore
 {
     internal sealed unsafe partial class IMediaItemCollectionImpl : global::PhotosCore.IMediaItemCollection, global::System.Collections.Generic.IList<object>, global::System.Collections.Generic.ICollection<object>, global::System.Collections.Generic.IEnumerable<object>, global::System.Collections.IEnumerable, global::System.Collections.Specialized.INotifyCollectionChanged, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_IMediaItemCollection;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IList_object_;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IEnumerable_object_;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Specialized_INotifyCollectionChanged;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Holds the native reference unchanged; each interface it needs is queried lazily on first
         /// use.

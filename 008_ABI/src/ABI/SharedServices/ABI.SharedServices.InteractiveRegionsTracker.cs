@@ -6,7 +6,7 @@ namespace ABI.SharedServices
 
     /// <summary>
     /// Marshaling helpers for the runtime class; they go through its default interface IID, and
-    /// preferUnwrapping lets a wrapper around a native object pass its original pointer.
+    /// unwrapping lets a wrapper around a native object pass its original pointer.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct InteractiveRegionsTracker
@@ -15,8 +15,8 @@ namespace ABI.SharedServices
         /// A null object gives a null marshaler and FromManaged gives a zero pointer, so a null
         /// value crosses the boundary as a null pointer.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::SharedServices.InteractiveRegionsTracker obj) => obj is not null ? global::WinRT.MarshalInspectable<global::SharedServices.InteractiveRegionsTracker>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.SharedServices.IInteractiveRegionsTrackerMethods.IID, preferUnwrapping: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SharedServices.InteractiveRegionsTracker obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.SharedServices.IInteractiveRegionsTrackerMethods.IID, preferUnwrapping: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::SharedServices.InteractiveRegionsTracker obj) => obj is not null ? global::WinRT.MarshalInspectable<global::SharedServices.InteractiveRegionsTracker>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.SharedServices.IInteractiveRegionsTrackerMethods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SharedServices.InteractiveRegionsTracker obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.SharedServices.IInteractiveRegionsTrackerMethods.IID, true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::SharedServices.InteractiveRegionsTracker FromAbi(nint thisPtr) => global::SharedServices.InteractiveRegionsTracker.FromAbi(thisPtr);

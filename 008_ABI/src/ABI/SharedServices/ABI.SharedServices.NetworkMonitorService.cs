@@ -15,8 +15,8 @@ namespace ABI.SharedServices
         /// Null maps to a null marshaler here and to a zero pointer in FromManaged, so null is
         /// carried across as a null pointer.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::SharedServices.NetworkMonitorService obj) => obj is not null ? global::WinRT.MarshalInspectable<global::SharedServices.NetworkMonitorService>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.SharedServices.INetworkMonitorService2Methods.IID, preferUnwrapping: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SharedServices.NetworkMonitorService obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.SharedServices.INetworkMonitorService2Methods.IID, preferUnwrapping: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::SharedServices.NetworkMonitorService obj) => obj is not null ? global::WinRT.MarshalInspectable<global::SharedServices.NetworkMonitorService>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.SharedServices.INetworkMonitorService2Methods.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SharedServices.NetworkMonitorService obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, ABI.SharedServices.INetworkMonitorService2Methods.IID, true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::SharedServices.NetworkMonitorService FromAbi(nint thisPtr) => global::SharedServices.NetworkMonitorService.FromAbi(thisPtr);

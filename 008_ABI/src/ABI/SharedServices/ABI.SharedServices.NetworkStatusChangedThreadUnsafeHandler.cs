@@ -6,6 +6,15 @@ namespace ABI.SharedServices
     [global::System.Runtime.InteropServices.Guid("04198499-917B-5921-B7EA-5D92AAECED20")]
     public static partial class NetworkStatusChangedThreadUnsafeHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x99, 0x84, 0x19, 0x04, 0x7B, 0x91, 0x21, 0x59, 0xB7, 0xEA, 0x5D, 0x92, 0xAA, 0xEC, 0xED, 0x20 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         /// <summary>
         /// Vtable used when a managed delegate of this type is exposed to native code;
         /// GetDelegateInterface below hands it out together with the IID.
@@ -16,8 +25,8 @@ namespace ABI.SharedServices
         /// CreateMarshaler maps a null delegate to null, but CreateMarshaler2 and FromManaged pass
         /// the delegate on without checking for null.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::SharedServices.NetworkStatusChangedThreadUnsafeHandler managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler((object)managedDelegate, global::ABI.SharedServices.NetworkStatusChangedThreadUnsafeHandler.IID, preferUnwrapping: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SharedServices.NetworkStatusChangedThreadUnsafeHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((object)managedDelegate, global::ABI.SharedServices.NetworkStatusChangedThreadUnsafeHandler.IID, preferUnwrapping: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::SharedServices.NetworkStatusChangedThreadUnsafeHandler managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler((object)managedDelegate, global::ABI.SharedServices.NetworkStatusChangedThreadUnsafeHandler.IID, true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SharedServices.NetworkStatusChangedThreadUnsafeHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((object)managedDelegate, global::ABI.SharedServices.NetworkStatusChangedThreadUnsafeHandler.IID, true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::SharedServices.NetworkStatusChangedThreadUnsafeHandler>.GetAbi(value);
         public static global::SharedServices.NetworkStatusChangedThreadUnsafeHandler FromAbi(nint nativeDelegate) => global::WinRT.MarshalDelegate.FromAbi<global::SharedServices.NetworkStatusChangedThreadUnsafeHandler>(nativeDelegate);
@@ -61,6 +70,42 @@ namespace ABI.SharedServices
                 return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+            public unsafe void Invoke()
+            {
+                var _obj = _nativeDelegate;
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr));
+                global::System.GC.KeepAlive(_obj);
+            }
         }
     }
 

@@ -38,7 +38,7 @@ namespace ABI.SharedServices
             // One event source per managed wrapper object. The table holds the key weakly, so the
             // source goes away with its wrapper, and repeat add and remove calls reach the same
             // source and its native token.
-            return _Navigated.GetValue(_thisObj, Make);
+            return _Navigated.GetValue(_thisObj, _ => Make(_obj, _));
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Microsoft.UI.Xaml.Navigation.NavigationFailedEventHandler>> MakeNavigationFailedTable()
         {
@@ -58,12 +58,140 @@ namespace ABI.SharedServices
 
             // Same per-object caching as Navigated, so that an unsubscribe finds the source that
             // holds the subscribe token.
-            return _NavigationFailed.GetValue(_thisObj, Make);
+            return _NavigationFailed.GetValue(_thisObj, _ => Make(_obj, _));
+        }
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x41, 0x36, 0xDC, 0x32, 0x3E, 0xFE, 0x8B, 0x56, 0xA6, 0x91, 0xA3, 0x63, 0x1D, 0x25, 0x44, 0x4D };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+
+        public static unsafe bool get_CanGoBack(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe object get_FrameContent(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void SetFrame(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Controls.Frame frame)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __frame = default;
+            try
+            {
+                __frame = global::ABI.Microsoft.UI.Xaml.Controls.Frame.CreateMarshaler2(frame);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__frame)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__frame);
+            }
+        }
+
+        public static unsafe bool NavigateTo(global::WinRT.IObjectReference _obj, global::System.Type pageType, object parameter)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __pageType = default;
+            global::WinRT.ObjectReferenceValue __parameter = default;
+            byte __retval = default;
+            try
+            {
+                __pageType = global::WinRT.MarshalInspectable<global::System.Type>.CreateMarshaler2(pageType);
+                __parameter = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(parameter);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__pageType), global::WinRT.MarshalInspectable<object>.GetAbi(__parameter), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__pageType);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__parameter);
+            }
+        }
+
+        public static unsafe bool NavigateTo(global::WinRT.IObjectReference _obj, global::System.Type pageType, object parameter, global::Photos.Models.NavigationOptions navigationOptions)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __pageType = default;
+            global::WinRT.ObjectReferenceValue __parameter = default;
+            global::WinRT.ObjectReferenceValue __navigationOptions = default;
+            byte __retval = default;
+            try
+            {
+                __pageType = global::WinRT.MarshalInspectable<global::System.Type>.CreateMarshaler2(pageType);
+                __parameter = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(parameter);
+                __navigationOptions = global::ABI.Photos.Models.NavigationOptions.CreateMarshaler2(navigationOptions);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__pageType), global::WinRT.MarshalInspectable<object>.GetAbi(__parameter), global::WinRT.MarshalInspectable<object>.GetAbi(__navigationOptions), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__pageType);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__parameter);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__navigationOptions);
+            }
+        }
+
+        public static unsafe void AddNavigationToBackStack(global::WinRT.IObjectReference _obj, global::System.Type currentPageType, object currentParameter, global::Microsoft.UI.Xaml.Navigation.PageStackEntry backStackEntry)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __currentPageType = default;
+            global::WinRT.ObjectReferenceValue __currentParameter = default;
+            global::WinRT.ObjectReferenceValue __backStackEntry = default;
+            try
+            {
+                __currentPageType = global::WinRT.MarshalInspectable<global::System.Type>.CreateMarshaler2(currentPageType);
+                __currentParameter = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(currentParameter);
+                __backStackEntry = global::ABI.Microsoft.UI.Xaml.Navigation.PageStackEntry.CreateMarshaler2(backStackEntry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__currentPageType), global::WinRT.MarshalInspectable<object>.GetAbi(__currentParameter), global::WinRT.MarshalInspectable<object>.GetAbi(__backStackEntry)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__currentPageType);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__currentParameter);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__backStackEntry);
+            }
+        }
+
+        public static unsafe bool GoBack(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
         }
     }
 
     internal static partial class IFullScreenServiceMethods
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::SharedServices.FullScreenModeChangedArgs>>> _FullScreenModeChanged_;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::SharedServices.FullScreenModeChangedArgs?>>> MakeFullScreenModeChangedTable()
         {
             // The generic EventHandler instantiation for these args must be registered before any
@@ -84,7 +212,53 @@ namespace ABI.SharedServices
                 return new global::ABI.WinRT.Interop.EventHandlerEventSource<global::SharedServices.FullScreenModeChangedArgs?>(_obj, (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)_nativeDelegate)[6], (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)_nativeDelegate)[7], 0);
             }
 
-            return _FullScreenModeChanged.GetValue(_thisObj, Make);
+            return _FullScreenModeChanged.GetValue(_thisObj, _ => Make(_obj, _));
+        }
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0xA3, 0x08, 0xDC, 0x02, 0x56, 0x6C, 0x5B, 0x55, 0x83, 0x11, 0xF4, 0x79, 0x75, 0x9B, 0xD2, 0x80 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+
+        public static unsafe bool TryEnterFullScreenMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe bool TryExitFullScreenMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe bool TryToggleFullScreenMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe bool get_IsFullScreenMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
         }
     }
 
@@ -101,7 +275,7 @@ namespace ABI.SharedServices
         /// Hands out the subscribe and unsubscribe methods of the one cached source, so both act on
         /// the same registration state.
         /// </summary>
-        public static (System.Action<global::SharedServices.NetworkStatusChangedThreadUnsafeHandler>, System.Action<global::SharedServices.NetworkStatusChangedThreadUnsafeHandler>) Get_NetworkStatusChangedThreadUnsafe(global::WinRT.IObjectReference _obj, object _thisObj)
+        public static (global::System.Action<global::SharedServices.NetworkStatusChangedThreadUnsafeHandler>, global::System.Action<global::SharedServices.NetworkStatusChangedThreadUnsafeHandler>) Get_NetworkStatusChangedThreadUnsafe(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             var result = Get_NetworkStatusChangedThreadUnsafe2(_obj, _thisObj);
             return (result.Subscribe, result.Unsubscribe);
@@ -117,12 +291,37 @@ namespace ABI.SharedServices
                 return new global::WinRT._EventSource_global__SharedServices_NetworkStatusChangedThreadUnsafeHandler(_obj, (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>)(*(void***)_nativeDelegate)[6], (delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>)(*(void***)_nativeDelegate)[7], 0);
             }
 
-            return _NetworkStatusChangedThreadUnsafe.GetValue(_thisObj, Make);
+            return _NetworkStatusChangedThreadUnsafe.GetValue(_thisObj, _ => Make(_obj, _));
         }
         /// <summary>
         /// Exposes the interface's vtable pointer for code that works through this Methods class.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr => INetworkMonitorService.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0xFA, 0xDB, 0x00, 0xCD, 0x09, 0x6A, 0x44, 0x5D, 0x82, 0x90, 0x0B, 0x41, 0xA5, 0xA8, 0xF4, 0x73 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe global::SharedServices.InternetConnectionStatus GetConnectionStatus(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::SharedServices.InternetConnectionStatus __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.InternetConnectionStatus*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        public static unsafe void Shutdown(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     /// <summary>
@@ -244,5 +443,192 @@ namespace ABI.SharedServices
         /// monitor.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr => IPhotosAppServiceProvider.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x40, 0x8E, 0xC6, 0xDD, 0x82, 0x35, 0xBD, 0x55, 0xB1, 0x9B, 0x5E, 0x7B, 0xE6, 0x8C, 0x5B, 0x84 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe global::Photos.Telemetry.AppTelemetryLog get_AppTelemetryLog(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Photos.Telemetry.AppTelemetryLog.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Photos.Telemetry.AppTelemetryLog.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::SharedServices.ICollectionLauncher get_CollectionLauncher(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[13](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::SharedServices.ICollectionLauncher>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::SharedServices.ICollectionLauncher>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Photos.Experimentation.IExperimentationService get_ExperimentationService(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationService>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationService>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::SharedServices.INetworkMonitorService get_NetworkMonitorService(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::SharedServices.INetworkMonitorService>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::SharedServices.INetworkMonitorService>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Photos.Telemetry.SessionSummary.SessionService get_SessionService(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Photos.Telemetry.SessionSummary.SessionService.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Photos.Telemetry.SessionSummary.SessionService.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::SharedServices.IThemeService get_ThemeService(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::SharedServices.IThemeService>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::SharedServices.IThemeService>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Photos.Models.IViewerApplicationSettings get_ViewerApplicationSettings(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Photos.Models.IViewerApplicationSettings>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Photos.Models.IViewerApplicationSettings>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::SharedServices.IWindowCoordinator get_WindowCoordinator(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::SharedServices.IWindowCoordinator>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::SharedServices.IWindowCoordinator>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::SharedServices.FrameNavigator get_FrameNavigator(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.SharedServices.FrameNavigator.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.SharedServices.FrameNavigator.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::SharedServices.InteractiveRegionsTracker get_InteractiveRegionsTracker(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[15](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.SharedServices.InteractiveRegionsTracker.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.SharedServices.InteractiveRegionsTracker.DisposeAbi(__retval);
+            }
+        }
+    }
+}
+
+namespace ABI.SharedServices
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("32DC3641-FE3E-568B-A691-A3631D25444D")]
+    internal unsafe interface IFrameNavigator : global::SharedServices.IFrameNavigator
+    {
+        bool global::SharedServices.IFrameNavigator.CanGoBack { get => global::ABI.SharedServices.IFrameNavigatorMethods.get_CanGoBack(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle)); }
+        object global::SharedServices.IFrameNavigator.FrameContent { get => global::ABI.SharedServices.IFrameNavigatorMethods.get_FrameContent(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle)); }
+        event global::Microsoft.UI.Xaml.Navigation.NavigatedEventHandler global::SharedServices.IFrameNavigator.Navigated { add => global::ABI.SharedServices.IFrameNavigatorMethods.Get_Navigated2(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle), this).Subscribe(value); remove => global::ABI.SharedServices.IFrameNavigatorMethods.Get_Navigated2(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle), this).Unsubscribe(value); }
+        event global::Microsoft.UI.Xaml.Navigation.NavigationFailedEventHandler global::SharedServices.IFrameNavigator.NavigationFailed { add => global::ABI.SharedServices.IFrameNavigatorMethods.Get_NavigationFailed2(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle), this).Subscribe(value); remove => global::ABI.SharedServices.IFrameNavigatorMethods.Get_NavigationFailed2(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle), this).Unsubscribe(value); }
+        void global::SharedServices.IFrameNavigator.SetFrame(global::Microsoft.UI.Xaml.Controls.Frame frame) => global::ABI.SharedServices.IFrameNavigatorMethods.SetFrame(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle), frame);
+        bool global::SharedServices.IFrameNavigator.NavigateTo(global::System.Type pageType, object parameter) => global::ABI.SharedServices.IFrameNavigatorMethods.NavigateTo(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle), pageType, parameter);
+        bool global::SharedServices.IFrameNavigator.NavigateTo(global::System.Type pageType, object parameter, global::Photos.Models.NavigationOptions navigationOptions) => global::ABI.SharedServices.IFrameNavigatorMethods.NavigateTo(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle), pageType, parameter, navigationOptions);
+        void global::SharedServices.IFrameNavigator.AddNavigationToBackStack(global::System.Type currentPageType, object currentParameter, global::Microsoft.UI.Xaml.Navigation.PageStackEntry backStackEntry) => global::ABI.SharedServices.IFrameNavigatorMethods.AddNavigationToBackStack(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle), currentPageType, currentParameter, backStackEntry);
+        bool global::SharedServices.IFrameNavigator.GoBack() => global::ABI.SharedServices.IFrameNavigatorMethods.GoBack(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::SharedServices.IFrameNavigator).TypeHandle));
     }
 }

@@ -17,6 +17,89 @@ namespace ABI.SharedServices
         /// internal interface.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr => IPhotosCollectionLauncher.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x89, 0x2A, 0xAE, 0xC8, 0xFC, 0x76, 0x8E, 0x5F, 0x84, 0x5C, 0xFA, 0x2E, 0x82, 0x82, 0xD9, 0x89 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncAction OpenCollectionAsync(global::WinRT.IObjectReference _obj, global::SharedServices.IPhotosAppServiceProvider appServiceProvider, global::Photos.Models.GalleryType galleryType, global::Photos.Models.GalleryAction galleryAction, bool deferFREToNextAppStart, global::SharedServices.AddXamlMetadataProviderDelegate addXamlMetadataProviderDelegate)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __appServiceProvider = default;
+            global::WinRT.ObjectReferenceValue __addXamlMetadataProviderDelegate = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __appServiceProvider = global::WinRT.MarshalInterface<global::SharedServices.IPhotosAppServiceProvider>.CreateMarshaler2(appServiceProvider);
+                __addXamlMetadataProviderDelegate = global::ABI.SharedServices.AddXamlMetadataProviderDelegate.CreateMarshaler2(addXamlMetadataProviderDelegate);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Photos.Models.GalleryType, global::Photos.Models.GalleryAction, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__appServiceProvider), galleryType, galleryAction, (byte)(deferFREToNextAppStart ? 1 : 0), global::WinRT.MarshalInspectable<object>.GetAbi(__addXamlMetadataProviderDelegate), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__appServiceProvider);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__addXamlMetadataProviderDelegate);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncAction LaunchImportForDeviceAsync(global::WinRT.IObjectReference _obj, global::SharedServices.IPhotosAppServiceProvider appServiceProvider, string deviceInformationId, global::SharedServices.AddXamlMetadataProviderDelegate addXamlMetadataProviderDelegate)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __appServiceProvider = default;
+            global::WinRT.MarshalString.Pinnable __deviceInformationId = new(deviceInformationId);
+            global::WinRT.ObjectReferenceValue __addXamlMetadataProviderDelegate = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___deviceInformationId = __deviceInformationId)
+                {
+                    __appServiceProvider = global::WinRT.MarshalInterface<global::SharedServices.IPhotosAppServiceProvider>.CreateMarshaler2(appServiceProvider);
+                    __addXamlMetadataProviderDelegate = global::ABI.SharedServices.AddXamlMetadataProviderDelegate.CreateMarshaler2(addXamlMetadataProviderDelegate);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__appServiceProvider), global::WinRT.MarshalString.GetAbi(ref __deviceInformationId), global::WinRT.MarshalInspectable<object>.GetAbi(__addXamlMetadataProviderDelegate), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__appServiceProvider);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__addXamlMetadataProviderDelegate);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncAction LaunchImportForMediaContentAsync(global::WinRT.IObjectReference _obj, global::SharedServices.IPhotosAppServiceProvider appServiceProvider, string driveId, global::SharedServices.AddXamlMetadataProviderDelegate addXamlMetadataProviderDelegate)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __appServiceProvider = default;
+            global::WinRT.MarshalString.Pinnable __driveId = new(driveId);
+            global::WinRT.ObjectReferenceValue __addXamlMetadataProviderDelegate = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___driveId = __driveId)
+                {
+                    __appServiceProvider = global::WinRT.MarshalInterface<global::SharedServices.IPhotosAppServiceProvider>.CreateMarshaler2(appServiceProvider);
+                    __addXamlMetadataProviderDelegate = global::ABI.SharedServices.AddXamlMetadataProviderDelegate.CreateMarshaler2(addXamlMetadataProviderDelegate);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__appServiceProvider), global::WinRT.MarshalString.GetAbi(ref __driveId), global::WinRT.MarshalInspectable<object>.GetAbi(__addXamlMetadataProviderDelegate), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__appServiceProvider);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__addXamlMetadataProviderDelegate);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
     }
 
     /// <summary>

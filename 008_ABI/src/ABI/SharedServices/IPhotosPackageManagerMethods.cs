@@ -11,6 +11,8 @@ namespace ABI.SharedServices
     using global::WinRT;
     public static partial class IPhotosPackageManagerMethods
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::SharedServices.PackageStatusChangedEventHandler>> _PackageStatusChanged_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::SharedServices.RequestAllPackagesForUserCompletedEventHandler>> _RequestAllPackagesForUserCompleted_;
         /// <summary>
         /// If two threads race, CompareExchange keeps only the first table stored. The losing
         /// thread gets that stored table back and its own new one is dropped.
@@ -70,5 +72,87 @@ namespace ABI.SharedServices
                 (*(delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)thisPtr)[10], 1);
         });
         public static IntPtr AbiToProjectionVftablePtr => IPhotosPackageManager.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x82, 0xD4, 0xC0, 0x39, 0x8C, 0x22, 0x78, 0x5C, 0x91, 0x7D, 0x86, 0x86, 0xE0, 0xD1, 0xDB, 0xCD };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe bool CheckIfPackageIsInstalled(global::WinRT.IObjectReference _obj, global::SharedServices.PhotosPackageType type)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.PhotosPackageType, byte*, int>**)ThisPtr)[6](ThisPtr, type, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe bool CheckIfPackageIsInstalled(global::WinRT.IObjectReference _obj, global::SharedServices.PhotosPackageType type, global::Windows.ApplicationModel.PackageVersion minVersion)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.PhotosPackageType, global::Windows.ApplicationModel.PackageVersion, byte*, int>**)ThisPtr)[7](ThisPtr, type, minVersion, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe void RequestAllPackagesForUser(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem> StartPackageInstallForUserAsync(global::WinRT.IObjectReference _obj, global::SharedServices.PhotosPackageType type)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.PhotosPackageType, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, type, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncAction TryStartPackageMonitoringAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string GetPackageFamilyName(global::WinRT.IObjectReference _obj, global::SharedServices.PhotosPackageType type)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.PhotosPackageType, global::System.IntPtr*, int>**)ThisPtr)[13](ThisPtr, type, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -127,6 +127,90 @@ namespace ABI.SharedServices
     public static partial class IBingApiServiceMethods
     {
         public static nint AbiToProjectionVftablePtr => IBingApiService.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x46, 0xBD, 0x49, 0xE7, 0x5E, 0xF7, 0xFF, 0x52, 0xA7, 0xA0, 0x9C, 0x8A, 0x48, 0xC2, 0xB3, 0xDD };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe string get_DefaultPhotosFormCode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_GrowthExperiencesFormCode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::SharedServices.BingApiResult> TryBingVisualSearchAsync(global::WinRT.IObjectReference _obj, global::Windows.Storage.StorageFile file, global::Windows.Graphics.Imaging.BitmapSize dimensions, string formCode)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __file = default;
+            global::WinRT.MarshalString.Pinnable __formCode = new(formCode);
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___formCode = __formCode)
+                {
+                    __file = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(file);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Graphics.Imaging.BitmapSize, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__file), dimensions, global::WinRT.MarshalString.GetAbi(ref __formCode), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::SharedServices.BingApiResult>>.FromAbi(__retval);
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__file);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::SharedServices.BingApiResult>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::SharedServices.BingApiResult> TryBingTextSearchAsync(global::WinRT.IObjectReference _obj, string searchText)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __searchText = new(searchText);
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___searchText = __searchText)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __searchText), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::SharedServices.BingApiResult>>.FromAbi(__retval);
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::SharedServices.BingApiResult>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     /// <summary>
@@ -263,6 +347,99 @@ namespace ABI.SharedServices
     public static partial class IClipChampServiceMethods
     {
         public static nint AbiToProjectionVftablePtr => IClipChampService.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x53, 0x58, 0xD3, 0x80, 0xA8, 0xD0, 0x0B, 0x50, 0xBA, 0x9F, 0x8B, 0x48, 0x89, 0x57, 0x99, 0x10 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe bool get_IsClipchampInstalled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe bool RefreshAndGetClipchampInstallStatus(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncAction TryLaunchClipChampAsync(global::WinRT.IObjectReference _obj, global::SharedServices.ClipChampEntryPoint entryPoint, string sessionId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __sessionId = new(sessionId);
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___sessionId = __sessionId)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.ClipChampEntryPoint, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, entryPoint, global::WinRT.MarshalString.GetAbi(ref __sessionId), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncAction TryOpenInClipChampAsync(global::WinRT.IObjectReference _obj, global::SharedServices.ClipChampEntryPoint entryPoint, string sessionId, global::Windows.Storage.StorageFile file)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __sessionId = new(sessionId);
+            global::WinRT.ObjectReferenceValue __file = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___sessionId = __sessionId)
+                {
+                    __file = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(file);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.ClipChampEntryPoint, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, entryPoint, global::WinRT.MarshalString.GetAbi(ref __sessionId), global::WinRT.MarshalInspectable<object>.GetAbi(__file), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__file);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncAction TryMultiOpenInClipChampAsync(global::WinRT.IObjectReference _obj, global::SharedServices.ClipChampEntryPoint entryPoint, string sessionId, global::System.Collections.Generic.IList<global::Windows.Storage.StorageFile> files)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __sessionId = new(sessionId);
+            global::WinRT.ObjectReferenceValue __files = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___sessionId = __sessionId)
+                {
+                    __files = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Windows.Storage.StorageFile>>.CreateMarshaler2(files);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.ClipChampEntryPoint, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, entryPoint, global::WinRT.MarshalString.GetAbi(ref __sessionId), global::WinRT.MarshalInspectable<object>.GetAbi(__files), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__files);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
     }
 
     /// <summary>
@@ -406,6 +583,31 @@ namespace ABI.SharedServices
     public static partial class ICollectionLauncherMethods
     {
         public static nint AbiToProjectionVftablePtr => ICollectionLauncher.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x7C, 0x39, 0x1D, 0x79, 0xAD, 0x54, 0x53, 0x5B, 0x8B, 0x9F, 0xD2, 0xF0, 0x4B, 0x08, 0x63, 0x55 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncAction LaunchPhotosGalleryAsync(global::WinRT.IObjectReference _obj, global::Photos.Models.GalleryType galleryType)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.Models.GalleryType, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, galleryType, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
     }
 
     /// <summary>
@@ -445,6 +647,34 @@ namespace ABI.SharedServices
     public static partial class ICopilotApiServiceMethods
     {
         public static nint AbiToProjectionVftablePtr => ICopilotApiService.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x1E, 0x98, 0xBC, 0x90, 0x81, 0xB1, 0x6B, 0x53, 0x9C, 0x77, 0xB6, 0x6F, 0x8B, 0xDB, 0xA3, 0x97 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::SharedServices.CopilotApiResult> TryCopilotSearchAsync(global::WinRT.IObjectReference _obj, global::Windows.Storage.StorageFile file, global::Photos.Telemetry.EntryPoint entryPoint)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __file = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __file = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(file);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Photos.Telemetry.EntryPoint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__file), entryPoint, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::SharedServices.CopilotApiResult>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__file);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::SharedServices.CopilotApiResult>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("90BC981E-B181-536B-9C77-B66F8BDBA397")]
@@ -484,6 +714,34 @@ namespace ABI.SharedServices
     public static partial class IDesignerServiceMethods
     {
         public static nint AbiToProjectionVftablePtr => IDesignerService.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x58, 0x78, 0x4A, 0xF5, 0x12, 0xE5, 0xE1, 0x5D, 0xB7, 0xD5, 0x4C, 0x7B, 0x61, 0x56, 0x5F, 0x00 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::SharedServices.DesignerError> TryOpenInDesignerWithSingleImageAsync(global::WinRT.IObjectReference _obj, global::SharedServices.DesignerEntryPoint entryPoint, global::Windows.Storage.StorageFile file, uint itemWidth, uint itemHeight)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __file = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __file = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(file);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.DesignerEntryPoint, global::System.IntPtr, uint, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, entryPoint, global::WinRT.MarshalInspectable<object>.GetAbi(__file), itemWidth, itemHeight, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::SharedServices.DesignerError>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__file);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::SharedServices.DesignerError>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.Guid("F54A7858-E512-5DE1-B7D5-4C7B61565F00")]

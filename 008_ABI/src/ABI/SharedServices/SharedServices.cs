@@ -9,6 +9,104 @@ namespace ABI.SharedServices
     public static partial class IPrintServiceMethods
     {
         public static nint AbiToProjectionVftablePtr => IPrintService.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0xC4, 0xC5, 0x7C, 0xE1, 0x80, 0xE1, 0x98, 0x55, 0xAD, 0x47, 0x0E, 0xF7, 0xBC, 0xAE, 0xBB, 0xDE };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe void EnsureRegistered(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void EnsureUnregistered(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetTelemetryCorrelationGuid(global::WinRT.IObjectReference _obj, global::System.Guid correlationGuid)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Guid, int>**)ThisPtr)[8](ThisPtr, correlationGuid));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void AppendPrintContent(global::WinRT.IObjectReference _obj, global::Windows.Storage.StorageFile item)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __item = default;
+            try
+            {
+                __item = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(item);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__item)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__item);
+            }
+        }
+
+        public static unsafe void SetPrintContent(global::WinRT.IObjectReference _obj, global::Windows.Storage.StorageFile item)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __item = default;
+            try
+            {
+                __item = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(item);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__item)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__item);
+            }
+        }
+
+        public static unsafe void ClearPrintContent(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> ShowPrintDialogAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe bool ShowLegacyPrintDialog(global::WinRT.IObjectReference _obj, string filePath)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __filePath = new(filePath);
+            byte __retval = default;
+            fixed (void* ___filePath = __filePath)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __filePath), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+        }
     }
 
     /// <summary>
@@ -197,6 +295,49 @@ namespace ABI.SharedServices
     public static partial class IThemeServiceMethods
     {
         public static nint AbiToProjectionVftablePtr => IThemeService.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0xEB, 0x5F, 0x8F, 0xD5, 0xD8, 0x8B, 0xA5, 0x5C, 0xBC, 0x7D, 0xD1, 0x4C, 0xD7, 0x68, 0x25, 0x7F };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe void SetTheme(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.ElementTheme theme)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.UI.Xaml.ElementTheme, int>**)ThisPtr)[6](ThisPtr, theme));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe bool get_IsDarkTheme(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe global::Windows.ApplicationModel.DataTransfer.ShareUITheme get_ShareUITheme(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.ApplicationModel.DataTransfer.ShareUITheme __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.ApplicationModel.DataTransfer.ShareUITheme*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        public static unsafe global::Microsoft.UI.Xaml.ElementTheme get_Theme(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Microsoft.UI.Xaml.ElementTheme __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.UI.Xaml.ElementTheme*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     [DynamicInterfaceCastableImplementation]
@@ -310,6 +451,8 @@ namespace ABI.SharedServices
     [Guid("39C0D482-228C-5C78-917D-8686E0D1DBCD")]
     internal partial interface IPhotosPackageManager : global::SharedServices.IPhotosPackageManager
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::SharedServices.IPhotosPackageManager, global::WinRT.EventRegistrationTokenTable<global::SharedServices.PackageStatusChangedEventHandler>> _PackageStatusChanged_tokenTables;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::SharedServices.IPhotosPackageManager, global::WinRT.EventRegistrationTokenTable<global::SharedServices.RequestAllPackagesForUserCompletedEventHandler>> _RequestAllPackagesForUserCompleted_tokenTables;
         public static readonly unsafe nint AbiToProjectionVftablePtr;
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_CheckIfPackageIsInstalled_0(nint thisPtr, global::SharedServices.PhotosPackageType type, byte* result)
@@ -530,5 +673,146 @@ namespace ABI.SharedServices
     public static partial class IWindowCoordinatorMethods
     {
         public static nint AbiToProjectionVftablePtr => IWindowCoordinator.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x2F, 0x9B, 0xA0, 0xB7, 0x03, 0x1B, 0x9D, 0x5A, 0x82, 0x21, 0xC9, 0x4F, 0x2C, 0xBC, 0x7E, 0xFF };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView> OpenCollectionWindowAsync(global::WinRT.IObjectReference _obj, global::Photos.Models.WindowActivationKind windowActivationKind)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.Models.WindowActivationKind, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, windowActivationKind, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView> OpenImportPromptWindowAsync(global::WinRT.IObjectReference _obj, global::Photos.Models.WindowActivationKind windowActivationKind)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.Models.WindowActivationKind, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, windowActivationKind, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView> OpenNewViewerWindowAsync(global::WinRT.IObjectReference _obj, global::Photos.Models.WindowActivationKind windowActivationKind)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.Models.WindowActivationKind, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, windowActivationKind, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView> OpenErrorPageWindowAsync(global::WinRT.IObjectReference _obj, global::Windows.Storage.StorageFile file, int errorCode)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __file = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __file = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(file);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__file), errorCode, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__file);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Photos.Windowing.CoreApplicationView>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void TryRequestSpareViewerProcess(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe int GetViewerAndCollectionViewCount(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        public static unsafe global::Photos.Windowing.CoreApplicationView get_CollectionCoreApplicationView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Photos.Windowing.CoreApplicationView.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Photos.Windowing.CoreApplicationView.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void set_CollectionCoreApplicationView(global::WinRT.IObjectReference _obj, global::Photos.Windowing.CoreApplicationView value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Photos.Windowing.CoreApplicationView.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        public static unsafe global::Photos.Windowing.CoreApplicationView get_ImportPromptApplicationView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Photos.Windowing.CoreApplicationView.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Photos.Windowing.CoreApplicationView.DisposeAbi(__retval);
+            }
+        }
     }
 }

@@ -20,7 +20,7 @@ namespace ABI.Slideshow
     /// getter that builds that event's source from two entries in the native interface's function
     /// table.
     /// </summary>
-    internal static class ISlideshowPlaybackToolbarMethods
+    internal static partial class ISlideshowPlaybackToolbarMethods
     {
         /// <summary>
         /// One table per event, keyed by the wrapper object. The table holds the key weakly, so an

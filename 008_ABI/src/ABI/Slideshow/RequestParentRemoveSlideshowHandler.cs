@@ -100,7 +100,7 @@ namespace ABI.Slideshow
         public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
 
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
     internal sealed class RequestParentRemoveSlideshowHandlerWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Slideshow.RequestParentRemoveSlideshowHandler>
     {
         /// <summary>

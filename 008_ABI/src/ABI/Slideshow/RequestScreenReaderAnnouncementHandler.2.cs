@@ -6,31 +6,69 @@ using System.Runtime.InteropServices;
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 namespace ABI.Slideshow
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("1A7777B1-7E49-5A7D-8B36-226D788E0A77")]
     public static partial class RequestScreenReaderAnnouncementHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0xB1, 0x77, 0x77, 0x1A, 0x49, 0x7E, 0x7D, 0x5A, 0x8B, 0x36, 0x22, 0x6D, 0x78, 0x8E, 0x0A, 0x77 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+        static unsafe RequestScreenReaderAnnouncementHandler()
+        {
+            global::System.IntPtr* vftbl = (global::System.IntPtr*)global::System.Runtime.CompilerServices.RuntimeHelpers.AllocateTypeAssociatedMemory(typeof(RequestScreenReaderAnnouncementHandler), sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.Interop.IUnknownVftbl*)vftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            vftbl[3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>)&Do_Abi_Invoke;
+            AbiToProjectionVftablePtr = (global::System.IntPtr)vftbl;
+        }
+
         sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject
         {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+            public unsafe void Invoke(object sender, string message)
+            {
+                var ThisPtr = _nativeDelegate.ThisPtr;
+                global::WinRT.ObjectReferenceValue __sender = default;
+                global::WinRT.MarshalString.Pinnable __message = new(message);
+                try
+                {
+                    __sender = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(sender);
+                    fixed (void* ___message = __message)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender), global::WinRT.MarshalString.GetAbi(ref __message)));
+                        global::System.GC.KeepAlive(_nativeDelegate);
+                    }
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                }
+            }
+
             /// <summary>
             /// Wraps a native delegate so it can be passed around as an IWinRTObject, and the
             /// wrapped reference keeps the native delegate alive.
             /// </summary>
-            public NativeDelegateWrapper(WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> nativeDelegate) => _nativeDelegate = nativeDelegate;
-            WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate) => _nativeDelegate = nativeDelegate;
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
             /// <summary>
             /// Marks the native delegate as unwrappable, so marshaling code may pass the underlying
             /// native reference on directly.
             /// </summary>
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject { get; } = true;
-            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
             {
                 // CompareExchange publishes one dictionary even when threads race. The losing
                 // thread's instance is dropped, and every caller gets the stored one.
                 _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
                 return _queryInterfaceCache;
             }
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
             {
                 // Uses the same lazy, first-writer-wins creation for the type-data dictionary.

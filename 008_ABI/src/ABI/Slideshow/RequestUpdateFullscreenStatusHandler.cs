@@ -6,31 +6,56 @@ using System.Runtime.InteropServices;
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 namespace ABI.Slideshow
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("F55AC16A-3F77-514F-B588-7E3FAE65B10A")]
     public static partial class RequestUpdateFullscreenStatusHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x6A, 0xC1, 0x5A, 0xF5, 0x77, 0x3F, 0x4F, 0x51, 0xB5, 0x88, 0x7E, 0x3F, 0xAE, 0x65, 0xB1, 0x0A };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+        static unsafe RequestUpdateFullscreenStatusHandler()
+        {
+            global::System.IntPtr* vftbl = (global::System.IntPtr*)global::System.Runtime.CompilerServices.RuntimeHelpers.AllocateTypeAssociatedMemory(typeof(RequestUpdateFullscreenStatusHandler), sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.Interop.IUnknownVftbl*)vftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            vftbl[3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>)&Do_Abi_Invoke;
+            AbiToProjectionVftablePtr = (global::System.IntPtr)vftbl;
+        }
+
         sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject
         {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+            public unsafe void Invoke(bool isSettingInitialValue)
+            {
+                var ThisPtr = _nativeDelegate.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[3](ThisPtr, (byte)(isSettingInitialValue ? 1 : 0)));
+                global::System.GC.KeepAlive(_nativeDelegate);
+            }
+
             /// <summary>
             /// Wraps a native delegate so it can be passed around as an IWinRTObject, and the
             /// wrapped reference keeps the native delegate alive.
             /// </summary>
-            public NativeDelegateWrapper(WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> nativeDelegate) => _nativeDelegate = nativeDelegate;
-            WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate) => _nativeDelegate = nativeDelegate;
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
             /// <summary>
             /// Marks the native delegate as unwrappable, so marshaling code may pass the underlying
             /// native reference on directly.
             /// </summary>
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject { get; } = true;
-            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
             {
                 // CompareExchange publishes one dictionary even when threads race. The losing
                 // thread's instance is dropped, and every caller gets the stored one.
                 _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
                 return _queryInterfaceCache;
             }
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
             {
                 // Uses the same lazy, first-writer-wins creation for the type-data dictionary.

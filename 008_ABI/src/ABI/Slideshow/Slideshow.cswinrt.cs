@@ -14,12 +14,13 @@ using global::Microsoft.UI.Xaml.Data;
 #pragma warning disable CS8305 // Type is for evaluation purposes only
 namespace ABI.Slideshow
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Caches one event source per wrapped object and event for the slideshow control interface.
     /// Each event has its own lazily created table, and a single event source per object means
     /// adding and removing handlers always goes through the same token bookkeeping.
     /// </summary>
-    internal static class ISlideshowControlMethods
+    internal static partial class ISlideshowControlMethods
     {
                         /// <summary>
                         /// Stays null until first use. The field is volatile so that a thread
@@ -213,7 +214,7 @@ namespace ABI.Slideshow
     /// Event source cache for the navigation interface. Its event indices start again at 0, because
     /// they only need to be unique per interface.
     /// </summary>
-    internal static class ISlideshowNavigationMethods
+    internal static partial class ISlideshowNavigationMethods
     {
                         /// <summary>
                         /// Same lazy, volatile-published table pattern as in the control interface.

@@ -6,31 +6,60 @@ using System.Runtime.InteropServices;
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 namespace ABI.Slideshow
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("8C83F425-514F-5ABB-ABEE-933860CB6915")]
     public static partial class SlideshowPlaybackSummaryTelemetryEventHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x25, 0xF4, 0x83, 0x8C, 0x4F, 0x51, 0xBB, 0x5A, 0xAB, 0xEE, 0x93, 0x38, 0x60, 0xCB, 0x69, 0x15 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+        static unsafe SlideshowPlaybackSummaryTelemetryEventHandler()
+        {
+            global::System.IntPtr* vftbl = (global::System.IntPtr*)global::System.Runtime.CompilerServices.RuntimeHelpers.AllocateTypeAssociatedMemory(typeof(SlideshowPlaybackSummaryTelemetryEventHandler), sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.Interop.IUnknownVftbl*)vftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            vftbl[3] = (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, global::System.IntPtr, uint, int>)&Do_Abi_Invoke;
+            AbiToProjectionVftablePtr = (global::System.IntPtr)vftbl;
+        }
+
         sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject
         {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+            public unsafe void Invoke(ulong exitTime, string data, uint userInteractions)
+            {
+                var ThisPtr = _nativeDelegate.ThisPtr;
+                global::WinRT.MarshalString.Pinnable __data = new(data);
+                fixed (void* ___data = __data)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, global::System.IntPtr, uint, int>**)ThisPtr)[3](ThisPtr, exitTime, global::WinRT.MarshalString.GetAbi(ref __data), userInteractions));
+                    global::System.GC.KeepAlive(_nativeDelegate);
+                }
+            }
+
             /// <summary>
             /// Wraps a native delegate so it can be passed around as an IWinRTObject, and the
             /// wrapped reference keeps the native delegate alive.
             /// </summary>
-            public NativeDelegateWrapper(WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> nativeDelegate) => _nativeDelegate = nativeDelegate;
-            WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate) => _nativeDelegate = nativeDelegate;
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
             /// <summary>
             /// Marks the native delegate as unwrappable, so marshaling code may pass the underlying
             /// native reference on directly.
             /// </summary>
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject { get; } = true;
-            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
             {
                 // CompareExchange publishes one dictionary even when threads race. The losing
                 // thread's instance is dropped, and every caller gets the stored one.
                 _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
                 return _queryInterfaceCache;
             }
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
             {
                 // Uses the same lazy, first-writer-wins creation for the type-data dictionary.

@@ -15,6 +15,10 @@ namespace Photos.Configuration
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Photos.Configuration.IAppResources))]
     public sealed partial class AppResources : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Configuration_IAppResourcesStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Uses _inner when set; otherwise asks the IWinRTObject native object for its pointer.
         /// </summary>

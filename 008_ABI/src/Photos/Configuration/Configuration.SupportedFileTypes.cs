@@ -13,6 +13,10 @@ namespace Photos.Configuration
     [global::ABI.Photos.Configuration.SupportedFileTypesRcwFactory]
     public sealed partial class SupportedFileTypes : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Configuration_ISupportedFileTypesStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Resolves the native interface pointer used for identity; falls back to the wrapped
         /// native object only when no projected interface reference was captured at construction.

@@ -15,6 +15,10 @@ namespace Photos.Configuration
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Photos.Configuration.IProtocolActivationConstants))]
     public sealed partial class ProtocolActivationConstants : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Configuration_IProtocolActivationConstantsStatics;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Reads _inner first, falling back to the IWinRTObject native object when _inner is null.
         /// </summary>

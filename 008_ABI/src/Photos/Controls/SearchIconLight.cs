@@ -26,6 +26,11 @@ namespace Photos.Controls
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Controls_SearchIconLight;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Microsoft_UI_Xaml_Controls_IAnimatedVisualSource2;
 
         /// <summary>
         /// Resolves the raw native pointer used for equality and hashing; it falls back to the

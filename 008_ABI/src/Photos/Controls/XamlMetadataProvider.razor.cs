@@ -13,6 +13,10 @@ namespace Photos.Controls
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Controls_XamlMetaDataProvider;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 
         private nint ThisPtr
         {

@@ -24,6 +24,11 @@ namespace Photos.Experimentation
         IDynamicInterfaceCastable,
         IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Experimentation_IExperimentationServiceFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Photos_Experimentation_IExperimentationService;
         /// <summary>
         /// Equality, hashing and registration all rely on this pointer identifying the native
         /// object.
@@ -182,6 +187,27 @@ namespace Photos.Experimentation
             }
 
             return CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private static class _IExperimentationServiceFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Windows.Storage.ApplicationData applicationData)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __applicationData = default;
+                nint __retval = default;
+                try
+                {
+                    __applicationData = global::ABI.Windows.Storage.ApplicationData.CreateMarshaler2(applicationData);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__applicationData), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__applicationData);
+                }
+            }
         }
     }
 }

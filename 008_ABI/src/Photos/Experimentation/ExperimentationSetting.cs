@@ -24,6 +24,10 @@ namespace Photos.Experimentation
         IDynamicInterfaceCastable,
         IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Photos_Experimentation_IExperimentationSetting;
         /// <summary>
         /// Equality and hashing use this pointer, so wrappers over the same native setting compare
         /// equal.

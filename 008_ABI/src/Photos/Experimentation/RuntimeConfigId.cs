@@ -183,8 +183,9 @@ public enum RuntimeConfigId
     ViewerCopilotOnTopAndBottom_Enablement_Int = 103,
     ViewerCopilotOnContextMenu_IsEnabled = 104,
     CopilotMinVersion = 105,
-    /// <summary>
-    /// Last entry; the next one takes 107.
-    /// </summary>
     EntraIDIsEnabled = 106,
+    /// <summary>
+    /// Last entry; the next one takes 108.
+    /// </summary>
+    DisablePhotosFilterForOEM = 107,
 }

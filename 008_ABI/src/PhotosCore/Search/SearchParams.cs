@@ -25,6 +25,7 @@ namespace PhotosCore.Search
         string PageName { get; set; }
         global::PhotosCore.IMediaItemBase SampleItemFromSearchProvider { get; set; }
         string SearchLanguage { get; set; }
+        global::PhotosCore.Search.DateComponents SearchDateComponents { get; set; }
         global::PhotosCore.Search.SearchSuggestion SearchSuggestion { get; set; }
         global::Windows.Foundation.Collections.IObservableVector<global::PhotosCore.Search.SearchSuggestion> SearchSuggestions { get; set; }
         global::System.Collections.Generic.IList<string> SearchTags { get; set; }
@@ -40,6 +41,7 @@ namespace PhotosCore.Search
     interface IDateComponents
     {
         void Clear();
+        bool IsEqual(global::PhotosCore.Search.DateComponents searchDateComponents);
         int Day { get; }
         bool HasValue { get; }
         int Month { get; }
@@ -52,6 +54,7 @@ namespace PhotosCore.Search
     {
         global::PhotosCore.Search.SuggestionCategoryType CategoryType { get; }
         global::PhotosCore.Search.SuggestionSpecialCategory SpecialCategory { get; }
+        bool Equals(global::PhotosCore.Search.SuggestionCategory suggestionCategory);
     }
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.PhotosCore.Search.SearchSuggestion))]
     [global::WinRT.WindowsRuntimeTypeAttribute("PhotosCore")]

@@ -10,6 +10,12 @@ namespace PhotosCore.Search
 #pragma warning disable CSWINRT3001
     public sealed partial class SuggestionCategory : global::System.Collections.Generic.IReadOnlyList<object>, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IReadOnlyList_object_;
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IEnumerable_object_;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Search_ISuggestionCategoryFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr
         {
             get

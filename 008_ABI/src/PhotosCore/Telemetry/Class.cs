@@ -6,6 +6,11 @@ namespace PhotosCore.Telemetry
     [global::WinRT.WindowsRuntimeTypeAttribute("PhotosCore")]
     public sealed partial class AIServiceTelemetryLog : global::Photos.Telemetry.IAIServiceTelemetry, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Photos_Telemetry_IAIServiceTelemetry;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Telemetry_IAIServiceTelemetryLogFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference __objRef_global__PhotosCore_Telemetry_IAIServiceTelemetryLog
         {
@@ -158,6 +163,11 @@ namespace PhotosCore.Telemetry
     [global::WinRT.WindowsRuntimeTypeAttribute("PhotosCore")]
     public sealed partial class AppTelemetry : global::PhotosCore.Telemetry.ITelemetry, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Telemetry_ITelemetry;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Telemetry_IAppTelemetryFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference __objRef_global__PhotosCore_Telemetry_IAppTelemetry
         {
@@ -286,6 +296,11 @@ namespace PhotosCore.Telemetry
     [global::WinRT.WindowsRuntimeTypeAttribute("PhotosCore")]
     public sealed partial class ClipChampServiceTelemetryLog : global::Photos.Telemetry.IClipChampServiceTelemetry, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Photos_Telemetry_IClipChampServiceTelemetry;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Telemetry_IClipChampServiceTelemetryLogFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference __objRef_global__PhotosCore_Telemetry_IClipChampServiceTelemetryLog
         {

@@ -8,6 +8,11 @@ namespace PhotosCore.Telemetry
     [global::ABI.PhotosCore.Telemetry.PrintServiceTelemetryLogRcwFactory]
     public sealed partial class PrintServiceTelemetryLog : global::Photos.Telemetry.IPrintServiceTelemetry, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Photos_Telemetry_IPrintServiceTelemetry;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Telemetry_IPrintServiceTelemetryLogFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Falls back to the native object only while _inner is still null, as when a derived path
         /// has not yet set it; the equality operators and GetHashCode all rest on this pointer, so
@@ -199,6 +204,11 @@ namespace PhotosCore.Search
     [global::ABI.PhotosCore.Search.DateComponentsRcwFactory]
     public sealed partial class DateComponents : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Search_DateComponents;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Search_IDateComponentsFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         private global::WinRT.IObjectReference _objRef_global__PhotosCore_Search_IDateComponents => _inner;
         private static global::WinRT.IObjectReference _objRef_global__PhotosCore_Search_DateComponents
@@ -371,6 +381,10 @@ namespace PhotosCore.Search
     [global::ABI.PhotosCore.Search.SearchParamsRcwFactory]
     public sealed partial class SearchParams : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Search_SearchParams;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => ((_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr);
         private global::WinRT.IObjectReference _objRef_global__PhotosCore_Search_ISearchParams => _inner;
         private static global::WinRT.IObjectReference _objRef_global__PhotosCore_Search_SearchParams
@@ -453,7 +467,7 @@ namespace PhotosCore.Search
             }
         }
 
-        public global::PhotosCore.Search.SearchResultItemSources GraphSearchResultSources
+        public global::PhotosCore.SearchResultItemSources GraphSearchResultSources
         {
             get
             {
@@ -492,7 +506,7 @@ namespace PhotosCore.Search
             }
         }
 
-        public global::Photos.Media.IMediaItemBase SampleItemFromSearchProvider
+        public global::PhotosCore.IMediaItemBase SampleItemFromSearchProvider
         {
             get
             {

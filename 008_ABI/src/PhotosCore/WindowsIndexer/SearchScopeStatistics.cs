@@ -9,6 +9,9 @@ namespace PhotosCore.WindowsIndexer
     [global::WinRT.ProjectedRuntimeClass(typeof(global::PhotosCore.WindowsIndexer.ISearchScopeStatistics))]
     public sealed partial class SearchScopeStatistics : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity pointer shared by ==, Equals and GetHashCode; when _inner is null it reads the
         /// same object through NativeObject.

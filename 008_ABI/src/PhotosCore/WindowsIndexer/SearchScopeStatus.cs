@@ -9,6 +9,9 @@ namespace PhotosCore.WindowsIndexer
     [global::WinRT.ProjectedRuntimeClass(typeof(global::PhotosCore.WindowsIndexer.ISearchScopeStatus))]
     public sealed partial class SearchScopeStatus : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity pointer for equality and hashing; reads NativeObject when _inner is not yet
         /// set.

@@ -22,6 +22,7 @@ namespace PhotosCore.WindowsIndexer
     {
         global::System.Collections.Generic.IReadOnlyList<string> ScopeFolders { get; }
         global::PhotosCore.WindowsIndexer.ScopeState State { get; }
+        global::PhotosCore.WindowsIndexer.SearchScopeStatistics SearchScopeStatistics { get; }
     }
     /// <summary>
     /// Values from 90 up are failures, kept apart from the progress states 0 to 3. A check of State

@@ -29,6 +29,22 @@ namespace WinRT.GenericTypeInstantiations
         /// type-initialization lock, so concurrent first callers do not register the helper twice.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<ulong> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<ulong>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<ulong>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_String
@@ -79,6 +95,12 @@ namespace WinRT.GenericTypeInstantiations
         /// report success.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<string, global::System.IntPtr>.InitCcw((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.AsyncStatus, int>)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.AsyncStatus, int>)&Do_Abi_Invoke);
+            return true;
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_PhotosCore_IMediaFolder
@@ -96,6 +118,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::PhotosCore.IMediaFolder> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.IMediaFolder>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.IMediaFolder>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_VectorChangedEventHandler_1_PhotosCore_ISyncProviderRoot
@@ -135,6 +173,12 @@ namespace WinRT.GenericTypeInstantiations
 #pragma warning restore CA2255
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.Collections.VectorChangedEventHandlerMethods<global::PhotosCore.ISyncProviderRoot, global::System.IntPtr>.InitCcw((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>)(delegate* unmanaged[Stdcall]<void*, void*, void*, int>)&Do_Abi_Invoke);
+            return true;
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_Microsoft_UI_Xaml_Data_ItemIndexRange
@@ -151,6 +195,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::Microsoft.UI.Xaml.Data.ItemIndexRange> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Microsoft.UI.Xaml.Data.ItemIndexRange>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Microsoft.UI.Xaml.Data.ItemIndexRange>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IMapView_2_String__object
@@ -165,6 +225,64 @@ namespace WinRT.GenericTypeInstantiations
         /// helper registration appears in this part.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyDictionaryMethods<string, global::System.IntPtr, object, global::System.IntPtr>.InitRcwHelper(&Lookup, &HasKey, &Split);
+            return true;
+        }
+
+        private static unsafe object Lookup(global::WinRT.IObjectReference _obj, string key)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __key = new(key);
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___key = __key)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __key), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool HasKey(global::WinRT.IObjectReference _obj, string key)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __key = new(key);
+            byte __retval = default;
+            fixed (void* ___key = __key)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __key), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+        }
+
+        private static unsafe void Split(global::WinRT.IObjectReference _obj, out global::System.Collections.Generic.IReadOnlyDictionary<string, object> first, out global::System.Collections.Generic.IReadOnlyDictionary<string, object> second)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __first = default;
+            global::System.IntPtr __second = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__first, &__second));
+                global::System.GC.KeepAlive(_obj);
+                first = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, object>>.FromAbi(__first);
+                second = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, object>>.FromAbi(__second);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, object>>.DisposeAbi(__first);
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, object>>.DisposeAbi(__second);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_SharedServices_BingApiResult
@@ -197,6 +315,12 @@ namespace WinRT.GenericTypeInstantiations
 #pragma warning restore CA2255
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::SharedServices.BingApiResult, global::SharedServices.BingApiResult>.InitCcw((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.AsyncStatus, int>)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.AsyncStatus, int>)&Do_Abi_Invoke);
+            return true;
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_Microsoft_UI_Xaml_Input_KeyboardAccelerator
@@ -207,6 +331,70 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator, global::System.IntPtr>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe global::Microsoft.UI.Xaml.Input.KeyboardAccelerator GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Input.KeyboardAccelerator value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Microsoft.UI.Xaml.Input.KeyboardAccelerator[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_PhotosCore_IMediaFolder
@@ -217,6 +405,70 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::PhotosCore.IMediaFolder, global::System.IntPtr>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe global::PhotosCore.IMediaFolder GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::PhotosCore.IMediaFolder value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::PhotosCore.IMediaFolder[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.IMediaFolder>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_VectorChangedEventHandler_1_PhotosCore_Search_SearchSuggestion
@@ -247,6 +499,12 @@ namespace WinRT.GenericTypeInstantiations
 #pragma warning restore CA2255
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.Collections.VectorChangedEventHandlerMethods<global::PhotosCore.Search.SearchSuggestion, global::System.IntPtr>.InitCcw((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>)(delegate* unmanaged[Stdcall]<void*, void*, void*, int>)&Do_Abi_Invoke);
+            return true;
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_Microsoft_UI_Xaml_Input_KeyboardAccelerator
@@ -263,6 +521,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_Microsoft_UI_Xaml_Data_ItemIndexRange
@@ -273,6 +547,70 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::Microsoft.UI.Xaml.Data.ItemIndexRange, global::System.IntPtr>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe global::Microsoft.UI.Xaml.Data.ItemIndexRange GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Data.ItemIndexRange value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Microsoft.UI.Xaml.Data.ItemIndexRange[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Microsoft.UI.Xaml.Data.ItemIndexRange>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Storage_StorageFolder
@@ -303,6 +641,12 @@ namespace WinRT.GenericTypeInstantiations
 #pragma warning restore CA2255
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::Windows.Storage.StorageFolder, global::System.IntPtr>.InitCcw((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.AsyncStatus, int>)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.AsyncStatus, int>)&Do_Abi_Invoke);
+            return true;
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_PhotosCore_ISyncProviderRoot
@@ -313,6 +657,70 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::PhotosCore.ISyncProviderRoot, global::System.IntPtr>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe global::PhotosCore.ISyncProviderRoot GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::PhotosCore.ISyncProviderRoot value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::PhotosCore.ISyncProviderRoot[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.ISyncProviderRoot>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_VectorChangedEventHandler_1_PhotosCore_Search_SuggestionCategory
@@ -343,6 +751,12 @@ namespace WinRT.GenericTypeInstantiations
 #pragma warning restore CA2255
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.Collections.VectorChangedEventHandlerMethods<global::PhotosCore.Search.SuggestionCategory, global::System.IntPtr>.InitCcw((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>)(delegate* unmanaged[Stdcall]<void*, void*, void*, int>)&Do_Abi_Invoke);
+            return true;
+        }
     }
 
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_UInt32
@@ -375,6 +789,12 @@ namespace WinRT.GenericTypeInstantiations
 #pragma warning restore CA2255
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<uint, uint>.InitCcw((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.AsyncStatus, int>)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.AsyncStatus, int>)&Do_Abi_Invoke);
+            return true;
+        }
     }
 
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Lightbox_FileProperties
@@ -405,6 +825,12 @@ namespace WinRT.GenericTypeInstantiations
 #pragma warning restore CA2255
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::Lightbox.FileProperties, global::System.IntPtr>.InitCcw((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.AsyncStatus, int>)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.AsyncStatus, int>)&Do_Abi_Invoke);
+            return true;
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_Windows_Foundation_Collections_IKeyValuePair_2_String__String_
@@ -423,6 +849,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_PhotosCore_ISyncProviderRoot
@@ -439,6 +881,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::PhotosCore.ISyncProviderRoot> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.ISyncProviderRoot>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.ISyncProviderRoot>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Windows_Storage_IStorageItem
@@ -457,6 +915,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::Windows.Storage.IStorageItem get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::Windows.Storage.IStorageItem[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Windows.Storage.IStorageItem>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Storage.IStorageItem>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_Lightbox_FileTypeOption
@@ -467,6 +963,70 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::Lightbox.FileTypeOption, global::ABI.Lightbox.FileTypeOption>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe global::Lightbox.FileTypeOption GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.Lightbox.FileTypeOption __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::ABI.Lightbox.FileTypeOption*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Lightbox.FileTypeOption.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Lightbox.FileTypeOption.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Lightbox.FileTypeOption value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.Lightbox.FileTypeOption __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.Lightbox.FileTypeOption.FromManaged(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.Lightbox.FileTypeOption, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, __value, &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::ABI.Lightbox.FileTypeOption.DisposeAbi(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Lightbox.FileTypeOption[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalNonBlittable<global::Lightbox.FileTypeOption>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalNonBlittable<global::Lightbox.FileTypeOption>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalNonBlittable<global::Lightbox.FileTypeOption>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalNonBlittable<global::Lightbox.FileTypeOption>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalNonBlittable<global::Lightbox.FileTypeOption>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Photos_AIPackage_API_ImageSubcategory
@@ -485,6 +1045,36 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::Photos.AIPackage.API.ImageSubcategory get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Photos.AIPackage.API.ImageSubcategory __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.AIPackage.API.ImageSubcategory*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::Photos.AIPackage.API.ImageSubcategory[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_Lightbox_FileTypeOption
@@ -503,6 +1093,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::Lightbox.FileTypeOption> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Lightbox.FileTypeOption>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Lightbox.FileTypeOption>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_PhotosCore_ImportMediaItem
@@ -519,6 +1125,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::PhotosCore.ImportMediaItem> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.ImportMediaItem>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.ImportMediaItem>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_String
@@ -536,6 +1158,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe string get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, string[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalString.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalString.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalString.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Windows_Storage_StorageFile
@@ -552,6 +1212,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::Windows.Storage.StorageFile get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Storage.StorageFile.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Storage.StorageFile.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::Windows.Storage.StorageFile[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Windows.Storage.StorageFile>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Windows.Storage.StorageFile.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Windows.Storage.StorageFile.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Windows.Storage.StorageFile.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Windows.Storage.StorageFile.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_PhotosCore_ImportMediaItem
@@ -562,6 +1260,70 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::PhotosCore.ImportMediaItem, global::System.IntPtr>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe global::PhotosCore.ImportMediaItem GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.PhotosCore.ImportMediaItem.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.ImportMediaItem.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::PhotosCore.ImportMediaItem value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.PhotosCore.ImportMediaItem.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::PhotosCore.ImportMediaItem[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.ImportMediaItem>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.PhotosCore.ImportMediaItem.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.PhotosCore.ImportMediaItem.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.PhotosCore.ImportMediaItem.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.PhotosCore.ImportMediaItem.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_Lightbox_MediaItem
@@ -572,6 +1334,70 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::Lightbox.MediaItem, global::System.IntPtr>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe global::Lightbox.MediaItem GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Lightbox.MediaItem.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Lightbox.MediaItem.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Lightbox.MediaItem value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.Lightbox.MediaItem.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Lightbox.MediaItem[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Lightbox.MediaItem>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Lightbox.MediaItem.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Lightbox.MediaItem.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Lightbox.MediaItem.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Lightbox.MediaItem.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_Lightbox_MediaItem
@@ -588,6 +1414,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::Lightbox.MediaItem> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Lightbox.MediaItem>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Lightbox.MediaItem>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_PhotosCore_GeoMediaItem
@@ -604,6 +1446,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::PhotosCore.GeoMediaItem> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.GeoMediaItem>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.GeoMediaItem>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_PhotosCore_ImportMediaFolder
@@ -614,6 +1472,70 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::PhotosCore.ImportMediaFolder, global::System.IntPtr>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe global::PhotosCore.ImportMediaFolder GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.PhotosCore.ImportMediaFolder.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.ImportMediaFolder.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::PhotosCore.ImportMediaFolder value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.PhotosCore.ImportMediaFolder.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::PhotosCore.ImportMediaFolder[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.ImportMediaFolder>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.PhotosCore.ImportMediaFolder.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.PhotosCore.ImportMediaFolder.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.PhotosCore.ImportMediaFolder.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.PhotosCore.ImportMediaFolder.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Windows_Foundation_Collections_IKeyValuePair_2_String__object_
@@ -632,6 +1554,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.KeyValuePair<string, object> get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Collections.Generic.KeyValuePair<string, object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.Collections.Generic.KeyValuePair<string, object>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.KeyValuePair<string, object>[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalNonBlittable<global::System.Collections.Generic.KeyValuePair<string, object>>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalNonBlittable<global::System.Collections.Generic.KeyValuePair<string, object>>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalNonBlittable<global::System.Collections.Generic.KeyValuePair<string, object>>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalNonBlittable<global::System.Collections.Generic.KeyValuePair<string, object>>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalNonBlittable<global::System.Collections.Generic.KeyValuePair<string, object>>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_PhotosCore_ImportMediaFolder
@@ -648,6 +1608,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::PhotosCore.ImportMediaFolder> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.ImportMediaFolder>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.ImportMediaFolder>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Photos_Experimentation_IExperimentationSetting
@@ -664,6 +1640,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::Photos.Experimentation.IExperimentationSetting get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::Photos.Experimentation.IExperimentationSetting[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Photos.Experimentation.IExperimentationSetting>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Windows_ApplicationModel_Package
@@ -680,6 +1694,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::Windows.ApplicationModel.Package get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.ApplicationModel.Package.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.ApplicationModel.Package.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.Package[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.Package>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Windows.ApplicationModel.Package.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Windows.ApplicationModel.Package.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Windows.ApplicationModel.Package.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Windows.ApplicationModel.Package.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Photos_AIPackage_API_CategoryPair
@@ -697,6 +1749,36 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::Photos.AIPackage.API.CategoryPair get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Photos.AIPackage.API.CategoryPair __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.AIPackage.API.CategoryPair*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::Photos.AIPackage.API.CategoryPair[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.CategoryPair>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.CategoryPair>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.CategoryPair>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.CategoryPair>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_UInt64
@@ -715,6 +1797,36 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe ulong get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, ulong[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<ulong>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalBlittable<ulong>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalBlittable<ulong>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<ulong>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_PhotosCore_Search_SuggestionCategory
@@ -725,6 +1837,70 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::PhotosCore.Search.SuggestionCategory, global::System.IntPtr>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe global::PhotosCore.Search.SuggestionCategory GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.PhotosCore.Search.SuggestionCategory.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.Search.SuggestionCategory.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::PhotosCore.Search.SuggestionCategory value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.PhotosCore.Search.SuggestionCategory.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::PhotosCore.Search.SuggestionCategory[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.Search.SuggestionCategory>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.PhotosCore.Search.SuggestionCategory.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.PhotosCore.Search.SuggestionCategory.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.PhotosCore.Search.SuggestionCategory.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.PhotosCore.Search.SuggestionCategory.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Microsoft_UI_Xaml_Input_KeyboardAccelerator
@@ -741,6 +1917,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::Microsoft.UI.Xaml.Input.KeyboardAccelerator get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Input.KeyboardAccelerator[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_PhotosCore_Search_SuggestionCategory
@@ -757,6 +1971,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::PhotosCore.Search.SuggestionCategory> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.Search.SuggestionCategory>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.Search.SuggestionCategory>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Microsoft_UI_Xaml_Data_ItemIndexRange
@@ -773,6 +2003,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::Microsoft.UI.Xaml.Data.ItemIndexRange get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Data.ItemIndexRange[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Microsoft.UI.Xaml.Data.ItemIndexRange>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_PhotosCore_IMediaFolder
@@ -789,6 +2057,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::PhotosCore.IMediaFolder get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::PhotosCore.IMediaFolder[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.IMediaFolder>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Windows_Foundation_Collections_IKeyValuePair_2_String__String_
@@ -805,6 +2111,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.KeyValuePair<string, string> get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.System.Collections.Generic.KeyValuePair<string, string>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.System.Collections.Generic.KeyValuePair<string, string>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.KeyValuePair<string, string>[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalNonBlittable<global::System.Collections.Generic.KeyValuePair<string, string>>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalNonBlittable<global::System.Collections.Generic.KeyValuePair<string, string>>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalNonBlittable<global::System.Collections.Generic.KeyValuePair<string, string>>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalNonBlittable<global::System.Collections.Generic.KeyValuePair<string, string>>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalNonBlittable<global::System.Collections.Generic.KeyValuePair<string, string>>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterable_1_PhotosCore_Search_SearchSuggestion
@@ -821,6 +2165,22 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::PhotosCore.Search.SearchSuggestion> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.Search.SearchSuggestion>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::PhotosCore.Search.SearchSuggestion>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_PhotosCore_ISyncProviderRoot
@@ -837,6 +2197,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::PhotosCore.ISyncProviderRoot get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::PhotosCore.ISyncProviderRoot[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.ISyncProviderRoot>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.ISyncProviderRoot>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVectorView_1_PhotosCore_Search_SearchSuggestion
@@ -847,6 +2245,70 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::PhotosCore.Search.SearchSuggestion, global::System.IntPtr>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe global::PhotosCore.Search.SearchSuggestion GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::PhotosCore.Search.SearchSuggestion value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::PhotosCore.Search.SearchSuggestion[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.Search.SearchSuggestion>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IKeyValuePair_2_String__String
@@ -865,6 +2327,38 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe string get_Key(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe string get_Value(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Lightbox_FileTypeOption
@@ -883,6 +2377,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::Lightbox.FileTypeOption get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.Lightbox.FileTypeOption __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.Lightbox.FileTypeOption*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Lightbox.FileTypeOption.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Lightbox.FileTypeOption.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::Lightbox.FileTypeOption[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalNonBlittable<global::Lightbox.FileTypeOption>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalNonBlittable<global::Lightbox.FileTypeOption>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalNonBlittable<global::Lightbox.FileTypeOption>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalNonBlittable<global::Lightbox.FileTypeOption>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalNonBlittable<global::Lightbox.FileTypeOption>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_PhotosCore_ImportMediaItem
@@ -899,6 +2431,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::PhotosCore.ImportMediaItem get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.PhotosCore.ImportMediaItem.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.ImportMediaItem.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::PhotosCore.ImportMediaItem[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.ImportMediaItem>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.PhotosCore.ImportMediaItem.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.PhotosCore.ImportMediaItem.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.PhotosCore.ImportMediaItem.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.PhotosCore.ImportMediaItem.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IKeyValuePair_2_String__object
@@ -917,6 +2487,38 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe string get_Key(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe object get_Value(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_Lightbox_MediaItem
@@ -933,6 +2535,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::Lightbox.MediaItem get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Lightbox.MediaItem.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Lightbox.MediaItem.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::Lightbox.MediaItem[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Lightbox.MediaItem>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Lightbox.MediaItem.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Lightbox.MediaItem.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Lightbox.MediaItem.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Lightbox.MediaItem.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_PhotosCore_GeoMediaItem
@@ -949,6 +2589,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::PhotosCore.GeoMediaItem get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.PhotosCore.GeoMediaItem.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.GeoMediaItem.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::PhotosCore.GeoMediaItem[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.GeoMediaItem>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.PhotosCore.GeoMediaItem.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.PhotosCore.GeoMediaItem.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.PhotosCore.GeoMediaItem.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.PhotosCore.GeoMediaItem.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IIterator_1_PhotosCore_ImportMediaFolder
@@ -965,5 +2643,43 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::PhotosCore.ImportMediaFolder get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.PhotosCore.ImportMediaFolder.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.ImportMediaFolder.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::PhotosCore.ImportMediaFolder[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.ImportMediaFolder>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.PhotosCore.ImportMediaFolder.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.PhotosCore.ImportMediaFolder.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.PhotosCore.ImportMediaFolder.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.PhotosCore.ImportMediaFolder.DisposeMarshalerArray(__items);
+            }
+        }
     }
 }

@@ -24,6 +24,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::PhotosCore.Search.SuggestionCategory get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.PhotosCore.Search.SuggestionCategory.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.Search.SuggestionCategory.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::PhotosCore.Search.SuggestionCategory[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.Search.SuggestionCategory>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.PhotosCore.Search.SuggestionCategory.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.PhotosCore.Search.SuggestionCategory.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.PhotosCore.Search.SuggestionCategory.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.PhotosCore.Search.SuggestionCategory.DisposeMarshalerArray(__items);
+            }
+        }
     }
 }
 namespace WinRT.GenericTypeInstantiations
@@ -49,6 +87,44 @@ namespace WinRT.GenericTypeInstantiations
         }
 
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::PhotosCore.Search.SearchSuggestion get_Current(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, global::PhotosCore.Search.SearchSuggestion[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.Search.SearchSuggestion>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 }
 #pragma warning restore

@@ -64,6 +64,107 @@ namespace WinRT.GenericTypeInstantiations
         /// The runtime evaluates this initializer once, on first access through EnsureInitialized.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<ulong, ulong>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe ulong GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, ulong*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<ulong> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<ulong>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<ulong>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, ulong value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __index = default;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, value, &__index, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            index = __index;
+            return __retval != 0;
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, ulong value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, ulong, int>**)ThisPtr)[10](ThisPtr, index, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, ulong value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, ulong, int>**)ThisPtr)[11](ThisPtr, index, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, ulong value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, int>**)ThisPtr)[13](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, ulong[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<ulong>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalBlittable<ulong>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalBlittable<ulong>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<ulong>.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, ulong[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<ulong>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::WinRT.MarshalBlittable<ulong>.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::WinRT.MarshalBlittable<ulong>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<ulong>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
 
@@ -79,6 +180,151 @@ namespace WinRT.GenericTypeInstantiations
         /// This is evaluated once per type, when EnsureInitialized first reads it.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<global::Windows.ApplicationModel.Package, global::System.IntPtr>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe global::Windows.ApplicationModel.Package GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.ApplicationModel.Package.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.ApplicationModel.Package.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Package> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Package>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Package>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.Package value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.Windows.ApplicationModel.Package.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, global::Windows.ApplicationModel.Package value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Windows.ApplicationModel.Package.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, global::Windows.ApplicationModel.Package value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Windows.ApplicationModel.Package.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.Package value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Windows.ApplicationModel.Package.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Windows.ApplicationModel.Package[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.Package>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Windows.ApplicationModel.Package.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Windows.ApplicationModel.Package.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Windows.ApplicationModel.Package.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Windows.ApplicationModel.Package.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, global::Windows.ApplicationModel.Package[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.Package>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::ABI.Windows.ApplicationModel.Package.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::ABI.Windows.ApplicationModel.Package.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.Windows.ApplicationModel.Package.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
 
@@ -111,6 +357,54 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.IMediaFolder> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.IMediaFolder>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.IMediaFolder> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.IMediaFolder>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.IMediaFolder>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::PhotosCore.IMediaFolder GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.IMediaFolder>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_IAsyncOperation_1_PhotosCore_CreateFolderResult
@@ -129,6 +423,54 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.CreateFolderResult> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.CreateFolderResult>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.CreateFolderResult> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.CreateFolderResult>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.CreateFolderResult>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::PhotosCore.CreateFolderResult GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.PhotosCore.CreateFolderResult.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.CreateFolderResult.DisposeAbi(__retval);
+            }
+        }
     }
 
 
@@ -178,6 +520,151 @@ namespace WinRT.GenericTypeInstantiations
         /// This is evaluated once per type, when EnsureInitialized first reads it.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<global::Photos.Experimentation.IExperimentationSetting, global::System.IntPtr>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe global::Photos.Experimentation.IExperimentationSetting GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<global::Photos.Experimentation.IExperimentationSetting> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Photos.Experimentation.IExperimentationSetting>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Photos.Experimentation.IExperimentationSetting>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Photos.Experimentation.IExperimentationSetting value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, global::Photos.Experimentation.IExperimentationSetting value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, global::Photos.Experimentation.IExperimentationSetting value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, global::Photos.Experimentation.IExperimentationSetting value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Photos.Experimentation.IExperimentationSetting[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Photos.Experimentation.IExperimentationSetting>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, global::Photos.Experimentation.IExperimentationSetting[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Photos.Experimentation.IExperimentationSetting>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Photos.Experimentation.IExperimentationSetting>.DisposeMarshalerArray(__items);
+            }
+        }
     }
     internal static partial class Windows_Foundation_EventHandler_1_Windows_Storage_FileProperties_PhotoOrientation
     {
@@ -220,6 +707,12 @@ namespace WinRT.GenericTypeInstantiations
         /// serves.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.EventHandlerMethods<global::Windows.Storage.FileProperties.PhotoOrientation, global::Windows.Storage.FileProperties.PhotoOrientation>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 
 
@@ -251,6 +744,83 @@ namespace WinRT.GenericTypeInstantiations
         /// setup together.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe string Lookup(global::WinRT.IObjectReference _obj, string key)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __key = new(key);
+            global::System.IntPtr __retval = default;
+            try
+            {
+                fixed (void* ___key = __key)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __key), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalString.FromAbi(__retval);
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool HasKey(global::WinRT.IObjectReference _obj, string key)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __key = new(key);
+            byte __retval = default;
+            fixed (void* ___key = __key)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __key), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyDictionary<string, string> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool Insert(global::WinRT.IObjectReference _obj, string key, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __key = new(key);
+            global::WinRT.MarshalString.Pinnable __value = new(value);
+            byte __retval = default;
+            fixed (void* ___key = __key)
+            {
+                fixed (void* ___value = __value)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __key), global::WinRT.MarshalString.GetAbi(ref __value), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval != 0;
+                }
+            }
+        }
+
+        private static unsafe void Remove(global::WinRT.IObjectReference _obj, string key)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __key = new(key);
+            fixed (void* ___key = __key)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __key)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
     }
 
 
@@ -299,6 +869,151 @@ namespace WinRT.GenericTypeInstantiations
         /// This is evaluated once per type, when EnsureInitialized first reads it.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator, global::System.IntPtr>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe global::Microsoft.UI.Xaml.Input.KeyboardAccelerator GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Input.KeyboardAccelerator value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, global::Microsoft.UI.Xaml.Input.KeyboardAccelerator value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, global::Microsoft.UI.Xaml.Input.KeyboardAccelerator value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Input.KeyboardAccelerator value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Microsoft.UI.Xaml.Input.KeyboardAccelerator[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Input.KeyboardAccelerator[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Microsoft.UI.Xaml.Input.KeyboardAccelerator>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Input.KeyboardAccelerator.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
 
@@ -314,6 +1029,151 @@ namespace WinRT.GenericTypeInstantiations
         /// This is evaluated once per type, when EnsureInitialized first reads it.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<global::Microsoft.UI.Xaml.Data.ItemIndexRange, global::System.IntPtr>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe global::Microsoft.UI.Xaml.Data.ItemIndexRange GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<global::Microsoft.UI.Xaml.Data.ItemIndexRange> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Microsoft.UI.Xaml.Data.ItemIndexRange>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Microsoft.UI.Xaml.Data.ItemIndexRange>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Data.ItemIndexRange value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, global::Microsoft.UI.Xaml.Data.ItemIndexRange value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, global::Microsoft.UI.Xaml.Data.ItemIndexRange value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Data.ItemIndexRange value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Microsoft.UI.Xaml.Data.ItemIndexRange[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Microsoft.UI.Xaml.Data.ItemIndexRange>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, global::Microsoft.UI.Xaml.Data.ItemIndexRange[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Microsoft.UI.Xaml.Data.ItemIndexRange>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.Microsoft.UI.Xaml.Data.ItemIndexRange.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
 
@@ -343,6 +1203,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.EventHandlerMethods<global::PhotosCore.FoldersChangeEventArgs, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 
     internal static partial class Windows_Foundation_EventHandler_1_String
@@ -371,6 +1237,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.EventHandlerMethods<string, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
     internal static partial class Windows_Foundation_IAsyncOperation_1_String
     {
@@ -390,6 +1262,55 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<string> handler)
+        {
+            Windows_Foundation_AsyncOperationCompletedHandler_1_String.EnsureInitialized();
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<string>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<string> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<string>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<string>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe string GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
 
@@ -411,6 +1332,107 @@ namespace WinRT.GenericTypeInstantiations
             return Initialized;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<global::Photos.AIPackage.API.ImageSubcategory, global::Photos.AIPackage.API.ImageSubcategory>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe global::Photos.AIPackage.API.ImageSubcategory GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Photos.AIPackage.API.ImageSubcategory __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::Photos.AIPackage.API.ImageSubcategory*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<global::Photos.AIPackage.API.ImageSubcategory> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Photos.AIPackage.API.ImageSubcategory>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Photos.AIPackage.API.ImageSubcategory>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Photos.AIPackage.API.ImageSubcategory value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __index = default;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.AIPackage.API.ImageSubcategory, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, value, &__index, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            index = __index;
+            return __retval != 0;
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, global::Photos.AIPackage.API.ImageSubcategory value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::Photos.AIPackage.API.ImageSubcategory, int>**)ThisPtr)[10](ThisPtr, index, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, global::Photos.AIPackage.API.ImageSubcategory value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::Photos.AIPackage.API.ImageSubcategory, int>**)ThisPtr)[11](ThisPtr, index, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, global::Photos.AIPackage.API.ImageSubcategory value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.AIPackage.API.ImageSubcategory, int>**)ThisPtr)[13](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Photos.AIPackage.API.ImageSubcategory[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, global::Photos.AIPackage.API.ImageSubcategory[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<global::Photos.AIPackage.API.ImageSubcategory>.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
 
@@ -431,6 +1453,48 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<uint> handler)
+        {
+            Windows_Foundation_AsyncOperationCompletedHandler_1_UInt32.EnsureInitialized();
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<uint>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<uint> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<uint>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<uint>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe uint GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     internal static partial class Windows_Foundation_EventHandler_1_UInt32
@@ -459,6 +1523,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.EventHandlerMethods<uint, uint>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 
 
@@ -496,6 +1566,53 @@ namespace WinRT.GenericTypeInstantiations
             return Initialized;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IReadOnlyListMethods<ulong, ulong>.InitRcwHelper(&GetAt, &IndexOf, &GetMany);
+            return true;
+        }
+
+        private static unsafe ulong GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, ulong*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, ulong value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __index = default;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, uint*, byte*, int>**)ThisPtr)[8](ThisPtr, value, &__index, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            index = __index;
+            return __retval != 0;
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, ulong[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<ulong>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalBlittable<ulong>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalBlittable<ulong>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[9](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<ulong>.DisposeMarshalerArray(__items);
+            }
+        }
     }
     internal static partial class Windows_Foundation_IAsyncOperation_1_SharedServices_BingApiResult
     {
@@ -514,6 +1631,48 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.BingApiResult> handler)
+        {
+            Windows_Foundation_AsyncOperationCompletedHandler_1_SharedServices_BingApiResult.EnsureInitialized();
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.BingApiResult>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.BingApiResult> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.BingApiResult>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.BingApiResult>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::SharedServices.BingApiResult GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::SharedServices.BingApiResult __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.BingApiResult*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     internal static partial class Windows_Foundation_IAsyncOperation_1_Lightbox_FileProperties
     {
@@ -531,6 +1690,55 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Lightbox.FileProperties> handler)
+        {
+            Windows_Foundation_AsyncOperationCompletedHandler_1_Lightbox_FileProperties.EnsureInitialized();
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Lightbox.FileProperties>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::Lightbox.FileProperties> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Lightbox.FileProperties>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Lightbox.FileProperties>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::Lightbox.FileProperties GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Lightbox.FileProperties.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Lightbox.FileProperties.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static partial class Windows_Foundation_Collections_IVector_1_String
@@ -546,6 +1754,131 @@ namespace WinRT.GenericTypeInstantiations
         /// EnsureInitialized.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<string, global::System.IntPtr>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe string GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<string> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<string>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, string value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __value = new(value);
+            uint __index = default;
+            byte __retval = default;
+            fixed (void* ___value = __value)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __value = new(value);
+            fixed (void* ___value = __value)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, index, global::WinRT.MarshalString.GetAbi(ref __value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __value = new(value);
+            fixed (void* ___value = __value)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, index, global::WinRT.MarshalString.GetAbi(ref __value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __value = new(value);
+            fixed (void* ___value = __value)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, string[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalString.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalString.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalString.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, string[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.MarshalerArray __items = default;
+            try
+            {
+                __items = global::WinRT.MarshalString.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::WinRT.MarshalString.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
 
@@ -565,6 +1898,55 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Storage.StorageFolder> handler)
+        {
+            Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Storage_StorageFolder.EnsureInitialized();
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Storage.StorageFolder>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Storage.StorageFolder> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Storage.StorageFolder>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Storage.StorageFolder>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::Windows.Storage.StorageFolder GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Storage.StorageFolder.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Storage.StorageFolder.DisposeAbi(__retval);
+            }
+        }
     }
 
 
@@ -594,6 +1976,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.EventHandlerMethods<global::SharedServices.FullScreenModeChangedArgs, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 
 
@@ -613,6 +2001,54 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Storage.StorageFile> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Storage.StorageFile>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Storage.StorageFile> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Storage.StorageFile>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.Storage.StorageFile>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::Windows.Storage.StorageFile GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Storage.StorageFile.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Storage.StorageFile.DisposeAbi(__retval);
+            }
+        }
     }
 
 
@@ -632,6 +2068,54 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Slideshow.IMediaItem> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Slideshow.IMediaItem>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::Slideshow.IMediaItem> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Slideshow.IMediaItem>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Slideshow.IMediaItem>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::Slideshow.IMediaItem GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Slideshow.IMediaItem>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Slideshow.IMediaItem>.DisposeAbi(__retval);
+            }
+        }
     }
 
 
@@ -665,6 +2149,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.TypedEventHandlerMethods<global::Microsoft.UI.Xaml.UIElement, global::System.IntPtr, global::Microsoft.UI.Xaml.RoutedEventArgs, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 
 
@@ -700,6 +2190,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.EventHandlerMethods<global::Photos.Controls.Maps.PushpinEventArgs, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 
 
@@ -747,6 +2243,54 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::System.Collections.Generic.IList<global::Windows.Storage.StorageFile>> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::System.Collections.Generic.IList<global::Windows.Storage.StorageFile>>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::System.Collections.Generic.IList<global::Windows.Storage.StorageFile>> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::System.Collections.Generic.IList<global::Windows.Storage.StorageFile>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::System.Collections.Generic.IList<global::Windows.Storage.StorageFile>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IList<global::Windows.Storage.StorageFile> GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Windows.Storage.StorageFile>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Windows.Storage.StorageFile>>.DisposeAbi(__retval);
+            }
+        }
     }
 
     /// <summary>
@@ -787,6 +2331,151 @@ namespace WinRT.GenericTypeInstantiations
         /// This is evaluated once per type, when EnsureInitialized first reads it.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<object, global::System.IntPtr>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe object GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<object> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<object>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<object>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, object value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, object value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, object value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, object value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, object[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<object>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInspectable<object>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInspectable<object>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInspectable<object>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, object[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<object>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::WinRT.MarshalInspectable<object>.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::WinRT.MarshalInspectable<object>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshalerArray(__items);
+            }
+        }
     }
     internal static partial class Windows_Foundation_IAsyncOperation_1_Lightbox_ResizeResult
     {
@@ -804,6 +2493,54 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Lightbox.ResizeResult> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Lightbox.ResizeResult>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::Lightbox.ResizeResult> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Lightbox.ResizeResult>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Lightbox.ResizeResult>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::Lightbox.ResizeResult GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Lightbox.ResizeResult.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Lightbox.ResizeResult.DisposeAbi(__retval);
+            }
+        }
     }
     internal static partial class Windows_Foundation_IAsyncOperation_1_SharedServices_CopilotApiResult
     {
@@ -821,6 +2558,47 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.CopilotApiResult> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.CopilotApiResult>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.CopilotApiResult> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.CopilotApiResult>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.CopilotApiResult>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::SharedServices.CopilotApiResult GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::SharedServices.CopilotApiResult __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.CopilotApiResult*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
 
@@ -864,6 +2642,47 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.DesignerError> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.DesignerError>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.DesignerError> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.DesignerError>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::SharedServices.DesignerError>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::SharedServices.DesignerError GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::SharedServices.DesignerError __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::SharedServices.DesignerError*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
     internal static partial class Windows_Foundation_IAsyncOperation_1_Photos_Windowing_CoreApplicationView
     {
@@ -881,6 +2700,54 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Photos.Windowing.CoreApplicationView> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Photos.Windowing.CoreApplicationView>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::Photos.Windowing.CoreApplicationView> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Photos.Windowing.CoreApplicationView>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Photos.Windowing.CoreApplicationView>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::Photos.Windowing.CoreApplicationView GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Photos.Windowing.CoreApplicationView.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Photos.Windowing.CoreApplicationView.DisposeAbi(__retval);
+            }
+        }
     }
 
 
@@ -911,6 +2778,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.EventHandlerMethods<object, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 
 
@@ -930,6 +2803,54 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.AppInstallItem.DisposeAbi(__retval);
+            }
+        }
     }
     internal static partial class Windows_Foundation_Collections_IVector_1_Windows_Storage_StorageFile
     {
@@ -943,6 +2864,151 @@ namespace WinRT.GenericTypeInstantiations
         /// This is evaluated once per type, when EnsureInitialized first reads it.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<global::Windows.Storage.StorageFile, global::System.IntPtr>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe global::Windows.Storage.StorageFile GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Storage.StorageFile.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Storage.StorageFile.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.StorageFile> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.StorageFile>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Windows.Storage.StorageFile>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Windows.Storage.StorageFile value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, global::Windows.Storage.StorageFile value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, global::Windows.Storage.StorageFile value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, global::Windows.Storage.StorageFile value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Windows.Storage.StorageFile.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Windows.Storage.StorageFile[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Windows.Storage.StorageFile>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Windows.Storage.StorageFile.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Windows.Storage.StorageFile.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Windows.Storage.StorageFile.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Windows.Storage.StorageFile.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, global::Windows.Storage.StorageFile[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Windows.Storage.StorageFile>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::ABI.Windows.Storage.StorageFile.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::ABI.Windows.Storage.StorageFile.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.Windows.Storage.StorageFile.DisposeMarshalerArray(__items);
+            }
+        }
     }
 
 
@@ -962,6 +3028,54 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.HResultObject> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.HResultObject>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__handler)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__handler);
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.HResultObject> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.HResultObject>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::PhotosCore.HResultObject>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::PhotosCore.HResultObject GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.PhotosCore.HResultObject.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.HResultObject.DisposeAbi(__retval);
+            }
+        }
     }
 
 
@@ -979,6 +3093,151 @@ namespace WinRT.GenericTypeInstantiations
             return Initialized;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<global::PhotosCore.Search.SearchSuggestion, global::System.IntPtr>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe global::PhotosCore.Search.SearchSuggestion GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<global::PhotosCore.Search.SearchSuggestion> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::PhotosCore.Search.SearchSuggestion>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::PhotosCore.Search.SearchSuggestion>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::PhotosCore.Search.SearchSuggestion value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, global::PhotosCore.Search.SearchSuggestion value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, global::PhotosCore.Search.SearchSuggestion value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, global::PhotosCore.Search.SearchSuggestion value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::PhotosCore.Search.SearchSuggestion[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.Search.SearchSuggestion>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, global::PhotosCore.Search.SearchSuggestion[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.Search.SearchSuggestion>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::PhotosCore.Search.SearchSuggestion>.DisposeMarshalerArray(__items);
+            }
+        }
     }
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_PhotosCore_PicturesLibraryResult
     {
@@ -1021,6 +3280,12 @@ namespace WinRT.GenericTypeInstantiations
         /// This is evaluated once per type, when EnsureInitialized first reads it.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::PhotosCore.PicturesLibraryResult, global::PhotosCore.PicturesLibraryResult>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 
 
@@ -1045,6 +3310,22 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::Windows.Storage.IStorageItem> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Windows.Storage.IStorageItem>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Windows.Storage.IStorageItem>>.DisposeAbi(__retval);
+            }
+        }
     }
 
 
@@ -1081,6 +3362,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.Windows.Foundation.Collections.VectorChangedEventHandlerMethods<global::Lightbox.FileTypeOption, global::ABI.Lightbox.FileTypeOption>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
     }
 
 
@@ -1103,6 +3390,22 @@ namespace WinRT.GenericTypeInstantiations
             return true;
         }
         private static bool Initialized { get; } = Init();
+
+        private static unsafe global::System.Collections.Generic.IEnumerator<global::Photos.AIPackage.API.ImageSubcategory> First(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Photos.AIPackage.API.ImageSubcategory>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerator<global::Photos.AIPackage.API.ImageSubcategory>>.DisposeAbi(__retval);
+            }
+        }
     }
     internal static partial class Windows_Foundation_Collections_IVector_1_PhotosCore_Search_SuggestionCategory
     {
@@ -1117,5 +3420,150 @@ namespace WinRT.GenericTypeInstantiations
         /// reaches it through EnsureInitialized.
         /// </summary>
         private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<global::PhotosCore.Search.SuggestionCategory, global::System.IntPtr>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe global::PhotosCore.Search.SuggestionCategory GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.PhotosCore.Search.SuggestionCategory.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.Search.SuggestionCategory.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<global::PhotosCore.Search.SuggestionCategory> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::PhotosCore.Search.SuggestionCategory>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::PhotosCore.Search.SuggestionCategory>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::PhotosCore.Search.SuggestionCategory value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.PhotosCore.Search.SuggestionCategory.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, global::PhotosCore.Search.SuggestionCategory value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.PhotosCore.Search.SuggestionCategory.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, global::PhotosCore.Search.SuggestionCategory value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.PhotosCore.Search.SuggestionCategory.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, global::PhotosCore.Search.SuggestionCategory value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.PhotosCore.Search.SuggestionCategory.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::PhotosCore.Search.SuggestionCategory[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.Search.SuggestionCategory>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.PhotosCore.Search.SuggestionCategory.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.PhotosCore.Search.SuggestionCategory.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.PhotosCore.Search.SuggestionCategory.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.PhotosCore.Search.SuggestionCategory.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, global::PhotosCore.Search.SuggestionCategory[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::PhotosCore.Search.SuggestionCategory>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::ABI.PhotosCore.Search.SuggestionCategory.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::ABI.PhotosCore.Search.SuggestionCategory.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.PhotosCore.Search.SuggestionCategory.DisposeMarshalerArray(__items);
+            }
+        }
     }
 }

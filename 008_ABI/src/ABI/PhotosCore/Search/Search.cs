@@ -14,13 +14,13 @@ namespace ABI.PhotosCore.Search
         /// DisposeMarshaler. With preferUnwrap, an object that already wraps a native object reuses
         /// that pointer for IDateComponents instead of wrapping the managed object again.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Search.DateComponents obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::PhotosCore.Search.DateComponents>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.PhotosCore.Search.IDateComponentsMethods.IID, preferUnwrap:true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Search.DateComponents obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::PhotosCore.Search.DateComponents>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.PhotosCore.Search.IDateComponentsMethods.IID, unwrapObject: true) : null;
 
         /// <summary>
         /// Unlike CreateMarshaler, this does not check for null here; a null object is handled by
         /// the library call.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Search.DateComponents obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.PhotosCore.Search.IDateComponentsMethods.IID, preferUnwrap: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Search.DateComponents obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.PhotosCore.Search.IDateComponentsMethods.IID, unwrapObject: true);
 
         /// <summary>
         /// The pointer is borrowed from the marshaler, so it stays valid only while that marshaler
@@ -88,9 +88,9 @@ namespace ABI.PhotosCore.Search
         /// Same null and unwrap rules as DateComponents.CreateMarshaler, but the pointer is for
         /// ISearchParams.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Search.SearchParams obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::PhotosCore.Search.SearchParams>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.PhotosCore.Search.ISearchParamsMethods.IID, preferUnwrap:true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Search.SearchParams obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::PhotosCore.Search.SearchParams>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.PhotosCore.Search.ISearchParamsMethods.IID, unwrapObject: true) : null;
 
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Search.SearchParams obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.PhotosCore.Search.ISearchParamsMethods.IID, preferUnwrap: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Search.SearchParams obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.PhotosCore.Search.ISearchParamsMethods.IID, unwrapObject: true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 
@@ -252,9 +252,9 @@ namespace ABI.PhotosCore.Search
         /// Returns null for a null object. With preferUnwrap, a wrapped native object passes its
         /// own ISuggestionCategory pointer.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Search.SuggestionCategory obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::PhotosCore.Search.SuggestionCategory>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.PhotosCore.Search.ISuggestionCategoryMethods.IID, preferUnwrap:true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Search.SuggestionCategory obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::PhotosCore.Search.SuggestionCategory>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.PhotosCore.Search.ISuggestionCategoryMethods.IID, unwrapObject: true) : null;
 
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Search.SuggestionCategory obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.PhotosCore.Search.ISuggestionCategoryMethods.IID, preferUnwrap: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Search.SuggestionCategory obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.PhotosCore.Search.ISuggestionCategoryMethods.IID, unwrapObject: true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 

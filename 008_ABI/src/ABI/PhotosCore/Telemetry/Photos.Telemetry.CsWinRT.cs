@@ -19,7 +19,7 @@ namespace ABI.PhotosCore.Telemetry
         /// Null maps to a null reference here. CreateMarshaler2 below passes null straight to the
         /// library, so callers must not assume the two behave the same.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Telemetry.AIServiceTelemetryLog obj ) => obj is not null ? MarshalInspectable<global::PhotosCore.Telemetry.AIServiceTelemetryLog>.CreateMarshaler(obj, IAIServiceTelemetryLogMethods.IID) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Telemetry.AIServiceTelemetryLog obj ) => obj is not null ? MarshalInspectable<global::PhotosCore.Telemetry.AIServiceTelemetryLog>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAIServiceTelemetryLogMethods.IID) : null;
         /// <summary>
         /// The value is tied to the IAIServiceTelemetryLog IID, so the native side receives that
         /// interface rather than a bare IInspectable.
@@ -79,7 +79,7 @@ namespace ABI.PhotosCore.Telemetry
         /// <summary>
         /// Same contract as the AIServiceTelemetryLog helpers, keyed to the IAppTelemetry IID.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Telemetry.AppTelemetry obj ) => obj is not null ? MarshalInspectable<global::PhotosCore.Telemetry.AppTelemetry>.CreateMarshaler(obj, IAppTelemetryMethods.IID) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Telemetry.AppTelemetry obj ) => obj is not null ? MarshalInspectable<global::PhotosCore.Telemetry.AppTelemetry>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppTelemetryMethods.IID) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Telemetry.AppTelemetry obj ) => MarshalInspectable<object>.CreateMarshaler2(obj, IAppTelemetryMethods.IID);
         public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::PhotosCore.Telemetry.AppTelemetry FromAbi(nint thisPtr) => global::PhotosCore.Telemetry.AppTelemetry.FromAbi(thisPtr);
@@ -114,7 +114,7 @@ namespace ABI.PhotosCore.Telemetry
         /// <summary>
         /// Same contract as the other log helpers, keyed to the IClipChampServiceTelemetryLog IID.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Telemetry.ClipChampServiceTelemetryLog obj ) => obj is not null ? MarshalInspectable<global::PhotosCore.Telemetry.ClipChampServiceTelemetryLog>.CreateMarshaler(obj, IClipChampServiceTelemetryLogMethods.IID) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Telemetry.ClipChampServiceTelemetryLog obj ) => obj is not null ? MarshalInspectable<global::PhotosCore.Telemetry.ClipChampServiceTelemetryLog>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IClipChampServiceTelemetryLogMethods.IID) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Telemetry.ClipChampServiceTelemetryLog obj ) => MarshalInspectable<object>.CreateMarshaler2(obj, IClipChampServiceTelemetryLogMethods.IID);
         public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::PhotosCore.Telemetry.ClipChampServiceTelemetryLog FromAbi(nint thisPtr) => global::PhotosCore.Telemetry.ClipChampServiceTelemetryLog.FromAbi(thisPtr);
@@ -146,7 +146,7 @@ namespace ABI.PhotosCore.Telemetry
     /// <summary>
     /// Exposes the vtable pointer so ITelemetry can be handed to native callers.
     /// </summary>
-    public static class ITelemetryMethods
+    public static partial class ITelemetryMethods
     {
         public static nint AbiToProjectionVftablePtr => ITelemetry.AbiToProjectionVftablePtr;
     }
@@ -342,7 +342,7 @@ namespace ABI.PhotosCore.Telemetry
         /// <summary>
         /// Same contract as the other log helpers, keyed to the IPrintServiceTelemetryLog IID.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Telemetry.PrintServiceTelemetryLog obj ) => obj is not null ? MarshalInspectable<global::PhotosCore.Telemetry.PrintServiceTelemetryLog>.CreateMarshaler(obj, IPrintServiceTelemetryLogMethods.IID) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Telemetry.PrintServiceTelemetryLog obj ) => obj is not null ? MarshalInspectable<global::PhotosCore.Telemetry.PrintServiceTelemetryLog>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IPrintServiceTelemetryLogMethods.IID) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Telemetry.PrintServiceTelemetryLog obj ) => MarshalInspectable<object>.CreateMarshaler2(obj, IPrintServiceTelemetryLogMethods.IID);
         public static nint GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::PhotosCore.Telemetry.PrintServiceTelemetryLog FromAbi(nint thisPtr) => global::PhotosCore.Telemetry.PrintServiceTelemetryLog.FromAbi(thisPtr);

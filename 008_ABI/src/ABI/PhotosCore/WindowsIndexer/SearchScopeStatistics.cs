@@ -39,7 +39,7 @@ namespace ABI.PhotosCore.WindowsIndexer
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<global::PhotosCore.WindowsIndexer.SearchScopeStatistics>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::PhotosCore.WindowsIndexer.SearchScopeStatistics>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::PhotosCore.WindowsIndexer.SearchScopeStatistics>.DisposeMarshalerArray(array);
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<global::PhotosCore.WindowsIndexer.SearchScopeStatistics>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<global::PhotosCore.WindowsIndexer.SearchScopeStatistics>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class SearchScopeStatisticsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute

@@ -40,7 +40,7 @@ namespace ABI.PhotosCore.WindowsIndexer
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<global::PhotosCore.WindowsIndexer.SearchScopeStatus>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::PhotosCore.WindowsIndexer.SearchScopeStatus>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::PhotosCore.WindowsIndexer.SearchScopeStatus>.DisposeMarshalerArray(array);
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<global::PhotosCore.WindowsIndexer.SearchScopeStatus>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<global::PhotosCore.WindowsIndexer.SearchScopeStatus>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class SearchScopeStatusRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute

@@ -150,6 +150,22 @@ namespace Photos.Controls.Maps
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
+
+        private static class _IMapElementFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, uint count, string base64Image, global::Windows.Devices.Geolocation.BasicGeoposition geoPosition, global::Windows.Foundation.Point anchorPoint, global::Photos.Controls.Maps.MapElementType type)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.MarshalString.Pinnable __base64Image = new(base64Image);
+                nint __retval = default;
+                fixed (void* ___base64Image = __base64Image)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, global::Windows.Devices.Geolocation.BasicGeoposition, global::Windows.Foundation.Point, global::Photos.Controls.Maps.MapElementType, nint*, int>**)ThisPtr)[6](ThisPtr, count, global::WinRT.MarshalString.GetAbi(ref __base64Image), geoPosition, anchorPoint, type, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+            }
+        }
     }
 }
 namespace ABI.Photos.Controls.Maps

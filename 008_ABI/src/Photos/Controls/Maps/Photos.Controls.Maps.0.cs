@@ -157,5 +157,17 @@ namespace Photos.Controls.Maps
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+
+        private static class _IMapBoundsFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, double north, double south, double east, double west)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double, double, double, double, nint*, int>**)ThisPtr)[6](ThisPtr, north, south, east, west, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
     }
 }

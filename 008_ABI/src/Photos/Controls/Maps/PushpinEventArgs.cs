@@ -15,6 +15,10 @@ namespace Photos.Controls.Maps
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Photos.Controls.Maps.IPushpinEventArgs))]
     public sealed partial class PushpinEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Controls_Maps_PushpinEventArgs;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Prefers the reference this wrapper holds; when _inner is null, falls back to whatever
         /// the IWinRTObject implementation reports as its native object.

@@ -15,6 +15,10 @@ namespace Photos.Controls.Maps
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider))]
     public sealed partial class XamlMetaDataProvider : global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Controls_Maps_XamlMetaDataProvider;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Returns the pointer held in _inner, or the IWinRTObject native object's pointer when
         /// _inner is null.

@@ -17,6 +17,7 @@ namespace Photos.Controls.Media
         /// IsBadgePressed.
         /// </summary>
         global::Microsoft.UI.Xaml.Thickness BadgePadding { get; set; }
+        global::ImageLib.D2DImage ImageSource { get; set; }
         bool IsMuted { get; set; }
         global::Windows.Media.Playback.MediaPlaybackItem VideoSource { get; set; }
         event TypedEventHandler<global::Microsoft.UI.Xaml.UIElement, global::Microsoft.UI.Xaml.DragStartingEventArgs> MotionPhotoDragStarting;
@@ -35,9 +36,6 @@ namespace Photos.Controls.Media
         global::Photos.Controls.Media.MotionPhotoPlayback MotionPlayback { get; }
     }
 
-    /// <summary>
-    /// ImageSourceProperty has no instance property on IMotionPhoto.
-    /// </summary>
     [global::WinRT.WindowsRuntimeType("Photos.Controls.Media")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Photos.Controls.Media.IMotionPhotoStatics))]
     [Guid("24FECE31-EB7D-5BDD-B00A-27F096F10657")]

@@ -143,5 +143,17 @@ namespace Photos.Controls.Media
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+
+        private static class _IMotionPhotoPlaybackChangedArgsFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Photos.Controls.Media.MotionPhotoPlayback motionPlayback, bool isBadgePressed)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.Controls.Media.MotionPhotoPlayback, byte, nint*, int>**)ThisPtr)[6](ThisPtr, motionPlayback, (byte)(isBadgePressed ? 1 : 0), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using ABI.Microsoft.UI.Xaml.Controls;
-using ABI.Windows.UI.Xaml.Data;
 
 #pragma warning disable CS1591
 #pragma warning disable CS1734
@@ -18,6 +17,10 @@ namespace Photos.Controls.Ocr
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Controls_Ocr_IOcrScanResultFactory;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 
         private nint ThisPtr
         {
@@ -139,6 +142,18 @@ namespace Photos.Controls.Ocr
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+
+        private static class _IOcrScanResultFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Photos.Controls.Ocr.OcrScanResultStatus status)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.Controls.Ocr.OcrScanResultStatus, nint*, int>**)ThisPtr)[6](ThisPtr, status, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+        }
     }
 
     /// <summary>
@@ -152,6 +167,11 @@ namespace Photos.Controls.Ocr
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Controls_Ocr_IOcrScanResultMetadataFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_Controls_Ocr_OcrScanResultMetadata;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 
         private nint ThisPtr
         {
@@ -284,6 +304,18 @@ namespace Photos.Controls.Ocr
             }
 
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private static class _IOcrScanResultMetadataFactoryMethods
+        {
+            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, ulong lineCount, ulong charCount)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, ulong, nint*, int>**)ThisPtr)[6](ThisPtr, lineCount, charCount, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
         }
     }
 }

@@ -11,9 +11,11 @@ namespace Photos.Controls.Ocr
     [Guid("0DB72F96-29A6-5E2D-8ADA-11A55134DFBC")]
     internal interface IOcrControl
     {
+        global::Windows.Foundation.IAsyncOperation<global::Photos.Controls.Ocr.OcrScanResult> ScanImageForTextAsync();
         bool SelectScannedText();
         string ScannedText { get; }
         string SelectedText { get; }
+        global::ImageLib.D2DImage Source { get; set; }
         /// <summary>
         /// The scan events surround the recognition step; ScannedText is read after
         /// TextScanCompleted.

@@ -19,4 +19,5 @@ internal interface IOcrScanResult
     bool IsError { get; }
     bool IsValid { get; }
     string ErrorMessage { get; set; }
+    global::Photos.Controls.Ocr.OcrScanResultMetadata Metadata { get; set; }
 }

@@ -9,6 +9,10 @@ namespace PhotosCore.Search.Suggestion
 #pragma warning disable CSWINRT3001
     public sealed partial class All : global::PhotosCore.Search.SearchSuggestion, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Search_SearchSuggestion;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr
         {
             get

@@ -24,6 +24,10 @@ namespace PhotosCore.Search.Suggestion
         IDynamicInterfaceCastable,
         IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner;
+        private volatile global::WinRT.IObjectReference ___objRef_global__PhotosCore_Search_SearchSuggestion;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Uses the wrapped interface pointer when one is held, otherwise the native object's own
         /// pointer; equality and hashing compare this value, so two wrappers over the same native

@@ -166,10 +166,114 @@ namespace ABI.Photos.AIPackage.API
         /// Exposes the vtable pointer from the internal interface so other code can reach it.
         /// </summary>
         public static unsafe IntPtr AbiToProjectionVftablePtr => IImageCategoryGenerator.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0xAD, 0x90, 0xBB, 0x48, 0x00, 0x06, 0xF0, 0x5F, 0xBF, 0x8E, 0xF9, 0x38, 0x26, 0x76, 0x43, 0xCC };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe void Initialize(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe global::System.Collections.Generic.IList<global::Photos.AIPackage.API.CategoryPair> ProcessImageCategory(global::WinRT.IObjectReference _obj, float[] imageEmbeddings)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            object __imageEmbeddings = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __imageEmbeddings = global::WinRT.MarshalBlittable<float>.CreateMarshalerArray(imageEmbeddings);
+                (int __imageEmbeddings_length, global::System.IntPtr __imageEmbeddings_data) = global::WinRT.MarshalBlittable<float>.GetAbiArray(__imageEmbeddings);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __imageEmbeddings_length, __imageEmbeddings_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Photos.AIPackage.API.CategoryPair>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<float>.DisposeMarshalerArray(__imageEmbeddings);
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Photos.AIPackage.API.CategoryPair>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string GetModelVersion(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     public static partial class IImageEmbeddingGeneratorMethods
     {
         public static unsafe IntPtr AbiToProjectionVftablePtr => IImageEmbeddingGenerator.AbiToProjectionVftablePtr;
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x83, 0xBE, 0x29, 0x10, 0x23, 0x56, 0xE4, 0x55, 0x97, 0x4F, 0x9A, 0x6E, 0x01, 0x1A, 0x45, 0x38 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe void Initialize(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe float[] GenerateImageEmbeddings(global::WinRT.IObjectReference _obj, global::Photos.Utils.PixelData data)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __data = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            try
+            {
+                __data = global::ABI.Photos.Utils.PixelData.CreateMarshaler2(data);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__data), &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalBlittable<float>.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__data);
+                global::WinRT.MarshalBlittable<float>.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+
+        public static unsafe string GetModelVersion(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }

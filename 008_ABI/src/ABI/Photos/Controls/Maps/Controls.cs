@@ -11,6 +11,7 @@ namespace ABI.Photos.Controls.Maps
 {
     internal static partial class IWebViewMapMethods
     {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Photos.Controls.Maps.PushpinEventArgs>>> _PushpinClick_;
         private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Photos.Controls.Maps.PushpinEventArgs>>> MakePushpinClickTable()
         {
             // The generic delegate instantiation for the pushpin handler is initialized before any
@@ -56,6 +57,63 @@ namespace ABI.Photos.Controls.Maps
                         (*(delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>**)eventThisPtr)[11/* remove_PushpinClick(WinRT.EventRegistrationToken) */],
                         0);
                 });
+        }
+
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x55, 0x2B, 0xAC, 0x76, 0x52, 0x55, 0xBD, 0x55, 0xA6, 0x6A, 0x88, 0x5E, 0x56, 0xBE, 0x76, 0xE6 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe global::Windows.Devices.Geolocation.Geopoint get_Center(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Devices.Geolocation.Geopoint.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Windows.Devices.Geolocation.Geopoint.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void set_Center(global::WinRT.IObjectReference _obj, global::Windows.Devices.Geolocation.Geopoint value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Windows.Devices.Geolocation.Geopoint.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        public static unsafe double get_ZoomLevel(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            double __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        public static unsafe void set_ZoomLevel(global::WinRT.IObjectReference _obj, double value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double, int>**)ThisPtr)[9](ThisPtr, value));
+            global::System.GC.KeepAlive(_obj);
         }
     }
 }

@@ -13,9 +13,9 @@ namespace ABI.PhotosCore.Search.Suggestion
         /// Returns null when obj is null. preferUnwrap lets an All that already wraps a native
         /// object pass through its own IAll pointer.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Search.Suggestion.All obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::PhotosCore.Search.Suggestion.All>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.PhotosCore.Search.Suggestion.IAllMethods.IID, preferUnwrap:true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Search.Suggestion.All obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::PhotosCore.Search.Suggestion.All>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.PhotosCore.Search.Suggestion.IAllMethods.IID, unwrapObject: true) : null;
 
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Search.Suggestion.All obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.PhotosCore.Search.Suggestion.IAllMethods.IID, preferUnwrap: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Search.Suggestion.All obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.PhotosCore.Search.Suggestion.IAllMethods.IID, unwrapObject: true);
 
         /// <summary>
         /// The pointer is borrowed and only valid while the marshaler lives. A null marshaler gives
@@ -74,9 +74,9 @@ namespace ABI.PhotosCore.Search.Suggestion
         /// Returns null for a null Date. An unwrapped native object passes its IDate pointer
         /// directly.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Search.Suggestion.Date obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::PhotosCore.Search.Suggestion.Date>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.PhotosCore.Search.Suggestion.IDateMethods.IID, preferUnwrap:true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::PhotosCore.Search.Suggestion.Date obj) => (obj is not null) ? global::WinRT.MarshalInspectable<global::PhotosCore.Search.Suggestion.Date>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.PhotosCore.Search.Suggestion.IDateMethods.IID, unwrapObject: true) : null;
 
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Search.Suggestion.Date obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.PhotosCore.Search.Suggestion.IDateMethods.IID, preferUnwrap: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::PhotosCore.Search.Suggestion.Date obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.PhotosCore.Search.Suggestion.IDateMethods.IID, unwrapObject: true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => (value is not null) ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 

@@ -1,0 +1,18 @@
+#pragma warning disable 0169 // unused field
+#pragma warning disable 0649 // field is never assigned
+
+namespace ABI.Photos.Controls
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("B77484A4-E0C0-5BE7-AEBF-4D5A32B94E70")]
+    internal unsafe interface IUserAvatar : global::Photos.Controls.IUserAvatar
+    {
+        string global::Photos.Controls.IUserAvatar.DisplayName { get => global::ABI.Photos.Controls.IUserAvatarMethods.get_DisplayName(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle)); set => global::ABI.Photos.Controls.IUserAvatarMethods.set_DisplayName(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle), value); }
+        string global::Photos.Controls.IUserAvatar.Email { get => global::ABI.Photos.Controls.IUserAvatarMethods.get_Email(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle)); set => global::ABI.Photos.Controls.IUserAvatarMethods.set_Email(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle), value); }
+        bool global::Photos.Controls.IUserAvatar.IsLoading { get => global::ABI.Photos.Controls.IUserAvatarMethods.get_IsLoading(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle)); set => global::ABI.Photos.Controls.IUserAvatarMethods.set_IsLoading(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle), value); }
+        bool global::Photos.Controls.IUserAvatar.IsSignedIn { get => global::ABI.Photos.Controls.IUserAvatarMethods.get_IsSignedIn(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle)); set => global::ABI.Photos.Controls.IUserAvatarMethods.set_IsSignedIn(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle), value); }
+        global::Microsoft.UI.Xaml.Media.ImageSource global::Photos.Controls.IUserAvatar.ProfilePicture { get => global::ABI.Photos.Controls.IUserAvatarMethods.get_ProfilePicture(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle)); set => global::ABI.Photos.Controls.IUserAvatarMethods.set_ProfilePicture(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle), value); }
+        string global::Photos.Controls.IUserAvatar.SignOutText { get => global::ABI.Photos.Controls.IUserAvatarMethods.get_SignOutText(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle)); set => global::ABI.Photos.Controls.IUserAvatarMethods.set_SignOutText(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle), value); }
+        event global::Windows.Foundation.TypedEventHandler<global::Microsoft.UI.Xaml.UIElement, global::Microsoft.UI.Xaml.RoutedEventArgs> global::Photos.Controls.IUserAvatar.SignOutClicked { add => global::ABI.Photos.Controls.IUserAvatarMethods.Get_SignOutClicked2(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle), this).Subscribe(value); remove => global::ABI.Photos.Controls.IUserAvatarMethods.Get_SignOutClicked2(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Controls.IUserAvatar).TypeHandle), this).Unsubscribe(value); }
+    }
+}

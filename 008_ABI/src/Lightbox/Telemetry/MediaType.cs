@@ -1,0 +1,11 @@
+namespace Lightbox.Telemetry
+{
+    /// <summary>
+    /// The media type the telemetry events are logged under. No file gives its members.
+    /// </summary>
+    [global::WinRT.WindowsRuntimeType("Lightbox")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Lightbox.Telemetry.MediaType>))]
+    public enum MediaType
+    {
+    }
+}

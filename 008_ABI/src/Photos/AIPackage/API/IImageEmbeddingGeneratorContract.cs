@@ -1,0 +1,7 @@
+namespace Photos.AIPackage.API
+{
+    [global::Windows.Foundation.Metadata.ContractVersion(65536u)]
+    public enum IImageEmbeddingGeneratorContract
+    {
+    }
+}

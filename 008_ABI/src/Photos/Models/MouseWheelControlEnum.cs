@@ -1,0 +1,13 @@
+namespace Photos.Models
+{
+    /// <summary>
+    /// No source gives the member values, so they take C#'s default numbering.
+    /// </summary>
+    [global::WinRT.WindowsRuntimeType("Photos.Models")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Photos.Models.MouseWheelControlEnum>))]
+    public enum MouseWheelControlEnum : int
+    {
+        Navigate,
+        Zoom,
+    }
+}

@@ -1,0 +1,25 @@
+namespace Photos.Models
+{
+    /// <summary>
+    /// No source gives the member values, so they take C#'s default numbering.
+    /// </summary>
+    [global::WinRT.WindowsRuntimeType("Photos.Models")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Photos.Models.Sort>))]
+    public enum Sort : int
+    {
+        NullValue,
+        Album,
+        Created,
+        Date,
+        DateCreated,
+        DateModified,
+        DateTaken,
+        Filesize,
+        MediaUri,
+        Modified,
+        Name,
+        Rank,
+        Relevancy,
+        Title,
+    }
+}

@@ -1,0 +1,154 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    internal static class Windows_Foundation_Collections_IVector_1_Lightbox_MediaItem
+    {
+        public static bool EnsureInitialized() => Initialized;
+
+        private static bool Initialized { get; } = Init();
+
+        private static unsafe bool Init()
+        {
+            global::ABI.System.Collections.Generic.IListMethods<global::Lightbox.MediaItem, global::System.IntPtr>.InitRcwHelper(&GetAt, &GetView, &IndexOf, &SetAt, &InsertAt, &Append, &GetMany, &ReplaceAll);
+            return true;
+        }
+
+        private static unsafe global::Lightbox.MediaItem GetAt(global::WinRT.IObjectReference _obj, uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Lightbox.MediaItem.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Lightbox.MediaItem.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::System.Collections.Generic.IReadOnlyList<global::Lightbox.MediaItem> GetView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Lightbox.MediaItem>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Lightbox.MediaItem>>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool IndexOf(global::WinRT.IObjectReference _obj, global::Lightbox.MediaItem value, out uint index)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            uint __index = default;
+            byte __retval = default;
+            try
+            {
+                __value = global::ABI.Lightbox.MediaItem.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, uint*, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value), &__index, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                index = __index;
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void SetAt(global::WinRT.IObjectReference _obj, uint index, global::Lightbox.MediaItem value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Lightbox.MediaItem.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void InsertAt(global::WinRT.IObjectReference _obj, uint index, global::Lightbox.MediaItem value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Lightbox.MediaItem.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, index, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe void Append(global::WinRT.IObjectReference _obj, global::Lightbox.MediaItem value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::ABI.Lightbox.MediaItem.CreateMarshaler2(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        private static unsafe uint GetMany(global::WinRT.IObjectReference _obj, uint startIndex, global::Lightbox.MediaItem[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Lightbox.MediaItem>.MarshalerArray __items = default;
+            int __items_length = default;
+            global::System.IntPtr __items_data = default;
+            uint __retval = default;
+            try
+            {
+                __items = global::ABI.Lightbox.MediaItem.CreateMarshalerArray(items);
+                (__items_length, __items_data) = global::ABI.Lightbox.MediaItem.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, int, global::System.IntPtr, uint*, int>**)ThisPtr)[16](ThisPtr, startIndex, __items_length, __items_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                global::ABI.Lightbox.MediaItem.CopyAbiArray(items, (__items_length, __items_data));
+                return __retval;
+            }
+            finally
+            {
+                global::ABI.Lightbox.MediaItem.DisposeMarshalerArray(__items);
+            }
+        }
+
+        private static unsafe void ReplaceAll(global::WinRT.IObjectReference _obj, global::Lightbox.MediaItem[] items)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::Lightbox.MediaItem>.MarshalerArray __items = default;
+            try
+            {
+                __items = global::ABI.Lightbox.MediaItem.CreateMarshalerArray(items);
+                (int __items_length, global::System.IntPtr __items_data) = global::ABI.Lightbox.MediaItem.GetAbiArray(__items);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __items_length, __items_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.Lightbox.MediaItem.DisposeMarshalerArray(__items);
+            }
+        }
+    }
+}
