@@ -20,6 +20,9 @@ namespace Photos.AIServices
         /// when _inner is null, so equality and hashing compare the underlying COM pointer.
         /// </summary>
         private nint ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
         private IObjectReference _objRef_global__Photos_AIServices_ICloudAIProvenanceManifestResult => _inner;
         /// <summary>
         /// A zero pointer maps to null rather than a wrapper; any other pointer is resolved through

@@ -17,6 +17,10 @@ namespace Photos.AIServices
     public sealed partial class ModeratePromptResultProjected : ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
         private nint ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference? ___objRef_global__Photos_AIServices_IModeratePromptResultProjectedFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>? _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>? _additionalTypeData;
         private IObjectReference _objRef_global__Photos_AIServices_IModeratePromptResultProjected => _inner;
         /// <summary>
         /// The cached activation factory is reused only while it belongs to the current COM
@@ -27,7 +31,7 @@ namespace Photos.AIServices
         {
             // Creates the native instance through the factory, which receives all five values; the
             // returned pointer carries a reference owned by this constructor.
-            IntPtr instancePtr = _IModeratePromptResultProjectedFactoryMethods.CreateInstance(_objRef_global__Photos_AIServices_IModeratePromptResultProjectedFactory, state, revisedPromptList, promptGenerationId, errorCode, errorMessage);
+            IntPtr instancePtr = global::ABI.Photos.AIServices.IModeratePromptResultProjectedFactoryMethods.CreateInstance(_objRef_global__Photos_AIServices_IModeratePromptResultProjectedFactory, state, revisedPromptList, promptGenerationId, errorCode, errorMessage);
             try
             {
                 // Wraps the raw pointer as the default interface; the false argument and the

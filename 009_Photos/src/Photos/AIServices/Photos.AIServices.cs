@@ -11,6 +11,12 @@ namespace Photos.AIServices
         /// hashing work even on instances built by the runtime rather than by these constructors.
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__Photos_AIServices_IAIProvenanceService;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_AIServices_IAIProvenanceServiceFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_AIServices_IAIProvenanceServiceStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 
         /// <summary>
         /// The projected default interface is IAIProvenanceService2, so the reference held in
@@ -57,7 +63,7 @@ namespace Photos.AIServices
         {
             // The factory returns an owned raw pointer. It must be released in the finally block
             // even if wrapping fails, or the native instance leaks a reference.
-            nint instancePtr = _IAIProvenanceServiceFactoryMethods.CreateInstance(_objRef_global__Photos_AIServices_IAIProvenanceServiceFactory, authProvider);
+            nint instancePtr = ABI.Photos.AIServices.IAIProvenanceServiceFactoryMethods.CreateInstance(_objRef_global__Photos_AIServices_IAIProvenanceServiceFactory, authProvider);
             try
             {
                 // The final false argument means no extra AddRef is taken here. The wrapper's
@@ -215,6 +221,9 @@ namespace Photos.AIServices
         /// object.
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 
         private WinRT.IObjectReference _objRef_global__Photos_AIServices_IAIResult => _inner;
 
@@ -331,6 +340,11 @@ namespace Photos.AIServices
         /// Same fallback rule as the other wrappers.
         /// </summary>
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_AIServices_IAIServiceFactory;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_AIServices_IAIServiceStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 
         private WinRT.IObjectReference _objRef_global__Photos_AIServices_IAIService => _inner;
 
@@ -355,7 +369,7 @@ namespace Photos.AIServices
         {
             // All four dependencies are passed to native activation. The raw pointer this returns
             // is released in the finally block below.
-            nint instancePtr = _IAIServiceFactoryMethods.CreateInstance(_objRef_global__Photos_AIServices_IAIServiceFactory, telemetryService, authenticationProvider, experimentationService, viewerApplicationSettings);
+            nint instancePtr = ABI.Photos.AIServices.IAIServiceFactoryMethods.CreateInstance(_objRef_global__Photos_AIServices_IAIServiceFactory, telemetryService, authenticationProvider, experimentationService, viewerApplicationSettings);
             try
             {
                 // false means no extra AddRef is taken. The reference for the default interface

@@ -143,8 +143,14 @@ namespace Photos.AIServices
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Photos.AIServices.IAIService))]
     internal interface IAIService
     {
+        global::Windows.Foundation.IAsyncOperation<global::Photos.AIServices.AIResult> PerformBackgroundSegmentationAsync(global::Photos.Utils.PixelData imageData);
+        global::Windows.Foundation.IAsyncOperation<global::Photos.AIServices.AIResult> PerformMagicEraseAsync(global::Photos.Utils.PixelData imageData);
+        global::Windows.Foundation.IAsyncOperation<global::Photos.AIServices.AIResult> PerformDepthEstimationAsync(global::Photos.Utils.PixelData imageData);
         void ShutdownImageGenerator();
         bool IsSDModelPrecompiled();
+        global::Windows.Foundation.IAsyncOperation<global::Photos.AIServices.AIResult> PerformSDTextToImageAndWatermarkAsync(global::System.String textPrompt, global::System.String promptGenerationId, int width, int height, byte steps);
+        global::Windows.Foundation.IAsyncOperation<global::Photos.AIServices.AIResult> PerformSDSketchToImageAndWatermarkAsync(global::Photos.Utils.PixelData imageData, global::System.String textPrompt, global::System.String promptGenerationId, float creativity, global::Photos.AIServices.SegmentationScope scope, byte steps);
+        global::Windows.Foundation.IAsyncOperation<global::Photos.AIServices.ModeratePromptResultProjected> ModeratePromptAsync(global::System.String textPrompt, global::Photos.AIServices.AIProvenanceSigningType signingType);
         global::Windows.Foundation.IAsyncOperation<global::Photos.AIServices.GetUserStatusResultProjected> GetUserStatusAsync(global::System.String authToken);
         global::System.String GetCurrentCorrelationVector();
         global::System.String GetIncrementedCorrelationVector();
@@ -181,6 +187,7 @@ namespace Photos.AIServices
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Photos.AIServices.ICloudAIProvenanceManifestResult))]
     internal interface ICloudAIProvenanceManifestResult
     {
+        global::Photos.AIServices.AIProvenanceManifest Manifest { get; }
         global::Photos.AIServices.CloudAIProvenanceStatus Status { get; }
     }
 }
@@ -246,6 +253,10 @@ namespace Photos.AIServices
         /// object, which is what the equality and hashing below compare.
         /// </summary>
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Photos_AIServices_AIProvenanceData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private WinRT.IObjectReference _objRef_global__Photos_AIServices_IAIProvenanceData => _inner;
         private static WinRT.IObjectReference _objRef_global__Photos_AIServices_AIProvenanceData
         {
@@ -341,6 +352,9 @@ namespace Photos.AIServices
     public sealed partial class AIProvenanceManifest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private WinRT.IObjectReference _objRef_global__Photos_AIServices_IAIProvenanceManifest => _inner;
         /// <summary>
         /// Same zero-pointer rule as AIProvenanceData: returns null rather than a wrapper.

@@ -71,7 +71,7 @@ namespace Photos.AIServices
 namespace ABI.Photos.AIServices
 {
 
-    public static class IAIProvenanceServiceMethods
+    public static partial class IAIProvenanceServiceMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.Photos.AIServices.IAIProvenanceService.AbiToProjectionVftablePtr;
     }
@@ -81,6 +81,13 @@ namespace ABI.Photos.AIServices
     internal interface IAIProvenanceService : global::Photos.AIServices.IAIProvenanceService
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe IAIProvenanceService()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAIProvenanceService), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, global::Photos.AIServices.AIProvenanceSigningType, IntPtr, IntPtr, IntPtr, IntPtr, uint, long, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetCloudProvenanceManifestAsync_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SaveImageWithProvenanceAsync_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetCloudProvenanceManifestAsync_0(IntPtr thisPtr, IntPtr apsAIServiceEndpoint, IntPtr image, global::Photos.AIServices.AIProvenanceSigningType type, IntPtr correlationVector, IntPtr promptId, IntPtr finalPrompt, IntPtr aifVersion, uint creativityLevel, long seed, IntPtr inputModerationScores, IntPtr outputModerationScores, IntPtr* operation)

@@ -162,7 +162,7 @@ namespace Photos.AIServices
 }
 namespace ABI.Photos.AIServices
 {
-    internal static class IAIServiceMethods
+    internal static partial class IAIServiceMethods
     {
         /// <summary>
         /// Maps each projected object to its one event source. The weak keys let the table entry go
