@@ -13,6 +13,7 @@ public sealed class GraphClientTests : IDisposable, IAccessTokenProvider
     readonly GraphClient _client;
     string _token = "good-token";
     int _refreshes;
+    int _sent;
 
     public GraphClientTests()
     {
@@ -29,7 +30,10 @@ public sealed class GraphClientTests : IDisposable, IAccessTokenProvider
     public AllowedHostsValidator AllowedHostsValidator { get; } = new();
 
     public Task<string> GetAuthorizationTokenAsync(Uri uri, Dictionary<string, object> context = null, CancellationToken cancellationToken = default)
-        => Task.FromResult(_token);
+    {
+        _sent++;
+        return Task.FromResult(_token);
+    }
 
     public void Dispose()
     {
@@ -61,7 +65,10 @@ public sealed class GraphClientTests : IDisposable, IAccessTokenProvider
         var summer = (await _client.GetAlbumsAsync()).ResultVal[0];
 
         var cover = await _client.GetAlbumCoverImage(summer);
+        int sent = _sent;
         var none = await _client.GetAlbumCoverImage(new DriveItem());
+
+        Assert.Equal(sent, _sent);
 
         Assert.Equal(new byte[] { 1, 2, 3, 4 }, Bytes(cover.ResultVal));
         Assert.False(none.Succeeded);
