@@ -17,7 +17,7 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using Windows.Storage;
 using Windows.System;
-using IGalleryPageParameter = PhotosManager.Views.Pages.IGalleryPageParameter;
+using IGalleryPageParameter = PhotosManager.Models.IGalleryPageParameter;
 using FolderRenameDialog = PhotosManager.Views.Dialogs.FolderRenameDialog;
 using System.Collections.Specialized;
 using System.Web;

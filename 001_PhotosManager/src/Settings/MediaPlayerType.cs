@@ -1,0 +1,8 @@
+namespace PhotosManager.Settings;
+
+/// <summary>
+/// The player that plays videos.
+/// </summary>
+public enum MediaPlayerType
+{
+}
