@@ -28,7 +28,6 @@ using Windows.System;
 using ClipboardOperation = SharedServices.ClipboardOperation;
 using ClipboardService = SharedServices.ClipboardService;
 using Windows.ApplicationModel.DataTransfer;
-using MediaPlayerType = PhotosManager.Settings.MediaPlayerType;
 using GalleryType = Photos.Models.GalleryType;
 using Range = Photos.Models.Range;
 using System.Threading.Tasks;
