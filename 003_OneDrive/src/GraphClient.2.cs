@@ -257,6 +257,7 @@ namespace OneDrive
 
     public enum OnlineSearchIndexSource
     {
+        None,
         Database,
         Substrate,
         Bing,

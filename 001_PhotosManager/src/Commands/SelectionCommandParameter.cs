@@ -19,11 +19,11 @@ namespace PhotosManager.Commands
         [ObservableProperty]
         private ulong? currentKey;
 
-        public SelectionCommandParameter(bool? shouldSelect, ulong? anchorKey, ulong? currentKey)
+        public SelectionCommandParameter(bool? select, ulong? anchorUnitId, ulong? lastUnitId)
         {
-            this.ShouldSelect = shouldSelect;
-            this.AnchorKey = anchorKey;
-            this.CurrentKey = currentKey;
+            this.ShouldSelect = select;
+            this.AnchorKey = anchorUnitId;
+            this.CurrentKey = lastUnitId;
         }
     }
 }

@@ -102,6 +102,6 @@ public static class QuotaStorageHelper
             && (quotaInformation.QuotaState == QuotaStateType.Default
                 || quotaInformation.QuotaState == QuotaStateType.Nearing
                 || quotaInformation.QuotaState == QuotaStateType.Critical
-                || quotaInformation.QuotaState == QuotaStateType.Exceeded);
+                || quotaInformation.QuotaState == QuotaStateType.Full);
     }
 }

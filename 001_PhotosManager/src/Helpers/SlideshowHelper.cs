@@ -41,11 +41,11 @@ public static class SlideshowHelper
         if (selectedItemKeys.Count > 1)
         {
             IEnumerable<IMediaItem> selectedItems = selectedItemKeys.Select(key => storeMediaCollection.getMediaItemByKey(key));
-            viewerCollection = ViewerCollectionFactory.Get(storeMediaCollection, selectedItems, depth: DefaultDepth);
+            viewerCollection = ViewerCollectionFactory.Get(storeMediaCollection, selectedItems, folders: null, folderDepth: DefaultDepth);
         }
         else
         {
-            viewerCollection = ViewerCollectionFactory.Get(storeMediaCollection, displayableMediaItems, depth: DefaultDepth);
+            viewerCollection = ViewerCollectionFactory.Get(storeMediaCollection, displayableMediaItems, folders: null, folderDepth: DefaultDepth);
 
             // With no selection FirstOrDefault gives key 0; a null item leaves the start at index
             // 0.

@@ -1,7 +1,14 @@
 namespace PhotosManager.Layouts;
 
-public record LayoutItemSizeTarget(double MinHeight, double TargetHeight, double MaxHeight)
+public record LayoutItemSizeTarget
 {
+    public LayoutItemSizeTarget(double minHeight, double targetHeight, double maxHeight)
+        => (MinHeight, TargetHeight, MaxHeight) = (minHeight, targetHeight, maxHeight);
+
+    public double MinHeight { get; }
+    public double TargetHeight { get; }
+    public double MaxHeight { get; }
+
     /// <summary>
     /// Declared before the constants, which is fine because const values are inlined at compile
     /// time rather than read during static initialization.

@@ -758,10 +758,10 @@ namespace PhotosManager.Layouts
                 // Scroll to the anchor, but with delay, to make sure we scroll to the right item.
                 Scroller?.ScrollToAsync(
                     anchor.Index,
-                    alignToTop: true,
-                    verticalOffset: ItemGutter,
-                    alignRestoredAnchorToTop: _alignRestoredAnchorToTop,
-                    numScrollRetries: RestoringAnchorScrollToConfirmationCount);
+                    disableAnimation: true,
+                    gutter: ItemGutter,
+                    alignToTop: _alignRestoredAnchorToTop,
+                    targetReachConfirmationCount: RestoringAnchorScrollToConfirmationCount);
                 // The restore request is consumed, so it runs once per SetPositionByIndex call.
                 ResetRestoreAnchorParams();
             }
@@ -949,7 +949,7 @@ namespace PhotosManager.Layouts
         {
             // When generating  an expaned rectangle, we generate it following the guess row height,
             // if the row width is not what we calculate for the row, then we know that the expanded rect is wrong.
-            var row = LayoutItems.GetRow(index: 0, GenerateDirection.Forward);
+            var row = LayoutItems.GetRow(0, GenerateDirection.Forward);
             if (row != null)
             {
                 var rowRects = LayoutAlgorithm.BuildRealizedRow(

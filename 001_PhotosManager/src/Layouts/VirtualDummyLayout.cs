@@ -15,7 +15,7 @@ internal class VirtualDummyLayout : IVirtualLayoutAlgorithm
     /// Setter throws the value away, since this layout has no item sizes to derive.
     /// </summary>
     public LayoutItemSizeTarget ItemSizeRange { set { } }
-    public LayoutEnum LayoutType => LayoutEnum.None;
+    public LayoutEnum LayoutType => LayoutEnum.Unknown;
 
     /// <summary>
     /// Returns an empty row, so a caller that builds rows until one comes back empty stops at once.

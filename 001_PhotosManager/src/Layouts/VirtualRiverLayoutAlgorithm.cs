@@ -95,7 +95,7 @@ internal class VirtualRiverLayoutAlgorithm : IVirtualLayoutAlgorithm
         }
     }
 
-    public LayoutEnum LayoutType { get => LayoutEnum.VirtualRiver; }
+    public LayoutEnum LayoutType { get => LayoutEnum.River; }
 
     public List<Rect> BuildRealizedRow(
         VirtualizingLayoutContext context,

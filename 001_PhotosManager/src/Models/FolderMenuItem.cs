@@ -221,9 +221,9 @@ public partial class FolderMenuItem : GalleryMenuItem
 
         // log using share dialog telemetry
         _telemetryService.LogDialogOpened_Share(
-            isFolder: true,
-            isOneDriveFolder: true,
-            targetItemsCountInScope: 0);
+            isFolderAction: true,
+            isOneDriveShare: true,
+            count: 0);
 
         // Any failure from the share dialog is caught and logged as an exception close, so the
         // command never throws to the UI.
@@ -310,11 +310,13 @@ public partial class FolderMenuItem : GalleryMenuItem
 
         var viewerCollectionInfo = ViewerCollectionFactory.Get(
             _store.MediaCollection,
-            mediaItemCollection);
+            mediaItemCollection,
+            folders: null,
+            folderDepth: FolderDepth.Three);
         // The slideshow always starts at the first item of the collection.
         await _viewerLauncher.LaunchSlideshowAsync(
             viewerCollectionInfo,
-            index: 0,
+            slideshowStartIndex: 0,
             _telemetryService.EntryPoint,
             currentPageTelemetryName);
 

@@ -109,7 +109,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     }
 
     private Lazy<LayoutEnum> _galleryLayout = new(() =>
-        SettingsHelper.Value.ReadSettingOrDefault(GalleryLayoutKey, LayoutEnum.Square));
+        SettingsHelper.Value.ReadSettingOrDefault(GalleryLayoutKey, LayoutEnum.Grid));
 
     public LayoutEnum GalleryLayout
     {

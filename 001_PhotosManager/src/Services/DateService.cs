@@ -171,7 +171,7 @@ public class DateService : IDateService
 
     public bool TryParseDate(string query, out DateComponents dateComponents)
     {
-        var success = TryParseDate(query, out var date);
+        var success = TryParseDate(query, out Date date);
         // On failure all components are 0 rather than -1.
         dateComponents = success ? new DateComponents(date.Year, date.Month, date.Day) : new DateComponents(0, 0, 0);
 

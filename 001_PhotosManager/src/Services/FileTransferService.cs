@@ -326,7 +326,7 @@ namespace PhotosManager.Services
                 };
 
                 var errorDialog = new CopyFilesErrorDialog(
-                    numFilesNotCopied: itemsToBeCopied?.Count() ?? 0, totalNumFiles: itemsToBeCopied?.Count() ?? 0, notificationData: errorNotificationData);
+                    errorCount: itemsToBeCopied?.Count() ?? 0, totalOperationCount: itemsToBeCopied?.Count() ?? 0, data: errorNotificationData);
                 _dialogService.QueueDialog(errorDialog);
 
                 return;
@@ -358,7 +358,7 @@ namespace PhotosManager.Services
             itemsToBeCopied.ForEach(
                     item => operationGroup.AddOperation(
                         () => _store.CollectionUserAction.CopyExternalFileAsync(item, mediaFolderDestination.Key).AsTask(),
-                        new StorageFileOperationMetadata(name: item.Name, mediaFolderDestinationKey: mediaFolderDestination.Key)));
+                        new StorageFileOperationMetadata(Name: item.Name, DestinationFolderKey: mediaFolderDestination.Key)));
 
             var notificationData = new ExternalCopyNotification.Data()
             {

@@ -123,7 +123,7 @@ namespace PhotosManager.Services
             _generationPipelineTokenSource.Dispose();
             _generationPipelineTokenSource = new CancellationTokenSource();
 
-            SetMoodboardResultStatus(isUserInitiated ? MoodboardServiceResultStatus.UserCancelled : MoodboardServiceResultStatus.Cancelled);
+            SetMoodboardResultStatus(isUserInitiated ? MoodboardServiceResultStatus.CancelledByUser : MoodboardServiceResultStatus.Cancelled);
             ClearUnloadedItems();
             
             // if currently generating, make the announcement

@@ -168,7 +168,7 @@ namespace PhotosManager.Services
             {
                 ulong storageRemaining = (ulong)(quotaInformation.QuotaGrantedInBytes -
                                            quotaInformation.QuotaUsedInBytes);
-                bool isOneDriveFullStorage = quotaInformation.QuotaState == Photos.Collection.Models.OneDrive.QuotaStateType.FullStorage;
+                bool isOneDriveFullStorage = quotaInformation.QuotaState == Photos.Collection.Models.OneDrive.QuotaStateType.Full;
                 
                 return isOneDriveFullStorage || totalFileSize > storageRemaining;
             }
@@ -568,7 +568,7 @@ namespace PhotosManager.Services
             {
                 _applicationSettings.LastQuotaStateType = OneDriveObservable.QuotaInformation != null
                     ? OneDriveObservable.QuotaInformation.QuotaState
-                    : Photos.Collection.Models.OneDrive.QuotaStateType.None;
+                    : Photos.Collection.Models.OneDrive.QuotaStateType.Unknown;
 
                 OneDriveObservable.HasUpsellBannerUsedLastQuotaState = false;
                 OneDriveObservable.HasQuotaWidgetUsedLastQuotaState = false;

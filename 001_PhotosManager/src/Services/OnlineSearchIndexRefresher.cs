@@ -77,7 +77,7 @@ namespace PhotosManager.Services
             // Only for a signed-in account whose index status is still unknown and with no dummy
             // search already running.
             if (account == LoggedOutUserAccount.Instance ||
-                _searchObservable.OnlineSearchIndexStatus != OnlineSearchIndexStatus.Default ||
+                _searchObservable.OnlineSearchIndexStatus != OnlineSearchIndexStatus.Unknown ||
                 _ongoingDummySearchTask != null) // dummy search already in-progress
             {
                 return;
@@ -116,7 +116,7 @@ namespace PhotosManager.Services
                 // if future work mandates the directly check for IndexSource (region care) then the others will follow naturally
                 UpdateIndexStatusFromNonEmptySearchResults(searchResults);
             }
-            else if (!IsDummySearchOnPivotChangeEnabled() && _searchObservable.OnlineSearchIndexStatus == OnlineSearchIndexStatus.Default)
+            else if (!IsDummySearchOnPivotChangeEnabled() && _searchObservable.OnlineSearchIndexStatus == OnlineSearchIndexStatus.Unknown)
             {
                 PhotosCore.IMediaItemBase sampleItem = _searchObservable.QueryInfo.SampleItemFromSearchProvider;
 
@@ -152,7 +152,7 @@ namespace PhotosManager.Services
             // source recorded is the first non-null result's.
             OnlineSearchIndexStatus updatedIndexStatus = IsSearchIndexAvailable(searchResults)
                 ? OnlineSearchIndexStatus.IndexAvailable
-                : OnlineSearchIndexStatus.IndexUnavailable;
+                : OnlineSearchIndexStatus.IndexUnavailableButRebuildRequested;
 
             _onlineSearchIndexDataTracker.UpdateSearchIndexStatusState(updatedIndexStatus, r?.IndexSource);
         }

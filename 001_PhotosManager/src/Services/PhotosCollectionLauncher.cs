@@ -55,7 +55,7 @@ public class PhotosCollectionLauncher : ICollectionLauncher
     /// <returns>Task.</returns>
     public async Task LaunchOneDriveAsync(GalleryAction galleryAction, bool deferFREToNextAppStart)
     {
-        OneDriveGalleryPageParameter galleryPageParameter = new(SyncProviderRoot.CreatePlaceholder(true), useOneDrive: true, performOpenFileAction: false, galleryAction);
+        OneDriveGalleryPageParameter galleryPageParameter = new(SyncProviderRoot.CreatePlaceholder(true), IsUserNavigationViewSelection: false, GalleryAction: galleryAction);
         await LaunchCollectionAndNavigateAsync(typeof(UnifiedGalleryPage), galleryPageParameter, deferFREToNextAppStart);
     }
 

@@ -177,7 +177,7 @@ namespace PhotosManager.Services
                 }
 
                 // Search local always.
-                if (_dateService.TryParseDate(queryInfo.SearchText ?? string.Empty, out var dateComponents))
+                if (_dateService.TryParseDate(queryInfo.SearchText ?? string.Empty, out DateComponents dateComponents))
                 {
                     queryInfo.SearchDateComponents = dateComponents;
                 }

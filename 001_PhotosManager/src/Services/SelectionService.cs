@@ -461,7 +461,7 @@ public class SelectionService : ISelectionService
             );
 
         Observable.SelectionCount = args.NewCount;
-        Observable.SelectionMode = (args.NewCount == 0) ? SelectionMode.None : SelectionMode.Multi;
+        Observable.SelectionMode = (args.NewCount == 0) ? SelectionMode.None : SelectionMode.Multiple;
 
         SelectionChanged?.Invoke(this, args);
     }

@@ -242,7 +242,7 @@ namespace PhotosManager.ViewModels
             try
             {
                 await this._graphService.TryRestoreAccount(affirmativeSignin);
-                this._telemetryService.LogOneDriveOnlineSignInStatus(!affirmativeSignin, this._graphService.GraphObservable.SelectedODAccount?.IsLoggedIn ?? false);
+                this._telemetryService.LogOneDriveOnlineSignInStatus(!affirmativeSignin, this._graphService.GraphObservable.SelectedODAccount?.IsLoggedIn ?? false, true);
             }
             catch (Exception e)
             {

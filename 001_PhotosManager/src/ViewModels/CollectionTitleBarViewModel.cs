@@ -91,8 +91,8 @@ public partial class CollectionTitleBarViewModel : ViewModel
             // The import page is found by the folder key only, not by the folder object.
             _navigationService.NavigateTo(
                 typeof(ImportGalleryPage),
-                new ImportGalleryPageParameter(folderKey: mediaFolder.Key),
-                withPersistence: true);
+                new ImportGalleryPageParameter(FolderKey: mediaFolder.Key),
+                isNavigationStackEnabled: true);
         }
     }
 
@@ -113,7 +113,7 @@ public partial class CollectionTitleBarViewModel : ViewModel
 
         // The timing starts before navigation, so the measured time covers the page load.
         Logger.PerfLogStart(PerfMetricEventName.NavigateToSettingsPage, $"Navigation to {typeof(SettingsPage)} started via TitleBar");
-        _navigationService.NavigateTo(typeof(SettingsPage), withPersistence: true);
+        _navigationService.NavigateTo(typeof(SettingsPage), isNavigationStackEnabled: true);
     }
 
     [RelayCommand]

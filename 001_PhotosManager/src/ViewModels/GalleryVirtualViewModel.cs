@@ -1202,7 +1202,7 @@ public partial class GalleryVirtualViewModel : ViewModel
         // A plain tap opens the viewer only in single-click, normal selection mode. Shift or Ctrl
         // taps fall through to selection only.
         if (IsSingleClickEnabled &&
-            SelectionService.Observable.SelectionMode == SelectionMode.Normal &&
+            SelectionService.Observable.SelectionMode == SelectionMode.None &&
             !KeyModifiersExtensions.IsPressed(VirtualKey.Shift) &&
             !KeyModifiersExtensions.IsPressed(VirtualKey.Control))
         {

@@ -150,6 +150,6 @@ public partial class GraphSignInViewModel : ViewModel
         // The status is logged after the restore attempt finishes. A null selected account is
         // logged as unsuccessful.
         await _graphService.TryRestoreAccount(true);
-        _telemetryService.LogOneDriveOnlineSignInStatus(afterAttempt: false, wasSuccessful: _graphService.GraphObservable.SelectedODAccount?.IsLoggedIn ?? false, isCurrentAction: true);
+        _telemetryService.LogOneDriveOnlineSignInStatus(isAutologin: false, isSuccessful: _graphService.GraphObservable.SelectedODAccount?.IsLoggedIn ?? false, isSignInAttempt: true);
     }
 }

@@ -42,7 +42,7 @@ public partial class ICloudEmptyGalleryViewModel : ObservableObject, IEventSubsc
         _experimentationService = experimentationService;
         // Polled every second, since installing or removing the sync app raises no event here.
         ICloudInstalledCheckerTimer = new Microsoft.UI.Xaml.DispatcherTimer { Interval = TimeSpan.FromSeconds(1) };
-        AddFolderToLibraryCommand = commandFactory.CreateAddFolderToLibraryCommand(EntryPoint.ICloudEmptyGallery, isManage: false, isCurrentLocation: false);
+        AddFolderToLibraryCommand = commandFactory.CreateAddFolderToLibraryCommand(EntryPoint.ICloudEmptyGallery, shouldNotifyUser: false, shouldLogPerf: false);
         // Evaluated in the constructor so the view type is valid before the first tick or
         // subscription.
         UpdateICloudSyncClientState();

@@ -170,7 +170,7 @@ public partial class ImportEmptyGalleryViewModel : ObservableObject, IEventSubsc
             ? ImportEmptyViewType.NoPermissionAndroid
             : IsIPhone
                 ? ImportEmptyViewType.NoPermissionIOS
-                : ImportEmptyViewType.NoItems;
+                : ImportEmptyViewType.NoMedia;
     }
 
     /// <summary>

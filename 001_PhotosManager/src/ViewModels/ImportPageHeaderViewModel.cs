@@ -47,7 +47,7 @@ public partial class ImportPageHeaderViewModel : ObservableRecipient, IRecipient
     public IconSource GetTitleIcon(PageDisplayInfo pageDisplayInfo)
     {
         // Always requests the small variant of the device icon for the header.
-        return _iconService.GetDeviceIcon(pageDisplayInfo.ImportDeviceType, isSmall: true);
+        return _iconService.GetDeviceIcon(pageDisplayInfo.ImportDeviceType, useLargeIcon: false);
     }
 
     public string GetSubtitle(DiscoveryProgress discoveryProgress)

@@ -665,7 +665,7 @@ namespace PhotosManager.ViewModels
         /// </summary>
         private void HandleMoodboardServiceResult(MoodboardServiceResult result)
         {
-            if (result.ErrorCode == MoodboardServiceResultErrorCode.NoError)
+            if (result.ErrorCode == MoodboardServiceResultErrorCode.None)
             {
                 ShowWarningInfoBar = false;
                 return;

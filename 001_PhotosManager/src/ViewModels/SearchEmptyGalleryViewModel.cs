@@ -364,7 +364,7 @@ namespace PhotosManager.ViewModels
         {
             // Only a OneDrive error maps to the network-error view; every other source, including
             // ones added later, shows the no-results view.
-            this.CurrentEmptyViewType = this.SearchObservable.SearchResultSource == global::PhotosManager.Models.SearchResultSource.OneDriveError ? global::PhotosManager.Models.SearchEmptyViewType.NetworkError : global::PhotosManager.Models.SearchEmptyViewType.NoResults;
+            this.CurrentEmptyViewType = this.SearchObservable.SearchResultSource == global::PhotosManager.Models.SearchResultSource.OneDriveError ? global::PhotosManager.Models.SearchEmptyViewType.NetworkError : global::PhotosManager.Models.SearchEmptyViewType.NotFound;
         }
 
         private string GetOnlineSearchIndexUnavailableSubtitle()

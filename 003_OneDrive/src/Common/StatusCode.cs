@@ -38,7 +38,8 @@ public enum StatusCode
     Failure,
     Exception,
     GenericError,
-    NonInteractiveUserInteractionRequired
+    NonInteractiveUserInteractionRequired,
+    Cancelled
 }
 #region Results returning T
 /// <summary>

@@ -14,5 +14,10 @@ namespace Photos.Collection.Models.OneDrive
         Full = 3,
         Overlimit = 4,
         Unknown = 5,
+        Default = 6,
+        Warning = 7,
+        FullUntrusted = 8,
+        PostExpiry = 9,
+        PostDeletion = 10,
     }
 }

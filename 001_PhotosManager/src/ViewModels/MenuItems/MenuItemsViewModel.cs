@@ -498,7 +498,7 @@ public partial class MenuItemsViewModel : ObservableObject
                     {
                         // The flag is false so the later deferred selection expands down to the
                         // OneDrive entry.
-                        var navParams = new OneDriveGalleryPageParameter(syncProviderRoot, isUserNavigationViewSelection: false, clearSearchField: true);
+                        var navParams = new OneDriveGalleryPageParameter(syncProviderRoot, IsUserNavigationViewSelection: false);
 
                         _navigationService.NavigateTo(typeof(UnifiedGalleryPage), navParams, true);
 
@@ -1344,23 +1344,23 @@ public partial class MenuItemsViewModel : ObservableObject
             switch (galleryMenuItem.GalleryType)
             {
                 case GalleryType.Folder:
-                    navParams = new FolderGalleryPageParameter(galleryMenuItem.Id, parentFolderKey: null, isUserNavigationViewSelection: false, clearSearchField: true);
+                    navParams = new FolderGalleryPageParameter(galleryMenuItem.Id, IsUserNavigationViewSelection: false);
                     break;
                 case GalleryType.Import:
-                    navParams = new ImportGalleryPageParameter(autoplayDeviceId: null, deviceFolderKey: galleryMenuItem.Id, isUserNavigationViewSelection: false, clearSearchField: true);
+                    navParams = new ImportGalleryPageParameter(FolderKey: galleryMenuItem.Id, IsUserNavigationViewSelection: false);
                     break;
                 case GalleryType.OneDrive:
                     ISyncProviderRoot? syncRoot = _uiState.OneDriveRoots.FirstOrDefault(r => r.SyncRootId == galleryMenuItem.Id);
                     // A root that is not found falls back to a placeholder, so the page still
                     // opens.
                     syncRoot ??= SyncProviderRoot.CreatePlaceholder(true);
-                    navParams = new OneDriveGalleryPageParameter(syncRoot, isUserNavigationViewSelection: false, clearSearchField: true);
+                    navParams = new OneDriveGalleryPageParameter(syncRoot, IsUserNavigationViewSelection: false);
                     break;
                 case GalleryType.Category:
-                    navParams = new CategoryGalleryPageParameter((menuItemToSelect as CategoryMenuItem).Category, isUserNavigationViewSelection: false, clearSearchField: true);
+                    navParams = new CategoryGalleryPageParameter((menuItemToSelect as CategoryMenuItem).Category, IsUserNavigationViewSelection: false);
                     break;
                 default:
-                    navParams = new GalleryPageParameter(galleryMenuItem.GalleryType, galleryMenuItem.Id, isUserNavigationViewSelection: false, clearSearchField: true);
+                    navParams = new GalleryPageParameter(galleryMenuItem.GalleryType, galleryMenuItem.Id, IsUserNavigationViewSelection: false);
                     break;
             }
         }
@@ -1368,7 +1368,7 @@ public partial class MenuItemsViewModel : ObservableObject
         {
             // Entries that are not galleries pass only their Id and are marked as user selections,
             // so the menu is not expanded for them.
-            navParams = new CollectionPageParameter(menuItemToSelect.Id, isUserNavigationViewSelection: true);
+            navParams = new CollectionPageParameter(menuItemToSelect.Id, IsUserNavigationViewSelection: true);
         }
 
         // The perf timer starts before navigation so the measured time includes the navigation

@@ -265,7 +265,7 @@ public sealed partial class FolderGalleryNavigationViewItem : NavigationViewItem
 
             // Log dragging import (verb = 'import', action = 'drag and drop');
             telemetry.Telemetry.TelemetryLog.Command_Import(telemetry.EntryPoint, Convert.ToUInt32(mediaItemKeys.Count));
-            await _fileTransferService.Import(mediaItemKeys, mediaFolderDestination);
+            await _fileTransferService.Import(mediaItemKeys, mediaFolderDestination, deleteAfterImport: false);
         }
         else
         {

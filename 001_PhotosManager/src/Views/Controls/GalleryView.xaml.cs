@@ -314,9 +314,9 @@ public sealed partial class GalleryView : UserControl
 
         await TimelineGalleryVirtualView.Scroller.ScrollToAsync(
             itemIndex,
-            isImportant: true,
-            itemGutter: TimelineGalleryVirtualView.ItemGutter,
-            shouldRedrag: false,
+            disableAnimation: true,
+            gutter: TimelineGalleryVirtualView.ItemGutter,
+            alignToTop: false,
             PivotSwithScrollingConfirmationCount);
     }
 
@@ -395,9 +395,9 @@ public sealed partial class GalleryView : UserControl
         _galleryRangeChangeInputTracker.RecordTimelineIndexScroll(e.RequestedScrollingIndex);
         TimelineGalleryVirtualView.Scroller?.ScrollToAsync(
             e.RequestedScrollingIndex,
-            isImportant: true,
-            itemGutter: TimelineGalleryVirtualView.ItemGutter,
-            shouldRedrag: false,
+            disableAnimation: true,
+            gutter: TimelineGalleryVirtualView.ItemGutter,
+            alignToTop: false,
             TimelineScrollingConfirmationCount);
     }
 

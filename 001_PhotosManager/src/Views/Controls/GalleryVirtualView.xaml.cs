@@ -260,14 +260,14 @@ namespace PhotosManager.Views.Controls
             if (!galleryVirtualRiverView.IsItemsCollectionEmpty() && currentAnchorIndex != null)
             {
                 // Scrolls the anchor item back into view after a size change. The ItemGutter
-                // offset keeps the top of the tile visible, and the scroll is tried at most twice.
+                // offset keeps the top of the tile visible, and the target must be seen twice.
                 // Nothing happens while Scroller is still null, before the first Loaded.
                 galleryVirtualRiverView.Scroller?.ScrollToAsync(
-                    index: (int)currentAnchorIndex,
-                    smoothScroll: true,
-                    verticalOffset: galleryVirtualRiverView.ItemGutter,
-                    focusOnItem: true, // Need this to trigger ItemsRepeater_BringIntoViewRequested, which comes back with ItemGirt
-                    attempts: 2);
+                    (int)currentAnchorIndex,
+                    disableAnimation: true,
+                    gutter: galleryVirtualRiverView.ItemGutter,
+                    alignToTop: true, // Need this to trigger ItemsRepeater_BringIntoViewRequested, which comes back with ItemGirt
+                    targetReachConfirmationCount: 2);
             }
         }
 

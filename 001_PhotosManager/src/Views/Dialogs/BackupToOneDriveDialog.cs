@@ -65,12 +65,12 @@ namespace PhotosManager.Views.Dialogs
         {
             // The folder key is null when the dialog closes with no folder selected, so telemetry
             // records a close without a destination.
-            string? folderPath = ViewModel.SelectedFolder?.Folder.Key;
+            ulong? folderKey = ViewModel.SelectedFolder?.Folder.Key;
             // Only the primary button counts as a confirm; the secondary button and closing by
             // other means are both logged as a cancel.
             CloseAction closeAction = args.Result == ContentDialogResult.Primary ? CloseAction.Confirm : CloseAction.Cancel;
 
-            _telemetryService.LogDialogClosed(CommandName.BackupToOneDrive, closeAction, folderPath, false);
+            _telemetryService.LogDialogClosed(CommandName.BackupToOneDrive, closeAction, folderKey, false);
         }
     }
 }

@@ -38,7 +38,7 @@ public sealed partial class DeleteFolderDialog : BaseContentDialog
 
 	private void DeleteFolderDialog_Opened(ContentDialog sender, ContentDialogOpenedEventArgs args)
 	{
-        _telemetryService.LogDialogOpened(CommandName.DeleteFolder, isCommand: true);
+        _telemetryService.LogDialogOpened(CommandName.DeleteFolder, isFolderAction: true);
 	}
 
 	private void DeleteFolderDialog_Closed(ContentDialog sender, ContentDialogClosedEventArgs args)
@@ -46,7 +46,7 @@ public sealed partial class DeleteFolderDialog : BaseContentDialog
         // Any result other than Primary, including dismissal without a button, is logged as
         // SecondaryButton.
         CloseAction action = args.Result == ContentDialogResult.Primary ? CloseAction.PrimaryButton : CloseAction.SecondaryButton;
-		_telemetryService.LogDialogClosed(CommandName.DeleteFolder, action, ViewModel.FolderKey, isCommand: true);
+		_telemetryService.LogDialogClosed(CommandName.DeleteFolder, action, ViewModel.FolderKey, isFolderAction: true);
 
 	}
 
