@@ -21,7 +21,7 @@ namespace PhotosManager.Views.Controls
             typeof(QuotaStateType),
             typeof(OneDriveQuotaGetMoreStorageButton),
             new PropertyMetadata(
-                defaultValue: QuotaStateType.None,
+                defaultValue: QuotaStateType.Unknown,
                 propertyChangedCallback: (d, e) => ((OneDriveQuotaGetMoreStorageButton)d).OnQuotaStateChanged((QuotaStateType)e.NewValue)));
 
         private const string OneDriveUpgradeRedirectURI = "https://onedrive.live.com/?v=upgrade&ocid=cmmgckh3bgk";
