@@ -53,7 +53,7 @@ public class AddFolderToLibraryCommandFactory : IAddFolderToLibraryCommandFactor
             _telemetryService.EntryPoint = entryPoint;
             // Stays ModelError when nothing is picked, so telemetry reports that value for a
             // cancelled pick.
-            var picLibraryResult = PicturesLibraryResult.ModelError;
+            var picLibraryResult = PicturesLibraryResult.Failure;
 
             // The picker is awaited before the perf start mark, so perf timing leaves out the
             // user's time in the dialog.
@@ -90,7 +90,7 @@ public class AddFolderToLibraryCommandFactory : IAddFolderToLibraryCommandFactor
 
                 // A folder already in the library gets a conflict dialog instead of a progress
                 // notification.
-                if (picLibraryResult == PicturesLibraryResult.FolderAlreadyExists)
+                if (picLibraryResult == PicturesLibraryResult.Conflict)
                 {
                     // Marks the notification cancelled so it closes; this does not run its
                     // CancelFunc.
@@ -98,7 +98,7 @@ public class AddFolderToLibraryCommandFactory : IAddFolderToLibraryCommandFactor
                     var dialog = new AddFolderConflictDialog(pickedFolder.Name, pickedFolder.Path);
                     _ = this._dialogService.QueueDialog(dialog);
                 }
-                else if (picLibraryResult == PicturesLibraryResult.ModelError)
+                else if (picLibraryResult == PicturesLibraryResult.Failure)
                 {
                     RemoveNotification(notification);
                     var dialog = new AddFolderErrorDialog(pickedFolder.Name);

@@ -12,9 +12,9 @@ public static class IMediaItemCountsExtensions
     /// </summary>
     public static bool IsEmpty(this IMediaItemCounts mediaItemCounts, TypeFilter typeFilter) => typeFilter switch
     {
-        TypeFilter.Photos => mediaItemCounts.PhotoCount == 0,
+        TypeFilter.Images => mediaItemCounts.PhotoCount == 0,
         TypeFilter.Videos => mediaItemCounts.VideoCount == 0,
-        TypeFilter.Total => mediaItemCounts.TotalCount == 0,
+        TypeFilter.AllMedia => mediaItemCounts.TotalCount == 0,
         _ => mediaItemCounts.TotalCount == 0,
     };
 }

@@ -253,19 +253,19 @@ internal static class ISearchResultMediaItemExtensions
         List<string> sources = [];
         
         // Windows Index (WI)
-        if ((matchSources & SearchResultItemSources.WindowsIndex) != SearchResultItemSources.None)
+        if ((matchSources & SearchResultItemSources.WindowsIndexer) != SearchResultItemSources.None)
         {
             sources.Add("WI");
         }
 
         // Local data - light items (LD_PV)
-        if ((matchSources & SearchResultItemSources.LocalData_LightIndex) != SearchResultItemSources.None)
+        if ((matchSources & SearchResultItemSources.LocalDatabase_PropertyValue) != SearchResultItemSources.None)
         {
             sources.Add("LD_PV");
         }
         
         // Local data - text summary (LD_TS)
-        if ((matchSources & SearchResultItemSources.LocalData_TextSummary) != SearchResultItemSources.None)
+        if ((matchSources & SearchResultItemSources.LocalDatabase_TextSearch) != SearchResultItemSources.None)
         {
             sources.Add("LD_TS");
         }
@@ -277,7 +277,7 @@ internal static class ISearchResultMediaItemExtensions
         }
         
         // OneDrive (OD)
-        if ((matchSources & SearchResultItemSources.WebServices) != SearchResultItemSources.None)
+        if ((matchSources & SearchResultItemSources.OneDriveOnline) != SearchResultItemSources.None)
         {
             sources.Add("OD");
         }

@@ -11,10 +11,10 @@ public static class ImageCategoryHelper
         return category switch
         {
             Models.ImageCategory.All => [.. GetSubcategories(Models.ImageCategory.Receipt), .. GetSubcategories(Models.ImageCategory.Screenshot), .. GetSubcategories(Models.ImageCategory.Note), .. GetSubcategories(Models.ImageCategory.Identity)],
-            Models.ImageCategory.Receipt => [Photos.AIPackage.API.ImageSubcategory.Receipt],
-            Models.ImageCategory.Screenshot => [Photos.AIPackage.API.ImageSubcategory.Screenshot],
+            Models.ImageCategory.Receipt => [Photos.AIPackage.API.ImageSubcategory.DOCUMENT_RECEIPT],
+            Models.ImageCategory.Screenshot => [Photos.AIPackage.API.ImageSubcategory.DOCUMENT_SCREENSHOT],
             Models.ImageCategory.Note => [Photos.AIPackage.API.ImageSubcategory.CalendarTask, Photos.AIPackage.API.ImageSubcategory.SocialMediaPost, Photos.AIPackage.API.ImageSubcategory.Note],
-            Models.ImageCategory.Identity => [Photos.AIPackage.API.ImageSubcategory.IdentityDocument],
+            Models.ImageCategory.Identity => [Photos.AIPackage.API.ImageSubcategory.DOCUMENT_IDENTITY],
             _ => []
         };
     }

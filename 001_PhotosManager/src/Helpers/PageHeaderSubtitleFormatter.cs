@@ -11,11 +11,11 @@ public static class PageHeaderSubtitleFormatter
     /// Photo and video counts come first, folder count last, each joined by ", ". Example: 3
     /// photos, 0 videos, 2 folders under ALL gives photo text then folder text.
     /// </summary>
-    public static string Format(uint photoCount, uint videoCount, uint folderCount, TypeFilter typeFilter = TypeFilter.ALL)
+    public static string Format(uint photoCount, uint videoCount, uint folderCount, TypeFilter typeFilter = TypeFilter.AllMedia)
     {
         StringBuilder subtitleBuilder = StringBuilderFileCountFormat(photoCount, videoCount, typeFilter);
         // Exclude Folder Count in Subtitle Text when having a type filter
-        if (typeFilter == TypeFilter.ALL && folderCount > 0)
+        if (typeFilter == TypeFilter.AllMedia && folderCount > 0)
         {
             // The separator is only needed when counts precede the folder text.
             if (subtitleBuilder.Length > 0)
@@ -50,7 +50,7 @@ public static class PageHeaderSubtitleFormatter
         StringBuilder subtitleBuilder = new StringBuilder();
         // With no filter and nothing to show, the plural memories text formatted with 0 stands in
         // for the counts.
-        if (typeFilter == TypeFilter.ALL && photoCount == 0 && videoCount == 0)
+        if (typeFilter == TypeFilter.AllMedia && photoCount == 0 && videoCount == 0)
         {
             string memoriesCountText = string.Format("MemoriesTile_SubTextCountPlural".Localized(), 0);
             subtitleBuilder.Append(memoriesCountText);
@@ -59,7 +59,7 @@ public static class PageHeaderSubtitleFormatter
 
         // photoCount is unsigned, so ">= 0" always holds: under the PHOTO filter the photo text
         // appears even for zero.
-        if ((typeFilter == TypeFilter.PHOTO && photoCount >= 0) || photoCount != 0)
+        if ((typeFilter == TypeFilter.Images && photoCount >= 0) || photoCount != 0)
         {
             string photoCountText = string.Format(
                             (photoCount == 1)
@@ -69,7 +69,7 @@ public static class PageHeaderSubtitleFormatter
             subtitleBuilder.Append(photoCountText);
         }
         // Same rule for videos: under the VIDEO filter a zero video count is still shown.
-        if ((typeFilter == TypeFilter.VIDEO && videoCount >= 0) || videoCount != 0)
+        if ((typeFilter == TypeFilter.Videos && videoCount >= 0) || videoCount != 0)
         {
             string videoCountText = string.Format(
                             (videoCount == 1)

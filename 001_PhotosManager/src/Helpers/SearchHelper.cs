@@ -30,7 +30,7 @@ public static class SearchHelper
         {
             ViewType.Recents => GlyphRecent,
             ViewType.Memories => GlyphEventDate,
-            ViewType.Places => GlyphMapPin,
+            ViewType.Location => GlyphMapPin,
             _ => GlyphSearch,
         };
     }

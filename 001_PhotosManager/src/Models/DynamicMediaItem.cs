@@ -65,7 +65,7 @@ public class DynamicMediaItem : ObservableObject, IMediaItem
     /// Null until SetSavedStorageFile is called.
     /// </summary>
     public StorageFile StorageFile => _savedFile!;
-    public bool IsThumbnailLoaded => ThumbnailStatus == ThumbnailLoadStatus.Loaded;
+    public bool IsThumbnailLoaded => ThumbnailStatus == ThumbnailLoadStatus.Succeeded;
     public string FinalText { get; set; } = String.Empty;
 
     public DynamicMediaItem(
@@ -135,7 +135,7 @@ public class DynamicMediaItem : ObservableObject, IMediaItem
         _thumbnailImage = image;
         // Status is set only after the image is stored, so IsThumbnailLoaded never reports true
         // without an image.
-        ThumbnailStatus = ThumbnailLoadStatus.Loaded;
+        ThumbnailStatus = ThumbnailLoadStatus.Succeeded;
     }
 
     public void SetSavedStorageFile(StorageFile file)

@@ -83,7 +83,7 @@ public partial class FolderMenuItem : GalleryMenuItem
         SubMenuItems = new ObservableCollection<MenuItem>();
         // Read once at construction, so a change to the experiment takes effect only for menu
         // items created afterwards.
-        _isSubfolderFeatureEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.folderWithSubfolderGallery);
+        _isSubfolderFeatureEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.Collections_ShowFolderAndSubfoldersFeature_IsEnabled);
     }
 
     /// <summary>

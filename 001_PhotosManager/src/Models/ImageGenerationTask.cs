@@ -449,7 +449,7 @@ public class ImageGenerationTask
       }
       else
       {
-        if (result is not null && result.ErrorCode() != AIResultError.NONE)
+        if (result is not null && result.ErrorCode() != AIResultError.None)
         {
           // We can get a Transient error or a non-transient error. Transient errors
           // can be retried after a waiting period
@@ -460,7 +460,7 @@ public class ImageGenerationTask
           _errorAction?.Invoke(stopwatch.ElapsedMilliseconds, exception, result);
 
           // For unsafe output images, an exception is thrown when the retry limit is exceeded
-          if (result.ErrorCode() == AIResultError.UNSAFE_OUTPUT_IMAGE)
+          if (result.ErrorCode() == AIResultError.UnsafeOutputContent)
           {
             _unsafeOutputImageRetryCount++;
 

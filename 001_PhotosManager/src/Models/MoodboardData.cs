@@ -66,7 +66,7 @@ public record MoodboardResult
     {
         get
         {
-            return this.ImageItems.Count(x => x.ThumbnailStatus == ThumbnailLoadStatus.Loaded);
+            return this.ImageItems.Count(x => x.ThumbnailStatus == ThumbnailLoadStatus.Succeeded);
         }
     }
 

@@ -29,9 +29,9 @@ namespace PhotosManager.Selectors
 						return CollectionTitleBarTemplate;
 					case TitleBarType.Edit:
 						return EditTitleBarTemplate;
-					case TitleBarType.Viewer:
+					case TitleBarType.MediaViewer:
 						return ViewerTitleBarTemplate;
-					case TitleBarType.Undefined:
+					case TitleBarType.None:
 						return EmptyTitleBarTemplate;
 				}
 			}

@@ -46,7 +46,7 @@ public partial class SearchBoxSuggestionHeaderTemplateSelector : DataTemplateSel
         // DefaultTemplate.
         return categoryItem.SpecialCategory switch
         {
-            SuggestionSpecialCategory.ProgressRing => ProgressRingTemplate,
+            SuggestionSpecialCategory.LocationWorking => ProgressRingTemplate,
             _ => DefaultTemplate
         };
     }

@@ -103,9 +103,9 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
         // This also goes through the setter. It saves the value and calls SetCloudSources for
         // Provider.Apple during construction. Without the experiment and outside Windows 11, the
         // stored value becomes false.
-        IsICloudPhotosEnabled = (_experimentationService.IsExperimentEnabled(RuntimeConfigId.CloudPhotosPivot) || _isOnWin11.Value) && _isICloudPhotosEnabled.Value;
+        IsICloudPhotosEnabled = (_experimentationService.IsExperimentEnabled(RuntimeConfigId.ICloud_InWin10_IsEnabled) || _isOnWin11.Value) && _isICloudPhotosEnabled.Value;
 
-        _isWindowsIndexerSearchExperimentEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.SearchV2_WindowsIndexer);
+        _isWindowsIndexerSearchExperimentEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.WindowsIndexerSearchIsEnabled);
     }
 
     private Lazy<LayoutEnum> _galleryLayout = new(() =>
@@ -250,7 +250,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
         get
         {
             // Checked on every read, so an experiment change takes effect without a restart.
-            bool ShowFolderAndSubfoldersDefault = _experimentationService.IsExperimentEnabled(RuntimeConfigId.CollectionShowFolderAndSubfoldersContent);
+            bool ShowFolderAndSubfoldersDefault = _experimentationService.IsExperimentEnabled(RuntimeConfigId.Collections_ShowFolderAndSubfoldersDefault_IsEnabled);
             return SettingsHelper.Value.ReadSettingOrDefault(ShowFolderAndSubfoldersContentKey, ShowFolderAndSubfoldersDefault);
         }
         set

@@ -330,7 +330,7 @@ namespace PhotosManager.Services
         /// Whichever icon was already handed out stays bound where it was used. Either bitmap may
         /// end up created during one session.
         /// </summary>
-        public BitmapIconSource GetClipchampIcon() => _experimentationService.IsExperimentEnabled(RuntimeConfigId.ClipchampNewLogo) ? _clipChampNewIcon.Value : _clipChampPurpleIcon.Value;
+        public BitmapIconSource GetClipchampIcon() => _experimentationService.IsExperimentEnabled(RuntimeConfigId.ClipchampNewIconIsEnabled) ? _clipChampNewIcon.Value : _clipChampPurpleIcon.Value;
 
         public FontIconSource GetFoldersIconWithSize(int iconSize)
         {
@@ -346,7 +346,7 @@ namespace PhotosManager.Services
         public ImageSource GetCloudProviderIconSVG(Provider? provider, ElementTheme theme) => provider switch
         {
             Provider.OneDrive => theme == ElementTheme.Light ? _oneDriveSVGLight.Value : _oneDriveSVGDark.Value,
-            Provider.iCloud => theme == ElementTheme.Light ? _iCloudSVGLight.Value : _iCloudSVGDark.Value,
+            Provider.ICloud => theme == ElementTheme.Light ? _iCloudSVGLight.Value : _iCloudSVGDark.Value,
             _ => theme == ElementTheme.Light ? _oneDriveSVGLight.Value : _oneDriveSVGDark.Value
         };
 
@@ -357,7 +357,7 @@ namespace PhotosManager.Services
         public BitmapIconSource GetCloudProviderIconSourcePNG(Provider? provider, ElementTheme? theme) => provider switch
         {
             Provider.OneDrive => theme == ElementTheme.Light ? _oneDriveIconLight.Value : _oneDriveIconDark.Value,
-            Provider.iCloud => theme == ElementTheme.Light ? _iCloudIconLight.Value : _iCloudIconDark.Value,
+            Provider.ICloud => theme == ElementTheme.Light ? _iCloudIconLight.Value : _iCloudIconDark.Value,
             _ => theme == ElementTheme.Light ? _oneDriveIconLight.Value : _oneDriveIconDark.Value
         };
 
@@ -368,7 +368,7 @@ namespace PhotosManager.Services
         public IconSource GetFolderSourceAttributionIcon(Provider? provider, bool enableLocalIcon = false) => provider switch
         {
             Provider.OneDrive => GetOneDriveIcon(),
-            Provider.iCloud => GetICloudIcon(),
+            Provider.ICloud => GetICloudIcon(),
             _ => enableLocalIcon ? GetFolderOpenIcon() : GetNullIcon()
         };
 
@@ -380,7 +380,7 @@ namespace PhotosManager.Services
         public Visibility GetFolderSourceAttributionIconVisibility(Provider? provider) => provider switch
         {
             Provider.OneDrive => _applicationSettings.IsGalleryAttributionEnabled ? Visibility.Visible : Visibility.Collapsed,
-            Provider.iCloud => _applicationSettings.IsGalleryAttributionEnabled ? Visibility.Visible : Visibility.Collapsed,
+            Provider.ICloud => _applicationSettings.IsGalleryAttributionEnabled ? Visibility.Visible : Visibility.Collapsed,
             _ => Visibility.Collapsed,
         };
 

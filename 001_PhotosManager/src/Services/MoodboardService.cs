@@ -81,22 +81,22 @@ namespace PhotosManager.Services
                 return false;
             }
 
-            if (experimentationService.IsExperimentEnabled(RuntimeConfigId.EnableMoodboardFeatureQualcomm) && AIService.IsDeviceQualcomm())
+            if (experimentationService.IsExperimentEnabled(RuntimeConfigId.MoodboardIsEnabledQCOM) && AIService.IsDeviceQualcomm())
             {
                 return true;
             }
 
-            if (experimentationService.IsExperimentEnabled(RuntimeConfigId.EnableMoodboardFeatureIntel) && AIService.IsDeviceIntel())
+            if (experimentationService.IsExperimentEnabled(RuntimeConfigId.MoodboardIsEnabledIntel) && AIService.IsDeviceIntel())
             {
                 // Intel and AMD also need an NPU driver at or above the configured minimum;
                 // Qualcomm needs only the flag.
-                var minIntelVersion = AIService.GetMinDriverVersionIntel(experimentationService.GetExperimentValueAsString(RuntimeConfigId.MinDriverVersionIntel));
+                var minIntelVersion = AIService.GetMinDriverVersionIntel(experimentationService.GetExperimentValueAsString(RuntimeConfigId.NPUMinDriverVersionIntel));
                 return AIService.NPUDriverVersionMeetsOrExceeds(minIntelVersion);
             }
 
-            if (experimentationService.IsExperimentEnabled(RuntimeConfigId.EnableMoodboardFeatureAMD) && AIService.IsDeviceAMD())
+            if (experimentationService.IsExperimentEnabled(RuntimeConfigId.MoodboardIsEnabledAMD) && AIService.IsDeviceAMD())
             {
-                var minAMDVersion = AIService.GetMinDriverVersionAMD(experimentationService.GetExperimentValueAsString(RuntimeConfigId.MinDriverVersionAMD));
+                var minAMDVersion = AIService.GetMinDriverVersionAMD(experimentationService.GetExperimentValueAsString(RuntimeConfigId.NPUMinDriverVersionAMD));
                 return AIService.NPUDriverVersionMeetsOrExceeds(minAMDVersion);
             }
 
@@ -371,20 +371,20 @@ namespace PhotosManager.Services
 
                 switch (prompt.State)
                 {
-                    case ModeratePromptResultStateProjected.Completed:
+                    case ModeratePromptResultStateProjected.Success:
                         UpdateRevisedPromptList(text, prompt.RevisedPromptList);
                         _promptGenerationId = prompt.PromptGenerationId;
                         break;
                     case ModeratePromptResultStateProjected.UnsafePrompt:
                         throw new MoodboardServiceException("An error occurred during prompt moderation.", MoodboardServiceResultErrorCode.UnsafePrompt);
-                    case ModeratePromptResultStateProjected.InvalidPrompt:
+                    case ModeratePromptResultStateProjected.InvalidFormat:
                         throw new MoodboardServiceException("An error occurred during prompt moderation.", MoodboardServiceResultErrorCode.InvalidPromptFormat);
-                    case ModeratePromptResultStateProjected.TooManyRequests:
+                    case ModeratePromptResultStateProjected.TooManyRequestsError:
                         throw new MoodboardServiceException("Too many concurrent moderation requests.", MoodboardServiceResultErrorCode.TooManyRequestsError);
-                    case ModeratePromptResultStateProjected.Blocked:
+                    case ModeratePromptResultStateProjected.UserBlockedError:
                         _authenticationProvider.CloudAIServiceAccountBlockingState(AccountBlockingState.Blocked);
                         throw new MoodboardServiceException("User is blocked from using AI service.", MoodboardServiceResultErrorCode.AccountBlockedError);
-                    case ModeratePromptResultStateProjected.Banned:
+                    case ModeratePromptResultStateProjected.UserBannedError:
                         _authenticationProvider.CloudAIServiceAccountBlockingState(AccountBlockingState.Banned);
                         throw new MoodboardServiceException("User is banned from using AI service.", MoodboardServiceResultErrorCode.AccountBannedError);
                     default:
@@ -469,7 +469,7 @@ namespace PhotosManager.Services
                     InferenceSteps = MoodboardObservable.InferenceSteps,
                     UseHiddenPrompt = MoodboardObservable.UseHiddenPrompt,
                     SketchToImageCreativity = MoodboardObservable.SketchToImageCreativity,
-                    UnsafeOutputImageRetryLimit = (int) ExperimentationService.GetExperimentValueAsInt(RuntimeConfigId.GenerateUnsafeOutputImageRetryLimit)
+                    UnsafeOutputImageRetryLimit = (int) ExperimentationService.GetExperimentValueAsInt(RuntimeConfigId.Moodboard_UnsafeOutputRetryCount_Value_Int)
                 };
 
                 var task = _imageGenerationTask.RunAsync();
@@ -550,7 +550,7 @@ namespace PhotosManager.Services
                 // unfinished items are removed and loaded images keep their places.
                 for (int i = generatedResults.Count - 1; i >= 0 && !dontRemoveAnyMore; i--)
                 {
-                    if (generatedResults[i].ThumbnailStatus != ThumbnailLoadStatus.Loaded)
+                    if (generatedResults[i].ThumbnailStatus != ThumbnailLoadStatus.Succeeded)
                     {
                         removeItemList.Add(generatedResults[i]);
                     }

@@ -258,7 +258,7 @@ namespace PhotosManager.Services
 
             if (_experimentationService != null)
             {
-                enableDummySearch = _experimentationService.IsExperimentEnabled(RuntimeConfigId.BackgroundIndexPrewarming);
+                enableDummySearch = _experimentationService.IsExperimentEnabled(RuntimeConfigId.OneDriveOnlineSearch_IndexWarming_IsEnabled);
             }
 
             return enableDummySearch;

@@ -55,7 +55,7 @@ public class PhotosViewerInlineLauncher : IViewerInlineLauncher
     /// <summary>
     /// Read on every call, so a change to the experiment takes effect on the next launch.
     /// </summary>
-    private bool IsSingleWindowEnabled => _experimentationService.IsExperimentEnabled(RuntimeConfigId.ViewerSingleWindow);
+    private bool IsSingleWindowEnabled => _experimentationService.IsExperimentEnabled(RuntimeConfigId.SingleWindow_IsEnabled);
 
     /// <inheritdoc />
     public async Task LaunchImageEditAsync(StorageFile inputFile, string? originalPageType = null)

@@ -257,16 +257,16 @@ namespace PhotosManager.Services
                 switch (newSearchResultSource)
                 {
                     case SearchResultSource.OneDriveOnline:
-                        queryInfo.GraphSearchResultSources = SearchResultItemSources.OneDriveGraphFilePathQuery;
+                        queryInfo.GraphSearchResultSources = SearchResultItemSources.OneDriveOnline;
                         break;
                     case SearchResultSource.OneDriveOnline_Florence:
-                        queryInfo.GraphSearchResultSources = SearchResultItemSources.OneDriveGraphFilePathQueryFlorence;
+                        queryInfo.GraphSearchResultSources = SearchResultItemSources.OneDriveOnline_Florence;
                         break;
                     case SearchResultSource.OneDriveError:
-                        queryInfo.GraphSearchResultSources = SearchResultItemSources.OneDriveGraphdFilePathQueryFailed;
+                        queryInfo.GraphSearchResultSources = SearchResultItemSources.OneDriveError;
                         break;
                     default:
-                        queryInfo.GraphSearchResultSources = SearchResultItemSources.Unknown;
+                        queryInfo.GraphSearchResultSources = SearchResultItemSources.None;
                         break;
                 } 
             }
@@ -372,12 +372,12 @@ namespace PhotosManager.Services
                 return false;
             }
 
-            if (_authenticationProvider.Authority() == AccountAuthority.Work)
+            if (_authenticationProvider.Authority() == AccountAuthority.AAD)
             {
                 return false;
             }
 
-            return _experimentationService.IsExperimentEnabled(RuntimeConfigId.OneDriveSearchEnabled);
+            return _experimentationService.IsExperimentEnabled(RuntimeConfigId.OneDriveOnlineSearch_IsEnabled);
         }
 
         public bool IsFlorenceSearchEnabled()

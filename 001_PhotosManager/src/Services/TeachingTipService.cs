@@ -46,7 +46,7 @@ namespace PhotosManager.Services
 			await _mediaCollectionLoadService.SyncMediaCollectionFromFileSystemTask;
 			this.QueueStartupLaunchExperienceTips();
 
-			bool forceStartupLaunchExperienTipsToShow = _experimentationService.IsExperimentEnabled(RuntimeConfigId.AlwaysShowLaunchExperienceTeachingTipsConfigId);
+			bool forceStartupLaunchExperienTipsToShow = _experimentationService.IsExperimentEnabled(RuntimeConfigId.ForceStartupLaunchExperienceTeachingTipsToShow);
 
 			// Each startup tip is shown and closed before the next is considered, so at most one
 			// is open at once.

@@ -118,10 +118,10 @@ namespace PhotosManager.ViewModels
         {
             return pageInfo.Page switch
             {
-                MediaViewerPage => TitleBarType.Maximized,
-                EditPage or UnifiedEditorPage or VideoEditPage => TitleBarType.Override,
+                MediaViewerPage => TitleBarType.MediaViewer,
+                EditPage or UnifiedEditorPage or VideoEditPage => TitleBarType.Edit,
                 SlideshowPage => TitleBarType.None,
-                _ => TitleBarType.Regular
+                _ => TitleBarType.Collection
             };
         }
 

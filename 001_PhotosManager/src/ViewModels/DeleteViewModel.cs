@@ -272,7 +272,7 @@ public partial class DeleteViewModel : ViewModel
     {
         // True when the iCloud package is installed at or above
         // _minVersionSupportedForICloudSyncClient, as the package manager reports it.
-        var iCloudSyncClientInstallStatus = _photosPackageManager.CheckIfPackageIsInstalled(PhotosPackageType.ICloud,
+        var iCloudSyncClientInstallStatus = _photosPackageManager.CheckIfPackageIsInstalled(PhotosPackageType.Cloud_iCloudSyncClient,
                 _minVersionSupportedForICloudSyncClient);
         var isOneDriveSyncClient =
                 _navigationService.CurrentPageNavigationInfo.PageGalleryType is GalleryType.OneDrive;

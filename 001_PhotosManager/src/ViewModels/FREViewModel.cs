@@ -231,10 +231,10 @@ namespace PhotosManager.ViewModels
         [RelayCommand]
         private async Task TryLaunchClipchampAsync()
         {
-            await _clipChampService.TryLaunchClipChampAsync(ClipChampEntryPoint.FRE, _telemetryService.Telemetry.SessionService.SessionId.ToString());
+            await _clipChampService.TryLaunchClipChampAsync(ClipChampEntryPoint.PhotoManagerFRE, _telemetryService.Telemetry.SessionService.SessionId.ToString());
             // Install status is read again after the launch attempt, so the log reflects the state
             // afterwards.
-            _telemetryService.Telemetry.TelemetryLog.TryInstallOrLaunchClipchampButtonPressed(EntryPoint.FRE, ClipChampEntryPoint.FRE.ToString(), _clipChampService.RefreshAndGetClipchampInstallStatus());
+            _telemetryService.Telemetry.TelemetryLog.TryInstallOrLaunchClipchampButtonPressed(EntryPoint.FRE, ClipChampEntryPoint.PhotoManagerFRE.ToString(), _clipChampService.RefreshAndGetClipchampInstallStatus());
         }
 
         [RelayCommand]

@@ -25,7 +25,7 @@ public partial class FolderEmptyGalleryViewModel : ObservableObject
         ScreenReaderService = screenReaderService;
         // The experiment flag is read once at construction, so later changes do not reach this
         // instance.
-        IsSubfoldersFeatureEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.EnableSubfolders);
+        IsSubfoldersFeatureEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.Collections_ShowFolderAndSubfoldersFeature_IsEnabled);
         ApplicationSettings = applicationSettings;
     }
 

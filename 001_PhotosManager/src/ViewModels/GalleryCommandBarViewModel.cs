@@ -141,9 +141,9 @@ namespace PhotosManager.ViewModels
 
             // Experiment flags are read once at construction, so they do not change for the life
             // of this instance.
-            IsSingleClickEnabled = experimentationService.IsExperimentEnabled(Photos.Experimentation.RuntimeConfigId.PhotosSingleClickToSelectUI);
-            IsSubfolderFeatureEnabled = experimentationService.IsExperimentEnabled(Photos.Experimentation.RuntimeConfigId.SubfolderFeature);
-            IsWindowsIndexerSearchEnabled = experimentationService.IsExperimentEnabled(Photos.Experimentation.RuntimeConfigId.PhotosQualityImprovementWithWindowsIndexerFeature);
+            IsSingleClickEnabled = experimentationService.IsExperimentEnabled(Photos.Experimentation.RuntimeConfigId.SingleClick_IsEnabled);
+            IsSubfolderFeatureEnabled = experimentationService.IsExperimentEnabled(Photos.Experimentation.RuntimeConfigId.Collections_ShowFolderAndSubfoldersFeature_IsEnabled);
+            IsWindowsIndexerSearchEnabled = experimentationService.IsExperimentEnabled(Photos.Experimentation.RuntimeConfigId.WindowsIndexerSearchIsEnabled);
         }
 
         public IAsyncRelayCommand<ICollection<ulong>> OpenInClipchampCommand { get; }
@@ -433,7 +433,7 @@ namespace PhotosManager.ViewModels
             Logger.PerfLogStart(PerfMetricEventName.ShowSubfolderContent, "Show subfolder content started");
 
             // The surrounding perf log calls bracket the awaited switch to measure its duration.
-            await Store.MediaCollection.UpdateViewCollectionTypeAsync(ViewCollectionType.FolderSubfoldersContent);
+            await Store.MediaCollection.UpdateViewCollectionTypeAsync(ViewCollectionType.FolderAndSubfolders);
             Logger.PerfLogStart(PerfMetricEventName.ShowSubfolderContent, "Show subfolder content completed");
 
             _telemetryService.Telemetry.TelemetryLog.Command_Basic(Command_BasicActions.command_ShowFolderAndSubfoldersContent, _telemetryService.EntryPoint);
@@ -445,7 +445,7 @@ namespace PhotosManager.ViewModels
             ApplicationSettings.IsShowFolderAndSubfoldersContentEnabled = false;
             Logger.PerfLogStart(PerfMetricEventName.ShowSubfolderContent, "Hide subfolder content started");
 
-            await Store.MediaCollection.UpdateViewCollectionTypeAsync(ViewCollectionType.FolderContent);
+            await Store.MediaCollection.UpdateViewCollectionTypeAsync(ViewCollectionType.Folder);
             Logger.PerfLogStart(PerfMetricEventName.ShowSubfolderContent, "Hide subfolder content completed");
             _telemetryService.Telemetry.TelemetryLog.Command_Basic(Command_BasicActions.command_HideFolderAndSubfoldersContent, _telemetryService.EntryPoint);
         }

@@ -42,8 +42,8 @@ public partial class GalleryHeaderViewModel : ViewModel, IRecipient<PageDisplayI
         SearchObservable = searchObservable;
         ApplicationSettings = applicationSettings;
 
-        IsSingleClickEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.SingleClickSelection);
-        IsSubfolderFeatureEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.FolderViewUpgrade);
+        IsSingleClickEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.SingleClick_IsEnabled);
+        IsSubfolderFeatureEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.Collections_ShowFolderAndSubfoldersFeature_IsEnabled);
         // Starts with an empty page name so PageDisplayInfo is never null before the first message
         // arrives.
         PageDisplayInfo = new PageDisplayInfo { PageName = string.Empty };

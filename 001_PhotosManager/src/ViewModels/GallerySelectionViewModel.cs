@@ -53,7 +53,7 @@ namespace PhotosManager.ViewModels
             // Read once at construction, so a change to the experiment takes effect only for view
             // models created afterwards.
             IsSingleClickEnabled = experimentationService
-                .IsExperimentEnabled(RuntimeConfigId.SingleClickSelection);
+                .IsExperimentEnabled(RuntimeConfigId.SingleClick_IsEnabled);
             _selectionFactory = selectionFactory;
             // Every selection command built here reports the same entry point, whichever gesture
             // triggered it.

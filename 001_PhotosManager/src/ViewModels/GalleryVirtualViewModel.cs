@@ -805,10 +805,10 @@ public partial class GalleryVirtualViewModel : ViewModel
         this.StartSlideshowCommand = commandFactory.CreateStartSlideshowCommand(EntryPoint.GalleryFlyout);
         this._galleryCommands = GetGalleryCommands();
 
-        this.IsSingleWindowEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.SingleWindowEnabled);
-        this.IsSingleClickEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.SingleClickEnabled);
-        this.IsSubfolderFeatureEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.INRF2022);
-        this.IsSearchUiDevModeEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.SearchUiDevModeEnabled);
+        this.IsSingleWindowEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.SingleWindow_IsEnabled);
+        this.IsSingleClickEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.SingleClick_IsEnabled);
+        this.IsSubfolderFeatureEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.Collections_ShowFolderAndSubfoldersFeature_IsEnabled);
+        this.IsSearchUiDevModeEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.WindowsIndexerSearchUiDevIsEnabled);
 
         this.HeicCodecMissingTeachingTip = new Lazy<IContextAwareTeachingTip>(CreateHeicCodecMissingTeachingTip);
     }
@@ -934,7 +934,7 @@ public partial class GalleryVirtualViewModel : ViewModel
 
     public bool IsClipChampPromoButtonAlternateTextEnabled()
     {
-        return _experimentationService.IsExperimentEnabled(RuntimeConfigId.ShowAlternateClipChampPromoText);
+        return _experimentationService.IsExperimentEnabled(RuntimeConfigId.ClipChampPromo_ButtonAlternateText_IsEnabled);
     }
 
     private async Task<bool> TryShowHeicCodecMissingTeachingTipAsync()

@@ -129,7 +129,7 @@ public partial class ICloudEmptyGalleryViewModel : ObservableObject, IEventSubsc
         bool isICloudSyncClientInstalled = CheckIfICloudSyncClientPackageIsInstalled();
         bool isICloudSignedIn = IsICloudSignedIn(_uiState.CloudPhotosSyncRoot);
         bool hasICloudFoldersInPicturesLibrary = _uiState.CloudPhotosSyncRoot?.HasFolderInPicturesLibrary ?? false;
-        bool isExperimentationEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.EmptyICloudGalleryShowNativeUX);
+        bool isExperimentationEnabled = _experimentationService.IsExperimentEnabled(RuntimeConfigId.ICloud_EmptyStatesExperimentV2_IsEnabled);
 
         CurrentEmptyViewType = EvaluateICloudSyncClientState(isICloudSyncClientInstalled, isICloudSignedIn, hasICloudFoldersInPicturesLibrary, isExperimentationEnabled);
     }

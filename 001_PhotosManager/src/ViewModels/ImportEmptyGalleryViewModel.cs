@@ -77,7 +77,7 @@ public partial class ImportEmptyGalleryViewModel : ObservableObject, IEventSubsc
     /// An iPhone is recognised as an MTP device whose manufacturer contains "apple" in any letter
     /// case.
     /// </summary>
-    public bool IsIPhone => _uiState.SelectedImportFolder?.Type == ImportDeviceType.Mtp &&
+    public bool IsIPhone => _uiState.SelectedImportFolder?.Type == ImportDeviceType.Phone &&
                             (_uiState.SelectedImportFolder?.Manufacturer.ToLower().Contains("apple") ?? false);
 
     [RelayCommand]

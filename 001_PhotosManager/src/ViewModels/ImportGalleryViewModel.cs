@@ -110,7 +110,7 @@ namespace PhotosManager.ViewModels
         /// As of Dec 14th 2024, we don't have any way to identify the connected device on ports such as: USB A, USB C
         /// The key function of this property is to help us filter out Android devices as they are unsupported
         /// </summary>
-        public bool IsIPhone => UIState.SelectedImportFolder?.Type == ImportDeviceType.Portable
+        public bool IsIPhone => UIState.SelectedImportFolder?.Type == ImportDeviceType.Phone
                                 && UIState.SelectedImportFolder?.Manufacturer.ToLower().Contains("apple") == true;
 
         /// <summary>

@@ -71,7 +71,7 @@ public partial class MediaCollectionLoadViewModel : ObservableObject, IEventSubs
     private void InitializeCloudSources()
     {
         // iCloud is set with an empty key and its on or off setting.
-        _store.MediaCollection.SetCloudSources(Photos.Models.Provider.iCloud, string.Empty, _applicationSettings.IsICloudPhotosEnabled);
+        _store.MediaCollection.SetCloudSources(Photos.Models.Provider.ICloud, string.Empty, _applicationSettings.IsICloudPhotosEnabled);
 
         // Only OneDrive roots whose status is false are passed to the store, each with its own
         // key; the "noPersonalOneDriveRoot" entry is skipped.

@@ -55,7 +55,7 @@ public partial class MoodboardResultItemViewModel : ViewModel
 
     public string ImageFullDescription => MoodboardService.MoodboardObservable.DisplayText;
 
-    public bool IsDebugUIEnabled => _experimentationService.IsExperimentEnabled(RuntimeConfigId.ImageCreatorDebugInstrumentation);
+    public bool IsDebugUIEnabled => _experimentationService.IsExperimentEnabled(RuntimeConfigId.MoodboardDebugUI_IsEnabled);
 
     public FontIconSource GetImageCreatorIcon => _iconService.GetMoodboardIcon();
 

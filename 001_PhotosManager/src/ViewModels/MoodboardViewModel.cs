@@ -124,7 +124,7 @@ namespace PhotosManager.ViewModels
         public AuthenticationProvider AuthenticationProvider => _authenticationProvider;
         public IExperimentationService ExperimentationService { get; }
 
-        public bool IsDebugUIEnabled => ExperimentationService.IsExperimentEnabled(RuntimeConfigId.MoodDebugMode);
+        public bool IsDebugUIEnabled => ExperimentationService.IsExperimentEnabled(RuntimeConfigId.MoodboardDebugUI_IsEnabled);
 
         [ObservableProperty]
         public partial bool ShowLandingPage { get; set; } = true;
@@ -304,7 +304,7 @@ namespace PhotosManager.ViewModels
             }
 
             // The minimum extension version comes from an experiment value.
-            if (AIService.IsImageCreationExtensionAvailable(ExperimentationService.GetExperimentValueAsString(RuntimeConfigId.MoodboardMinExtVersion)))
+            if (AIService.IsImageCreationExtensionAvailable(ExperimentationService.GetExperimentValueAsString(RuntimeConfigId.ImageCreationExtensionMinVersion)))
             {
                 // precompiled and not-precompiled have same UI, no need for this distinction, but might come in handy later.
                 return _aiService.IsSDModelPrecompiled() ? ModelStatus.Precompiled : ModelStatus.Installed;
@@ -347,7 +347,7 @@ namespace PhotosManager.ViewModels
         {
             _accountBlockingState = _authenticationProvider.CloudAIServiceAccountBlockingState();
             _modelStatus = GetModelStatus();
-            _internetConnected = _networkMonitorService.GetConnectionStatus() == InternetConnectionStatus.DirectInternetAccess;
+            _internetConnected = _networkMonitorService.GetConnectionStatus() == InternetConnectionStatus.IsConnected;
 
             // Preloading runs in the background. UpdateModalContent below shows the initialize
             // modal while status is Installed and runs again when the load finishes.
@@ -440,7 +440,7 @@ namespace PhotosManager.ViewModels
         /// </summary>
         private void OnNetworkStatusChanged()
         {
-            _internetConnected = _networkMonitorService.GetConnectionStatus() == InternetConnectionStatus.DirectInternetAccess;
+            _internetConnected = _networkMonitorService.GetConnectionStatus() == InternetConnectionStatus.IsConnected;
 
             ExecuteInMainThread(() =>
             {

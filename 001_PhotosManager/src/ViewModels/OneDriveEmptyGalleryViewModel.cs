@@ -64,7 +64,7 @@ public partial class OneDriveEmptyGalleryViewModel : ObservableObject, IEventSub
     /// <summary>
     /// Gets a value indicating whether the alternate asset experiment is enabled.
     /// </summary>
-    public bool IsAlternateAssetExperimentEnabled => _experimentationService.IsExperimentEnabled(RuntimeConfigId.OneDriveEmptyGalleryAlternateAsset);
+    public bool IsAlternateAssetExperimentEnabled => _experimentationService.IsExperimentEnabled(RuntimeConfigId.OneDriveEmptyState_AlternateAsset_IsEnabled);
 
     /// <summary>
     /// Gets the command that launches the "Add Folder to Library" dialog/page.
@@ -220,7 +220,7 @@ public partial class OneDriveEmptyGalleryViewModel : ObservableObject, IEventSub
         }
 
         string suffix = string.Empty;
-        long experimentValue = _experimentationService.GetExperimentValueAsInt(RuntimeConfigId.OneDriveEmptyGalleryExperimentSegment);
+        long experimentValue = _experimentationService.GetExperimentValueAsInt(RuntimeConfigId.OneDriveEmptyState_AlternativeHeaderAndText_Value_Int);
         // Only segments 1 to 3 have resources; zero, negative or larger values fall back to the
         // unsuffixed text.
         if (experimentValue > 0 && experimentValue <= 3)

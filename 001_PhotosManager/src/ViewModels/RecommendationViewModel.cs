@@ -132,7 +132,7 @@ namespace PhotosManager.ViewModels
         private bool IsLoggedIn
 #pragma warning disable SA1204
             => (OneDriveGraphObservable.SelectedODAccount?.IsLoggedIn ?? false)
-               && _authenticationProvider.Authority() == AccountAuthority.Personal;
+               && _authenticationProvider.Authority() == AccountAuthority.MSA;
 #pragma warning restore SA1204
 
         /// <summary>
@@ -327,8 +327,8 @@ namespace PhotosManager.ViewModels
                 if (e?.ClickedItem is ClipchampItem)
                 {
                     ////ClipchampEntryPoint = 6
-                    await _clipChampService.TryLaunchClipChampAsync(ClipChampEntryPoint.MemoriesPivot, _telemetryService.Telemetry.SessionService.SessionId.ToString());
-                    _telemetryService.Telemetry.TelemetryLog.TryInstallOrLaunchClipchampButtonPressed(_telemetryService.EntryPoint, ClipChampEntryPoint.MemoriesPivot.ToString(), _clipChampService.IsClipchampInstalled);
+                    await _clipChampService.TryLaunchClipChampAsync(ClipChampEntryPoint.PhotoManagerMemories, _telemetryService.Telemetry.SessionService.SessionId.ToString());
+                    _telemetryService.Telemetry.TelemetryLog.TryInstallOrLaunchClipchampButtonPressed(_telemetryService.EntryPoint, ClipChampEntryPoint.PhotoManagerMemories.ToString(), _clipChampService.IsClipchampInstalled);
                 }
                 else
                 {
@@ -451,7 +451,7 @@ namespace PhotosManager.ViewModels
             // before the logged-out check below clears them.
             BuildRecommendations();
 
-            if (_authenticationProvider.State() == ProviderState.NotLoggedIn ||
+            if (_authenticationProvider.State() == ProviderState.SignedOut ||
                 _authenticationProvider.State() == ProviderState.LoggingOut)
             {
                 // Clearing the observable's collections raises a Reset, which puts the displayed
@@ -495,7 +495,7 @@ namespace PhotosManager.ViewModels
         {
             // Both experiment checks run once, when the tile is built in the constructor. A flag
             // that changes later does not affect an existing view model.
-            if (_experimentationService.IsExperimentEnabled(RuntimeConfigId.ClipchampMemoriesPivotTileV2))
+            if (_experimentationService.IsExperimentEnabled(RuntimeConfigId.ClipChampPromo_MemoriesPivotAlternateAsset_IsEnabled))
             {
                 return new Uri("ms-appx:///PhotosManager/Assets/Clipchamp_Upsell.svg");
             }
@@ -507,7 +507,7 @@ namespace PhotosManager.ViewModels
 
         private string GetClipChampMemoriesPivotTileDescription()
         {
-            if (_experimentationService.IsExperimentEnabled(RuntimeConfigId.ClipchampMemoriesPivotTileDescriptionAlt2))
+            if (_experimentationService.IsExperimentEnabled(RuntimeConfigId.ClipChampPromo_MemoriesPivotAlternateTileDescription_IsEnabled))
             {
                 return "RecommendationPage_ClipchampTileDescription_Alt2".Localized();
             }

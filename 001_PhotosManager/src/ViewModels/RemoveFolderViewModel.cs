@@ -86,7 +86,7 @@ namespace PhotosManager.ViewModels
             _dialogService.QueueDialog(dialog);
 
             // Every failure is reported as Failed regardless of the actual library result.
-            LogTelemetry(Photos.Telemetry.CommandName.RemoveFolder, false, stopwatch.ElapsedMilliseconds, PicturesLibraryResult.Failed);
+            LogTelemetry(Photos.Telemetry.CommandName.RemoveFolder, false, stopwatch.ElapsedMilliseconds, PicturesLibraryResult.Failure);
             // Each exit path calls PerfLogStop once, pairing the PerfLogStart at the top of
             // RemoveFolderAsync.
             Logger.PerfLogStop(PerfMetricEventName.RemoveFolder, "RemoveFolderMenuItem Completed");

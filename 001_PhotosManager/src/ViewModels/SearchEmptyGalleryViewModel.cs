@@ -375,7 +375,7 @@ namespace PhotosManager.ViewModels
             if (this._experimentationService != null)
                 index = this._experimentationService
                     .GetExperimentValueAsInt(RuntimeConfigId
-                    .MicrogroupingSearchIndexUnavailableErrorSubtitleExperimentValue);
+                    .OneDriveOnlineSearch_IndexUnavailableSubtitle_Value_Int);
             // The experiment value is untrusted as an index: a negative or too-large value (for
             // example 4 with four variants) is logged and replaced by 0, so the array access at
             // the end never throws. When no experimentation service was injected the index stays 0

@@ -501,7 +501,7 @@ public partial class ToastNotificationViewModel :
             this.InfoBarTitle = StringExtensions.Localized("CategoryPage_ModelInstallPendingTitle");
             this.InfoBarMessage = string.Empty;
         }
-        else if (this._imageCategorizationService.ModelInstallState == PackageInstallStatus.Downloading)
+        else if (this._imageCategorizationService.ModelInstallState == PackageInstallStatus.Installing)
         {
             this.InfoBarActionButtonVisible = false;
             this.InfoBarProgressIsVisible = true;
@@ -510,7 +510,7 @@ public partial class ToastNotificationViewModel :
             this.InfoBarTitle = StringExtensions.Localized("CategoryPage_ModelDownloadAndInstallingTitle");
             this.InfoBarMessage = string.Empty;
         }
-        else if (this._imageCategorizationService.ModelInstallState == PackageInstallStatus.Failed)
+        else if (this._imageCategorizationService.ModelInstallState == PackageInstallStatus.Error)
         {
             // Failed and NotInstalled show an action button, which runs InfoBarAction. Pending and
             // Downloading leave the button text unchanged because the button is hidden.
@@ -522,7 +522,7 @@ public partial class ToastNotificationViewModel :
             this.InfoBarMessage = string.Empty;
             this.InfoBarActionButtonText = StringExtensions.Localized("CategoryPage_ModelDownloadRetryText");
         }
-        else if (this._imageCategorizationService.ModelInstallState == PackageInstallStatus.NotInstalled)
+        else if (this._imageCategorizationService.ModelInstallState == PackageInstallStatus.Uninstalled)
         {
             this.InfoBarActionButtonVisible = true;
             this.InfoBarProgressIsVisible = false;
@@ -551,7 +551,7 @@ public partial class ToastNotificationViewModel :
             this.InfoBarProgressIsVisible = false;
             this.Severity = InfoBarSeverity.Informational;
             this.InfoBarActionButtonVisible = false;
-            if (this._imageCategorizationProvider.State == ImageCategorizationState.Idle)
+            if (this._imageCategorizationProvider.State == ImageCategorizationState.NotRunning)
             {
                 this.InfoBarIsOpen = true;
             }
@@ -574,7 +574,7 @@ public partial class ToastNotificationViewModel :
         // The action button runs only on the Categories gallery, the only branch that shows it.
         if (this._navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.Categories)
         {
-            if (this._imageCategorizationService.ModelInstallState == PackageInstallStatus.Downloading)
+            if (this._imageCategorizationService.ModelInstallState == PackageInstallStatus.Installing)
             {
                 await this._imageCategorizationService.TryStartModelInstallAsync();
             }

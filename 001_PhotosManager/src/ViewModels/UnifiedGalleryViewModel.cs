@@ -101,7 +101,7 @@ public partial class UnifiedGalleryViewModel : ObservableObject, IEventSubscribe
         NavigationService = navigationService;
         ApplicationSettings = applicationSettings;
         MediaCollectionLoadService = mediaCollectionLoadService;
-        _isSubfolderFeatureEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.EnableShowFolderAndSubfoldersContent);
+        _isSubfolderFeatureEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.Collections_ShowFolderAndSubfoldersFeature_IsEnabled);
     }
 
     public void Subscribe()
@@ -301,10 +301,10 @@ public partial class UnifiedGalleryViewModel : ObservableObject, IEventSubscribe
 
     private async Task LoadFolderCollectionAsync(ulong folderKey)
     {
-        var viewCollectionType = ViewCollectionType.FolderContent;
+        var viewCollectionType = ViewCollectionType.Folder;
         if (_isSubfolderFeatureEnabled && ApplicationSettings.IsShowFolderAndSubfoldersContentEnabled)
         {
-            viewCollectionType = ViewCollectionType.FolderContentAndSubfolder;
+            viewCollectionType = ViewCollectionType.FolderAndSubfolders;
         }
 
         await LoadCollectionImplAsync(viewCollectionType, folderKey, string.Empty, []);
@@ -371,7 +371,7 @@ public partial class UnifiedGalleryViewModel : ObservableObject, IEventSubscribe
 
     private async Task LoadICloudCollectionAsync()
     {
-        await LoadCollectionImplAsync(ViewCollectionType.ICloud, 0, string.Empty, []);
+        await LoadCollectionImplAsync(ViewCollectionType.iCloud, 0, string.Empty, []);
         Logger.PerfLogStop(PerfMetricEventName.NavigateToiCloudPage, "Navigation to iCloud Page completed");
     }
 
@@ -508,12 +508,12 @@ public partial class UnifiedGalleryViewModel : ObservableObject, IEventSubscribe
     {
         // Only refresh once per idle transition while the view is still in Category mode.
         if (CurrentGalleryType == GalleryType.Category && _refreshOnCategoryIdle &&
-            _imageCategorizationProvider.State == ImageCategorizationState.Idle)
+            _imageCategorizationProvider.State == ImageCategorizationState.NotRunning)
         {
             _refreshOnCategoryIdle = false;
             await Store.MediaCollection.RefreshViewCollectionAsync();
         }
-        else if (_imageCategorizationProvider.State == ImageCategorizationState.Initializing)
+        else if (_imageCategorizationProvider.State == ImageCategorizationState.Running)
         {
             // The flag is set even outside Category mode, so a gallery switched to Category before
             // the provider goes idle still refreshes.

@@ -56,7 +56,7 @@ public partial class UserAvatarViewModel : ObservableObject, IEventSubscriber
         _navigationService = navigationService;
         _telemetryService = telemetryService;
         _applicationSettings = applicationSettings;
-        IsUserAvatarButtonExperimentEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.MoodboardUserAvatarButtonExperiment);
+        IsUserAvatarButtonExperimentEnabled = experimentationService.IsExperimentEnabled(RuntimeConfigId.UserAvatarControl_IsEnabled);
         if (IsUserAvatarButtonExperimentEnabled)
         {
             InitializeUserAvatar();
@@ -102,7 +102,7 @@ public partial class UserAvatarViewModel : ObservableObject, IEventSubscriber
     private void InitializeUserAvatar()
     {
         // Only Available counts as signed in; NotInitialized and SignedOut both leave this false.
-        IsSignedIn = _authenticationProvider.State() == ProviderState.Available;
+        IsSignedIn = _authenticationProvider.State() == ProviderState.SignedIn;
         var userData = _authenticationProvider.UserData();
         UpdateUserData(userData);
 
@@ -128,7 +128,7 @@ public partial class UserAvatarViewModel : ObservableObject, IEventSubscriber
         // IsSignedIn value while loading.
         switch (_authenticationProvider.State())
         {
-            case ProviderState.Available:
+            case ProviderState.SignedIn:
                 IsSignInLoading = false;
                 IsSignedIn = true;
                 break;
@@ -136,7 +136,7 @@ public partial class UserAvatarViewModel : ObservableObject, IEventSubscriber
                 IsSignInLoading = false;
                 IsSignedIn = false;
                 break;
-            case ProviderState.NotInitialized:
+            case ProviderState.Loading:
                 IsSignInLoading = true;
                 break;
         }
@@ -199,6 +199,6 @@ public partial class UserAvatarViewModel : ObservableObject, IEventSubscriber
     {
         // Each of the three conditions has its own trigger: navigation, the consent setting, and
         // provider state changes.
-        IsUserAvatarVisible = _navigationService.CurrentPageNavigationInfo.PageType == typeof(MoodboardPage) && _applicationSettings.HasConsentedToUseMSAForMoodboard && _authenticationProvider.State() == ProviderState.Available;
+        IsUserAvatarVisible = _navigationService.CurrentPageNavigationInfo.PageType == typeof(MoodboardPage) && _applicationSettings.HasConsentedToUseMSAForMoodboard && _authenticationProvider.State() == ProviderState.SignedIn;
     }
 };

@@ -250,6 +250,8 @@ namespace ImageEditorLib
         Filter = 6,
         Markup = 7,
         Stylizer = 8,
+        // Value not in the sources: next free one
+        Squaring = 9,
     }
 }
 

@@ -163,6 +163,9 @@ namespace Lightbox
         Trim = 0,
         View = 1,
         FrameExtraction = 2,
+        // Values not in the sources: next free ones
+        Crop = 3,
+        Edit = 4,
     }
 
     public enum VideoEditorErrorType

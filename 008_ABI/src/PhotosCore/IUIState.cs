@@ -102,8 +102,7 @@ namespace PhotosCore
     };
     /// <summary>
     /// Flag values combine with bitwise OR. For example, LocalDatabase_TextSearch | WindowsIndexer
-    /// = 2 | 256 = 258. The gaps at 8 and 128 are unused bits, so a new source must take a bit that
-    /// is not already set.
+    /// = 2 | 256 = 258. A new source must take a bit that is not already set.
     /// </summary>
     [global::System.Flags]
     [global::WinRT.WindowsRuntimeTypeAttribute("PhotosCore")]
@@ -118,6 +117,10 @@ namespace PhotosCore
         OneDriveOnline_Florence = 32,
         OneDriveError = 64,
         WindowsIndexer = 256,
+        // Values not in the sources: next free bits
+        LocalData_Embedding = 8,
+        WebServices_DirectServiceFederation = 128,
+        WebServices_ExactFederation = 512,
     };
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.PhotosCore.SignalDelegate))]
     [global::WinRT.WindowsRuntimeTypeAttribute("PhotosCore")]
@@ -134,6 +137,8 @@ namespace PhotosCore
         Failed = 0,
         Loading = 1,
         Succeeded = 2,
+        // Value not in the sources: next free one
+        Idle = 3,
     };
     /// <summary>
     /// None is 8, not 0, so default(ViewCollectionType) is AllPhotos. Test for None explicitly.
@@ -151,6 +156,13 @@ namespace PhotosCore
         Favorites = 6,
         LocalOnly = 7,
         None = 8,
+        // Values not in the sources: next free ones
+        Devices = 9,
+        Library = 10,
+        ZipFile = 11,
+        SD = 12,
+        ImportedMediaGroupedByYear = 13,
+        DevicePlaces = 14,
     };
     /// <summary>
     /// NotApplicable is 0, so a default value means the error has no file source.
@@ -171,6 +183,8 @@ namespace PhotosCore
         Camera = 1,
         Phone = 2,
         Video = 3,
+        // Value not in the sources: next free one
+        Device = 4,
     };
     /// <summary>
     /// Running is 0, so a default-initialized value reads as Running, not NotRunning.

@@ -45,6 +45,10 @@ public enum PhotosPackageType
     AI_ImageGenerationExtension,
     Copilot_ImageSearchExtension,
     AI_ImageCategorizationExtension,
+
+    // Values not in the sources: next free ones
+    FullFiledAppiCloudClient = 22,
+    IntegratediCloudClient = 23,
 }
 
 /// <summary>

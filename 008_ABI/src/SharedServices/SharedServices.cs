@@ -34,6 +34,8 @@ namespace SharedServices
         PhotoManagerFRE = 13,
         ViewerSettings = 14,
         AppBar = 15,
+        // Value not in the sources: next free one
+        Gallery = 16,
     };
     [global::WinRT.WindowsRuntimeTypeAttribute("SharedServices")]
     [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EnumTypeDetails<global::SharedServices.DesignerEntryPoint>))]

@@ -75,13 +75,13 @@ public partial class ExperimentationStatusPanelViewModel : ViewModel
         switch (experiment)
         {
             case RuntimeConfigId.EXP_PRODUCT_ExperimentationSettingDemoBoolParam1:
-                return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.Test);
+                return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.Team);
             case RuntimeConfigId.EXP_PRODUCT_ExperimentationSettingDemoBoolParam2:
-                return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.Self_hosted);
+                return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.AppSelfhostExternal);
             case RuntimeConfigId.EXP_PRODUCT_ExperimentationSettingDemoBoolParam3:
-                return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.Validation);
+                return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.AppProductionPreviewExternal);
             case RuntimeConfigId.EXP_PRODUCT_ExperimentationSettingDemoBoolParam4:
-                return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.Production);
+                return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.GeneralPublic);
             // Any experiment not listed here never counts as part of the current ring.
             default:
                 return false;

@@ -554,7 +554,7 @@ public partial class MenuItemsViewModel : ObservableObject
      {
          switch (e.ChangeEventType)
          {
-             case FoldersChangeEventType.ResetAllFolders:
+             case FoldersChangeEventType.ResetAll:
                  ResetAllFolderMenuItems();
                  break;
              case FoldersChangeEventType.Add:

@@ -85,8 +85,8 @@ namespace PhotosManager.Views.Controls
         public string GetPhotosOrVideoEmptyText(TypeFilter? emptyGalleryTypeFilter, string emptyStateText, string noPhotosText, string noVideosText) =>
             emptyGalleryTypeFilter switch
             {
-                TypeFilter.All => emptyStateText != string.Empty ? emptyStateText : noPhotosText,
-                TypeFilter.Photos => emptyStateText != string.Empty ? emptyStateText : noPhotosText,
+                TypeFilter.AllMedia => emptyStateText != string.Empty ? emptyStateText : noPhotosText,
+                TypeFilter.Images => emptyStateText != string.Empty ? emptyStateText : noPhotosText,
                 TypeFilter.Videos => emptyStateText != string.Empty ? emptyStateText : noVideosText,
                 _ => emptyStateText ?? string.Empty
             };

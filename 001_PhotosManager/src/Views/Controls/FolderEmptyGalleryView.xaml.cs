@@ -129,9 +129,9 @@ public sealed partial class FolderEmptyGalleryView
         string noVideosHeader) =>
         emptyGalleryTypeFilter switch
         {
-            TypeFilter.All => emptyStateHeader != string.Empty ? emptyStateHeader : noPhotosHeader,
-            TypeFilter.Image => emptyStateHeader != string.Empty ? emptyStateHeader : noPhotosHeader,
-            TypeFilter.Video => emptyStateHeader != string.Empty ? emptyStateHeader : noVideosHeader,
+            TypeFilter.AllMedia => emptyStateHeader != string.Empty ? emptyStateHeader : noPhotosHeader,
+            TypeFilter.Images => emptyStateHeader != string.Empty ? emptyStateHeader : noPhotosHeader,
+            TypeFilter.Videos => emptyStateHeader != string.Empty ? emptyStateHeader : noVideosHeader,
             _ => emptyStateHeader ?? string.Empty
         };
 
@@ -141,9 +141,9 @@ public sealed partial class FolderEmptyGalleryView
     private string GetEmptyFolderSubtitle() =>
         ViewModel.EmptyCollectionChecker.EmptyCollectionTypeFilter switch
         {
-            TypeFilter.All => NoPhotosText,
-            TypeFilter.Image => NoPhotosText,
-            TypeFilter.Video => NoVideosText,
+            TypeFilter.AllMedia => NoPhotosText,
+            TypeFilter.Images => NoPhotosText,
+            TypeFilter.Videos => NoVideosText,
             _ => EmptyStateText
         };
 

@@ -118,9 +118,9 @@ namespace PhotosManager.Views.Controls
             // Filter values not matched here produce no announcement rather than a generic one.
             string? announcement = ViewModel.UIState.TypeFilter switch
             {
-                PhotosCore.TypeFilter.All => string.Format("CommandBar_GalleryFilterResult_MediaCount".Localized(), count.ToString()),
-                PhotosCore.TypeFilter.Image => string.Format("CommandBar_GalleryFilterResult_ImagesCount".Localized(), count.ToString()),
-                PhotosCore.TypeFilter.Video => string.Format("CommandBar_GalleryFilterResult_VideosCount".Localized(), count.ToString()),
+                PhotosCore.TypeFilter.AllMedia => string.Format("CommandBar_GalleryFilterResult_MediaCount".Localized(), count.ToString()),
+                PhotosCore.TypeFilter.Images => string.Format("CommandBar_GalleryFilterResult_ImagesCount".Localized(), count.ToString()),
+                PhotosCore.TypeFilter.Videos => string.Format("CommandBar_GalleryFilterResult_VideosCount".Localized(), count.ToString()),
                 _ => null
             };
             if (announcement is null)

@@ -96,11 +96,11 @@ public sealed partial class GalleryCommandBar : UserControl
     {
         switch (galleryTypeFilter)
         {
-            case PhotosCore.TypeFilter.Photos:
+            case PhotosCore.TypeFilter.Images:
                 return "CommandBar_GalleryFilterButton_Images".Localized();
             case PhotosCore.TypeFilter.Videos:
                 return "CommandBar_GalleryFilterButton_Videos".Localized();
-            case PhotosCore.TypeFilter.All:
+            case PhotosCore.TypeFilter.AllMedia:
                 return "CommandBar_GalleryFiltertButton_AllMedia".Localized();
             default:
                 // Any filter value other than Photos, Videos or All shows the no-filter label.

@@ -163,7 +163,7 @@ namespace PhotosManager.Views.Controls
                 // Loading and Ok both show the image part, so a source appears as soon as it is
                 // assigned, before loading finishes.
                 case ThumbnailLoadStatus.Loading:
-                case ThumbnailLoadStatus.Ok:
+                case ThumbnailLoadStatus.Succeeded:
                     UnloadThumbnailError();
                     LoadThumbnailImage();
                     UpdateThumbnailImageState();

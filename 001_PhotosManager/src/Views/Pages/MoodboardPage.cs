@@ -111,7 +111,7 @@ public sealed partial class MoodboardPage : Page
     {
         // If the exit dialog is suppressed or moodboards aren't available render as is
         if (ViewModel.ShowLandingPage || // there are no moodboard results to exit out of
-            ViewModel.AuthenticationProvider.CloudAIServiceAccountBlockingState() == Photos.Authentication.AccountBlockingState.BlockCloudAIServices ||
+            ViewModel.AuthenticationProvider.CloudAIServiceAccountBlockingState() == Photos.Authentication.AccountBlockingState.Blocked ||
             _applicationSettings.SuppressExitMoodboardDialogSetting) // user opted out of the feature
         {
             return;

@@ -49,7 +49,7 @@ public sealed partial class OneDriveNotSignedInTeachingTip : TeachingTip, IConte
 
         // Read once at construction, so the wording stays fixed for the lifetime of this tip even
         // if the experiment value changes later.
-        var experimentIndex = _experimentationService.GetExperimentValueAsInt(RuntimeConfigId.OneDriveNotSignedInTeachingTipTitleIndex);
+        var experimentIndex = _experimentationService.GetExperimentValueAsInt(RuntimeConfigId.OneDrive_NotSignedIn_AlternativeText_Value_Int);
 
         OneDriveNotSignedInTeachingTipTitle = GetTitle(experimentIndex);
         OneDriveNotSignedInTeachingTipSubtitle = GetSubTitle(experimentIndex);

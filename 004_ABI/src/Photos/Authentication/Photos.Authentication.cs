@@ -11,6 +11,8 @@ namespace Photos.Authentication
         None = 0,
         MSA = 1,
         AAD = 2,
+        // Value not in the sources: next free one
+        B2C = 3,
     }
 }
 namespace Photos.Authentication
@@ -127,6 +129,9 @@ namespace Photos.Authentication
         OneDrive = 1,
         CloudAIService = 2,
         DesignerEditor = 3,
+        // Values not in the sources: next free ones
+        Consent = 4,
+        Consumer = 5,
     }
 }
 namespace Photos.Authentication
@@ -144,6 +149,11 @@ namespace Photos.Authentication
         SignedIn = 2,
         // Value not in the sources: C# default numbering
         RequiresAttention = 3,
+        // Values not in the sources: next free ones
+        Allowed = 4,
+        LoggingOut = 5,
+        Registered = 6,
+        Unknown = 7,
     }
 }
 namespace Photos.Authentication

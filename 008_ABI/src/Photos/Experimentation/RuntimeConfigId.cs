@@ -184,8 +184,21 @@ public enum RuntimeConfigId
     ViewerCopilotOnContextMenu_IsEnabled = 104,
     CopilotMinVersion = 105,
     EntraIDIsEnabled = 106,
-    /// <summary>
-    /// Last entry; the next one takes 108.
-    /// </summary>
     DisablePhotosFilterForOEM = 107,
+    // Values not in the sources: next free ones
+    AISearch192Dimension = 108,
+    CollectionEnableSearchConsentUX = 109,
+    DisableOneDriveSearchViaFlorence = 110,
+    EditGenerationFreemiumUpsell = 111,
+    EXP_PRODUCT_ExperimentationSettingDemoBoolParam1 = 112,
+    EXP_PRODUCT_ExperimentationSettingDemoBoolParam2 = 113,
+    EXP_PRODUCT_ExperimentationSettingDemoBoolParam3 = 114,
+    EXP_PRODUCT_ExperimentationSettingDemoBoolParam4 = 115,
+    MoodboardAlwaysEnabled = 116,
+    NegativePromptList = 117,
+    OmiIndexerLexicalSearchEnabled = 118,
+    OmiIndexerSemanticSearchEnabled = 119,
+    OneDriveFreHashTear = 120,
+    ShowWin10BackupAndSyncUpsellTip = 121,
+    UseSemanticSearch = 122,
 }

@@ -4,7 +4,7 @@ namespace Photos.Models
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Photos.Models.IViewerApplicationSettings))]
     // IID not in the sources: derived from the name
     [global::System.Runtime.InteropServices.Guid("7011CBEC-DFCB-573E-9A6B-E92C6F47A449")]
-    public interface IViewerApplicationSettings
+    public interface IViewerApplicationSettings : global::System.ComponentModel.INotifyPropertyChanged
     {
         bool HasCTAConsent { get; set; }
         bool HasConsentedToUseMSAForMoodboard { get; set; }

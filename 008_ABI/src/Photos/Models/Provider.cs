@@ -16,5 +16,6 @@ namespace Photos.Models
         OneDrive,
         OneDrivePersonal,
         SharePoint,
+        api,
     }
 }

@@ -43,6 +43,8 @@ namespace Photos.Telemetry
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
+        public void SendAppLaunchUIResponsive() => global::ABI.Photos.Telemetry.ILifecycleTelemetryServiceMethods.SendAppLaunchUIResponsive(_objRef_global__Photos_Telemetry_ILifecycleTelemetryService);
+
         private bool IsOverridableInterface(in global::System.Guid iid) => false;
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)

@@ -29,5 +29,7 @@ namespace Photos.Telemetry
         Save,
         Secondary,
         SecondaryButton,
+        ErrorOccurred,
+        Success,
     }
 }

@@ -6,5 +6,6 @@ namespace Photos.Telemetry
     [global::System.Runtime.InteropServices.Guid("6627B700-6186-5616-951A-8BC34E029C48")]
     public interface ILifecycleTelemetryService
     {
+        void SendAppLaunchUIResponsive();
     }
 }

@@ -6,5 +6,6 @@ namespace Photos.Utils
     [global::System.Runtime.InteropServices.Guid("302F959A-142B-5E23-B736-2C5F3EED1275")]
     public interface IPixelData
     {
+        global::Windows.Storage.Streams.IBuffer Bytes { get; }
     }
 }

@@ -43,6 +43,11 @@ namespace Photos.Utils
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
+        public global::Windows.Storage.Streams.IBuffer Bytes
+        {
+            get => global::ABI.Photos.Utils.IPixelDataMethods.get_Bytes(_objRef_global__Photos_Utils_IPixelData);
+        }
+
         private bool IsOverridableInterface(in global::System.Guid iid) => false;
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)

@@ -83,6 +83,10 @@ namespace PhotosCore.Search
         Graph = 4,
         Location = 5,
         Tags = 6,
+        // Values not in the sources: next free ones
+        Text = 7,
+        Recents = 8,
+        Memories = 9,
     };
     [global::WinRT.WindowsRuntimeTypeAttribute("PhotosCore")]
     [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EnumTypeDetails<global::PhotosCore.Search.SuggestionCategoryType>))]

@@ -36,6 +36,9 @@ namespace PhotosCore.WindowsIndexer
         Unindexed = 1,
         PartiallyIndexed = 2,
         FullyIndexed = 3,
+        // Values not in the sources: next free ones
+        Building = 4,
+        Adding = 5,
         UnknownFailure = 90,
         NotIncludedForIndexingFailure = 91,
         IRowsetArgumentsFailure = 92,

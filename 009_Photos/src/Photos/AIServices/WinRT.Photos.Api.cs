@@ -46,6 +46,11 @@ namespace Photos.AIServices
         Moodboard,
         MoodboardWithStartingImage,
         Stylizer,
+        // Values not in the sources: next free ones
+        AddAIMediaBinding = 3,
+        Generate = 4,
+        GenerateSimilar = 5,
+        None = 6,
     }
 }
 namespace Photos.AIServices
@@ -237,6 +242,8 @@ namespace Photos.AIServices
         All,
         BackgroundOnly,
         ForegroundOnly,
+        // Value not in the sources: next free one
+        FIRST_SUBJECT_FOUND = 3,
     }
 }
 namespace Photos.AIServices

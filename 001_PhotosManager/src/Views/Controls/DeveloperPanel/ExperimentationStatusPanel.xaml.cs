@@ -45,10 +45,10 @@ namespace PhotosManager.Views.Controls.DeveloperPanel
             // The ring name is refreshed first so the header text matches the ring the four
             // statuses are checked against.
             ViewModel.RefreshRingName();
-            UpdateStatus(ExperimentStatusTeamRingCard, TeamRingInfoBadge, ViewModel.GetExperimentStatus(Photos.Experimentation.RuntimeConfigId.PhotosExperimentRingOverrideTeamKey));
-            UpdateStatus(ExperimentStatusSelfhostRingCard, SelfhostRingInfoBadge, ViewModel.GetExperimentStatus(Photos.Experimentation.RuntimeConfigId.PhotosExperimentRingOverrideSelfhostKey));
-            UpdateStatus(ExperimentStatusPreprodRingCard, PreprodRingInfoBadge, ViewModel.GetExperimentStatus(Photos.Experimentation.RuntimeConfigId.PhotosExperimentRingOverridePreprodKey));
-            UpdateStatus(ExperimentStatusPublicRingCard, PublicRingInfoBadge, ViewModel.GetExperimentStatus(Photos.Experimentation.RuntimeConfigId.PhotosExperimentRingOverridePublicKey));
+            UpdateStatus(ExperimentStatusTeamRingCard, TeamRingInfoBadge, ViewModel.GetExperimentStatus(Photos.Experimentation.RuntimeConfigId.RingTesterTeam));
+            UpdateStatus(ExperimentStatusSelfhostRingCard, SelfhostRingInfoBadge, ViewModel.GetExperimentStatus(Photos.Experimentation.RuntimeConfigId.RingTesterSelfhost));
+            UpdateStatus(ExperimentStatusPreprodRingCard, PreprodRingInfoBadge, ViewModel.GetExperimentStatus(Photos.Experimentation.RuntimeConfigId.RingTesterPreprod));
+            UpdateStatus(ExperimentStatusPublicRingCard, PublicRingInfoBadge, ViewModel.GetExperimentStatus(Photos.Experimentation.RuntimeConfigId.RingTesterPublic));
         }
 
         /// <summary>

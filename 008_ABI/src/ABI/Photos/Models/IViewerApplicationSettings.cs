@@ -92,6 +92,18 @@ namespace ABI.Photos.Models
             get => global::ABI.Photos.Models.IViewerApplicationSettingsMethods.get_Theme(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IViewerApplicationSettings).TypeHandle));
             set => global::ABI.Photos.Models.IViewerApplicationSettingsMethods.set_Theme(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IViewerApplicationSettings).TypeHandle), value);
         }
+        event global::System.ComponentModel.PropertyChangedEventHandler global::System.ComponentModel.INotifyPropertyChanged.PropertyChanged
+        {
+            add
+            {
+                ((global::System.ComponentModel.INotifyPropertyChanged)(global::WinRT.IWinRTObject)this).PropertyChanged += value;
+            }
+
+            remove
+            {
+                ((global::System.ComponentModel.INotifyPropertyChanged)(global::WinRT.IWinRTObject)this).PropertyChanged -= value;
+            }
+        }
     }
 
     public static class IViewerApplicationSettingsMethods

@@ -10,6 +10,20 @@ namespace ABI.Photos.Telemetry
     [global::System.Runtime.InteropServices.Guid("A61A22DF-8E60-5DD4-9768-7D5BB1AB5B03")]
     internal interface IAppTelemetryLog : global::Photos.Telemetry.IAppTelemetryLog
     {
+        void global::Photos.Telemetry.IAppTelemetryLog.Command_DragAndDrop(global::Photos.Telemetry.EntryPoint entryPoint, uint itemCount) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_DragAndDrop(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, itemCount);
+        void global::Photos.Telemetry.IAppTelemetryLog.Command_Import(global::Photos.Telemetry.EntryPoint entryPoint, uint itemCount) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_Import(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, itemCount);
+        void global::Photos.Telemetry.IAppTelemetryLog.Command_NavigationPanelResize(global::Photos.Telemetry.EntryPoint entryPoint, double fromPaneLength, double toPaneLength) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_NavigationPanelResize(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, fromPaneLength, toPaneLength);
+        void global::Photos.Telemetry.IAppTelemetryLog.Command_OneDriveActivityCenter(global::Photos.Telemetry.EntryPoint entryPoint, ulong usedStorageBytes, ulong planSizeBytes, string quotaState, bool isExpanded) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_OneDriveActivityCenter(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, usedStorageBytes, planSizeBytes, quotaState, isExpanded);
+        void global::Photos.Telemetry.IAppTelemetryLog.Command_OneDriveGetMobile(global::Photos.Telemetry.EntryPoint entryPoint, ulong usedStorageBytes, ulong planSizeBytes, string quotaState) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_OneDriveGetMobile(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, usedStorageBytes, planSizeBytes, quotaState);
+        void global::Photos.Telemetry.IAppTelemetryLog.Command_OneDriveMemoriesLink(global::Photos.Telemetry.EntryPoint entryPoint, string recommendationType, string itemId) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_OneDriveMemoriesLink(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, recommendationType, itemId);
+        void global::Photos.Telemetry.IAppTelemetryLog.LogMoodboardOpenInViewer(uint itemCount, global::Photos.Telemetry.EntryPoint entryPoint) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.LogMoodboardOpenInViewer(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), itemCount, entryPoint);
+        void global::Photos.Telemetry.IAppTelemetryLog.OneDriveOnlineSignInOrSignOutButtonPressed(global::Photos.Telemetry.EntryPoint entryPoint, bool isSignIn) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.OneDriveOnlineSignInOrSignOutButtonPressed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, isSignIn);
+        void global::Photos.Telemetry.IAppTelemetryLog.OneDriveUpsellLinkPressed(global::Photos.Telemetry.EntryPoint entryPoint, ulong usedStorageBytes, ulong planSizeBytes, string quotaState) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.OneDriveUpsellLinkPressed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, usedStorageBytes, planSizeBytes, quotaState);
+        void global::Photos.Telemetry.IAppTelemetryLog.OnlineSearchIndexAvailable(string indexPrewarmingState, bool wasIndexAlreadyAvailable, long? searchMinutesAfterFirstSignedInPresenceOnOdPivot, long? minutesFromFirstPresenceUntilIndexIsUp, string indexSource) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.OnlineSearchIndexAvailable(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), indexPrewarmingState, wasIndexAlreadyAvailable, searchMinutesAfterFirstSignedInPresenceOnOdPivot, minutesFromFirstPresenceUntilIndexIsUp, indexSource);
+        void global::Photos.Telemetry.IAppTelemetryLog.SignInToOneDriveImpression(bool isOnAppLaunch) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SignInToOneDriveImpression(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), isOnAppLaunch);
+        void global::Photos.Telemetry.IAppTelemetryLog.SignInToOneDriveOnlineImpression(bool isOnAppLaunch) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SignInToOneDriveOnlineImpression(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), isOnAppLaunch);
+        void global::Photos.Telemetry.IAppTelemetryLog.SourceCreateCompleted(bool isCancelled, bool isFailed, ulong elapsedMs) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SourceCreateCompleted(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), isCancelled, isFailed, elapsedMs);
+        void global::Photos.Telemetry.IAppTelemetryLog.TryInstallOrLaunchClipchampButtonPressed(global::Photos.Telemetry.EntryPoint entryPoint, string clipChampEntryPoint, bool isClipchampInstalled) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.TryInstallOrLaunchClipchampButtonPressed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, clipChampEntryPoint, isClipchampInstalled);
     }
 
     public static class IAppTelemetryLogMethods
@@ -21,6 +35,134 @@ namespace ABI.Photos.Telemetry
             {
                 global::System.ReadOnlySpan<byte> data = new byte[] { 0xDF, 0x22, 0x1A, 0xA6, 0x60, 0x8E, 0xD4, 0x5D, 0x97, 0x68, 0x7D, 0x5B, 0xB1, 0xAB, 0x5B, 0x03 };
                 return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+        public static unsafe void Command_DragAndDrop(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.EntryPoint entryPoint, uint itemCount)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, uint, int>**)ThisPtr)[6](ThisPtr, entryPoint, itemCount));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void Command_Import(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.EntryPoint entryPoint, uint itemCount)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, uint, int>**)ThisPtr)[7](ThisPtr, entryPoint, itemCount));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void Command_NavigationPanelResize(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.EntryPoint entryPoint, double fromPaneLength, double toPaneLength)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, double, double, int>**)ThisPtr)[8](ThisPtr, entryPoint, fromPaneLength, toPaneLength));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void Command_OneDriveActivityCenter(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.EntryPoint entryPoint, ulong usedStorageBytes, ulong planSizeBytes, string quotaState, bool isExpanded)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __quotaState = new(quotaState);
+            fixed (void* ___quotaState = __quotaState)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, ulong, ulong, nint, byte, int>**)ThisPtr)[9](ThisPtr, entryPoint, usedStorageBytes, planSizeBytes, global::WinRT.MarshalString.GetAbi(ref __quotaState), (byte)(isExpanded ? 1 : 0)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+        public static unsafe void Command_OneDriveGetMobile(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.EntryPoint entryPoint, ulong usedStorageBytes, ulong planSizeBytes, string quotaState)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __quotaState = new(quotaState);
+            fixed (void* ___quotaState = __quotaState)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, ulong, ulong, nint, int>**)ThisPtr)[10](ThisPtr, entryPoint, usedStorageBytes, planSizeBytes, global::WinRT.MarshalString.GetAbi(ref __quotaState)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+        public static unsafe void Command_OneDriveMemoriesLink(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.EntryPoint entryPoint, string recommendationType, string itemId)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __recommendationType = new(recommendationType);
+            global::WinRT.MarshalString.Pinnable __itemId = new(itemId);
+            fixed (void* ___recommendationType = __recommendationType)
+            {
+                fixed (void* ___itemId = __itemId)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, nint, nint, int>**)ThisPtr)[11](ThisPtr, entryPoint, global::WinRT.MarshalString.GetAbi(ref __recommendationType), global::WinRT.MarshalString.GetAbi(ref __itemId)));
+                    global::System.GC.KeepAlive(_obj);
+                }
+            }
+        }
+        public static unsafe void LogMoodboardOpenInViewer(global::WinRT.IObjectReference _obj, uint itemCount, global::Photos.Telemetry.EntryPoint entryPoint)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, uint, global::Photos.Telemetry.EntryPoint, int>**)ThisPtr)[12](ThisPtr, itemCount, entryPoint));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void OneDriveOnlineSignInOrSignOutButtonPressed(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.EntryPoint entryPoint, bool isSignIn)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, byte, int>**)ThisPtr)[13](ThisPtr, entryPoint, (byte)(isSignIn ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void OneDriveUpsellLinkPressed(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.EntryPoint entryPoint, ulong usedStorageBytes, ulong planSizeBytes, string quotaState)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __quotaState = new(quotaState);
+            fixed (void* ___quotaState = __quotaState)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, ulong, ulong, nint, int>**)ThisPtr)[14](ThisPtr, entryPoint, usedStorageBytes, planSizeBytes, global::WinRT.MarshalString.GetAbi(ref __quotaState)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+        public static unsafe void OnlineSearchIndexAvailable(global::WinRT.IObjectReference _obj, string indexPrewarmingState, bool wasIndexAlreadyAvailable, long? searchMinutesAfterFirstSignedInPresenceOnOdPivot, long? minutesFromFirstPresenceUntilIndexIsUp, string indexSource)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __searchMinutesAfterFirstSignedInPresenceOnOdPivot = default;
+            global::WinRT.ObjectReferenceValue __minutesFromFirstPresenceUntilIndexIsUp = default;
+            global::WinRT.MarshalString.Pinnable __indexPrewarmingState = new(indexPrewarmingState);
+            global::WinRT.MarshalString.Pinnable __indexSource = new(indexSource);
+            try
+            {
+                __searchMinutesAfterFirstSignedInPresenceOnOdPivot = global::ABI.System.Nullable<long>.CreateMarshaler2(searchMinutesAfterFirstSignedInPresenceOnOdPivot);
+                __minutesFromFirstPresenceUntilIndexIsUp = global::ABI.System.Nullable<long>.CreateMarshaler2(minutesFromFirstPresenceUntilIndexIsUp);
+                fixed (void* ___indexPrewarmingState = __indexPrewarmingState)
+                {
+                    fixed (void* ___indexSource = __indexSource)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, byte, nint, nint, nint, int>**)ThisPtr)[15](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __indexPrewarmingState), (byte)(wasIndexAlreadyAvailable ? 1 : 0), global::WinRT.MarshalInspectable<object>.GetAbi(__searchMinutesAfterFirstSignedInPresenceOnOdPivot), global::WinRT.MarshalInspectable<object>.GetAbi(__minutesFromFirstPresenceUntilIndexIsUp), global::WinRT.MarshalString.GetAbi(ref __indexSource)));
+                        global::System.GC.KeepAlive(_obj);
+                    }
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__searchMinutesAfterFirstSignedInPresenceOnOdPivot);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__minutesFromFirstPresenceUntilIndexIsUp);
+            }
+        }
+        public static unsafe void SignInToOneDriveImpression(global::WinRT.IObjectReference _obj, bool isOnAppLaunch)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte, int>**)ThisPtr)[16](ThisPtr, (byte)(isOnAppLaunch ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void SignInToOneDriveOnlineImpression(global::WinRT.IObjectReference _obj, bool isOnAppLaunch)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte, int>**)ThisPtr)[17](ThisPtr, (byte)(isOnAppLaunch ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void SourceCreateCompleted(global::WinRT.IObjectReference _obj, bool isCancelled, bool isFailed, ulong elapsedMs)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte, byte, ulong, int>**)ThisPtr)[18](ThisPtr, (byte)(isCancelled ? 1 : 0), (byte)(isFailed ? 1 : 0), elapsedMs));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void TryInstallOrLaunchClipchampButtonPressed(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.EntryPoint entryPoint, string clipChampEntryPoint, bool isClipchampInstalled)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __clipChampEntryPoint = new(clipChampEntryPoint);
+            fixed (void* ___clipChampEntryPoint = __clipChampEntryPoint)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, nint, byte, int>**)ThisPtr)[19](ThisPtr, entryPoint, global::WinRT.MarshalString.GetAbi(ref __clipChampEntryPoint), (byte)(isClipchampInstalled ? 1 : 0)));
+                global::System.GC.KeepAlive(_obj);
             }
         }
     }

@@ -10,6 +10,7 @@ namespace ABI.Photos.Telemetry
     [global::System.Runtime.InteropServices.Guid("6627B700-6186-5616-951A-8BC34E029C48")]
     internal interface ILifecycleTelemetryService : global::Photos.Telemetry.ILifecycleTelemetryService
     {
+        void global::Photos.Telemetry.ILifecycleTelemetryService.SendAppLaunchUIResponsive() => global::ABI.Photos.Telemetry.ILifecycleTelemetryServiceMethods.SendAppLaunchUIResponsive(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.ILifecycleTelemetryService).TypeHandle));
     }
 
     public static class ILifecycleTelemetryServiceMethods
@@ -22,6 +23,12 @@ namespace ABI.Photos.Telemetry
                 global::System.ReadOnlySpan<byte> data = new byte[] { 0x00, 0xB7, 0x27, 0x66, 0x86, 0x61, 0x16, 0x56, 0x95, 0x1A, 0x8B, 0xC3, 0x4E, 0x02, 0x9C, 0x48 };
                 return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
             }
+        }
+        public static unsafe void SendAppLaunchUIResponsive(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
         }
     }
 }

@@ -10,6 +10,10 @@ namespace ABI.Photos.Utils
     [global::System.Runtime.InteropServices.Guid("302F959A-142B-5E23-B736-2C5F3EED1275")]
     internal interface IPixelData : global::Photos.Utils.IPixelData
     {
+        global::Windows.Storage.Streams.IBuffer global::Photos.Utils.IPixelData.Bytes
+        {
+            get => global::ABI.Photos.Utils.IPixelDataMethods.get_Bytes(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Utils.IPixelData).TypeHandle));
+        }
     }
 
     public static class IPixelDataMethods
@@ -21,6 +25,21 @@ namespace ABI.Photos.Utils
             {
                 global::System.ReadOnlySpan<byte> data = new byte[] { 0x9A, 0x95, 0x2F, 0x30, 0x2B, 0x14, 0x23, 0x5E, 0xB7, 0x36, 0x2C, 0x5F, 0x3E, 0xED, 0x12, 0x75 };
                 return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+        public static unsafe global::Windows.Storage.Streams.IBuffer get_Bytes(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.DisposeAbi(__retval);
             }
         }
     }

@@ -23,5 +23,9 @@ public enum ImageSubcategory
     DOCUMENT_QR_CODE,
     VEHICLE,
     ELECTRONIC,
-    ILLUSTRATION_ART
+    ILLUSTRATION_ART,
+    // Values not in the sources: next free ones
+    CalendarTask = 15,
+    Note = 16,
+    SocialMediaPost = 17,
 }
