@@ -26,13 +26,6 @@ namespace PhotosManager.Views.Controls
     /// </summary>
     public sealed partial class GalleryCommandBar : UserControl
     {
-        /// <summary>
-        /// Initialize an instance of the <see cref="GalleryCommandBar"/> class. 
-        /// </summary>
-        public GalleryCommandBar()
-        {
-        }
-
         #region IsVisible XAML bindable helper methods
 
         /// <summary>
@@ -195,35 +188,6 @@ namespace PhotosManager.Views.Controls
         [ExcludeFromCodeCoverage]
         public string GetSelectionText(
             PhotosManager.Models.Observables.SelectionMode selectionMode) => ViewModel.GetSelectionText(selectionMode);
-
-        #region String helpers
-
-        /// <summary>
-        /// Gets the string value for the selected <see cref="ISortOrder"/>.
-        /// </summary>
-        /// <returns>The selected <see cref="ISortOrder"/>.</returns>
-        [ExcludeFromCodeCoverage]
-        public string GetSelectedSortOptionsText(
-            SortDirection galleryDirection,
-            Sort galleryGallerySort) => GallerySortOptionsViewModel.GetSelectedSortOptionsText(galleryDirection, galleryGallerySort);
-
-        /// <summary>
-        /// Gets the string value for the selected <see cref="TypeFilterOption"/>.
-        /// </summary>
-        /// <returns>The selected <see cref="TypeFilterOption"/>.</returns>
-        [ExcludeFromCodeCoverage]
-        public string GetSelectedFilterOptionText(
-            TypeFilter galleryTypeFilter) => GallerySortOptionsViewModel.GetSelectedFilterOptionText(galleryTypeFilter);
-
-        /// <summary>
-        /// Gets the selected <see cref="LayoutOption"/> text.
-        /// </summary>
-        /// <returns>The selected <see cref="LayoutOption"/>.</returns>
-        [ExcludeFromCodeCoverage]
-        public string GetSelectedLayoutOptionsText(
-            LayoutEnum galleryLayout,
-            DisplayThumbnailSize galleryThumbnailSize) => GallerySortOptionsViewModel.GetSelectedLayoutOptionsText(galleryLayout, galleryThumbnailSize);
-        #endregion
 
         #region Data Bindings
 
@@ -725,8 +689,7 @@ namespace PhotosManager.Views.Controls
                     return;
                 }
 
-                // The description is produced by the control's own wrapper, which forwards the
-                // call to the static GallerySortOptionsViewModel.GetSelectedSortOptionsText. It is
+                // The description is produced by the control's GetSelectedSortOptionsText. It is
                 // written to FullDescription, so screen readers announce the current sort choice.
                 string result = dataRoot.GetSelectedSortOptionsText((Photos.Models.SortDirection)val1, (global::Photos.Models.Sort)val2);
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
@@ -816,7 +779,6 @@ namespace PhotosManager.Views.Controls
             private void Invoke_M_GetSelectedFilterOptionText_2675175897(int phase)
             {
                 // The filter text comes from ViewModel.GalleryTypeFilter rather than
-                // GallerySortOptionsViewModel, even though the text helper is a static member of
                 // GallerySortOptionsViewModel.
                 PhotosCore.TypeFilter val1;
 
