@@ -5,17 +5,6 @@ using Microsoft.UI.Xaml.Controls;
 
 namespace PhotosManager.Views.Controls
 {
-    /// <summary>
-    /// Why a notification went away; the same value is carried by both the closing and the closed
-    /// event arguments.
-    /// </summary>
-    public enum InAppNotificationDismissKind
-    {
-        Timeout,
-        UserRequest,
-        ApplicationRequest
-    }
-
     public class InAppNotificationOpeningEventArgs : EventArgs
     {
         public InAppNotificationOpeningEventArgs() : base() { }
