@@ -1,6 +1,6 @@
 namespace WinRT.PhotosManagerGenericHelpers
 {
-    internal static class GlobalVtableLookup
+    internal static partial class GlobalVtableLookup
     {
         /// <summary>
         /// Maps a managed type to the WinRT runtime class name reported for it when it crosses to

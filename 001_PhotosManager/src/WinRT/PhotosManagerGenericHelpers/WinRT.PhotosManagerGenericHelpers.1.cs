@@ -34,7 +34,7 @@ namespace WinRT.PhotosManagerGenericHelpers
             uint __result = default;
             *__return_value__ = default;
             // The caller's buffer is read into a managed string array so the helper can fill it.
-            string[] __items = global::ABI.System.MarshalString.FromAbiArray((__itemsSize, items));
+            string[] __items = global::WinRT.MarshalString.FromAbiArray((__itemsSize, items));
             try
             {
                 __result = global::ABI.System.Collections.Generic.IEnumeratorMethods<string>.Abi_GetMany_3(thisPtr, ref __items);
@@ -62,7 +62,7 @@ namespace WinRT.PhotosManagerGenericHelpers
                 // Reading Current with no current item throws in the helper and surfaces as an
                 // error code.
                 __result = global::ABI.System.Collections.Generic.IEnumeratorMethods<string>.Abi_get_Current_0(thisPtr);
-                *__return_value__ = global::ABI.System.MarshalString.FromManaged(__result);
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(__result);
             }
             catch (global::System.Exception __exception__)
             {

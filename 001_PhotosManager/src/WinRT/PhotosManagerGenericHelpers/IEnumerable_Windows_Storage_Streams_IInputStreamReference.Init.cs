@@ -1,0 +1,12 @@
+namespace WinRT.PhotosManagerGenericHelpers
+{
+    internal static partial class IEnumerable_Windows_Storage_Streams_IInputStreamReference
+    {
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IEnumerableMethods<global::Windows.Storage.Streams.IInputStreamReference, global::System.IntPtr>.InitCcw(
+                &Do_Abi_First_0
+            );
+        }
+    }
+}

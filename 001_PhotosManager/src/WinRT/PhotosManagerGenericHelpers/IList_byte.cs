@@ -1,0 +1,213 @@
+namespace WinRT.PhotosManagerGenericHelpers
+{
+    internal static partial class IList_byte
+    {
+        internal static bool Initialized => _initialized;
+        private static readonly bool _initialized = Init();
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IListMethods<byte, byte>.InitCcw(
+                &Do_Abi_GetAt_0,
+                &Do_Abi_get_Size_1,
+                &Do_Abi_GetView_2,
+                &Do_Abi_IndexOf_3,
+                &Do_Abi_SetAt_4,
+                &Do_Abi_InsertAt_5,
+                &Do_Abi_RemoveAt_6,
+                &Do_Abi_Append_7,
+                &Do_Abi_RemoveAtEnd_8,
+                &Do_Abi_Clear_9,
+                &Do_Abi_GetMany_10,
+                &Do_Abi_ReplaceAll_11
+            );
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetAt_0(global::System.IntPtr thisPtr, uint index, byte* __return_value__)
+        {
+            byte __result = default;
+            *__return_value__ = default;
+            try
+            {
+                __result = global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_GetAt_0(thisPtr, index);
+                *__return_value__ = __result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Size_1(global::System.IntPtr thisPtr, uint* __return_value__)
+        {
+            uint __result = default;
+            *__return_value__ = default;
+            try
+            {
+                __result = global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_get_Size_1(thisPtr);
+                *__return_value__ = __result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetView_2(global::System.IntPtr thisPtr, global::System.IntPtr* __return_value__)
+        {
+            global::System.Collections.Generic.IReadOnlyList<byte> __result = default;
+            *__return_value__ = default;
+            try
+            {
+                __result = global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_GetView_2(thisPtr);
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<byte>>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_IndexOf_3(global::System.IntPtr thisPtr, byte value, uint* index, byte* __return_value__)
+        {
+            bool __result = default;
+            *index = default;
+            *__return_value__ = default;
+            uint __index = default;
+            try
+            {
+                __result = global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_IndexOf_3(thisPtr, value, out __index);
+                *index = __index;
+                *__return_value__ = __result ? (byte)1 : (byte)0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_SetAt_4(global::System.IntPtr thisPtr, uint index, byte value)
+        {
+            try
+            {
+                global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_SetAt_4(thisPtr, index, value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_InsertAt_5(global::System.IntPtr thisPtr, uint index, byte value)
+        {
+            try
+            {
+                global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_InsertAt_5(thisPtr, index, value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_RemoveAt_6(global::System.IntPtr thisPtr, uint index)
+        {
+            try
+            {
+                global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_RemoveAt_6(thisPtr, index);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Append_7(global::System.IntPtr thisPtr, byte value)
+        {
+            try
+            {
+                global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_Append_7(thisPtr, value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_RemoveAtEnd_8(global::System.IntPtr thisPtr)
+        {
+            try
+            {
+                global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_RemoveAtEnd_8(thisPtr);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Clear_9(global::System.IntPtr thisPtr)
+        {
+            try
+            {
+                global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_Clear_9(thisPtr);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetMany_10(global::System.IntPtr thisPtr, uint startIndex, int __itemsSize, global::System.IntPtr items, uint* __return_value__)
+        {
+            uint __result = default;
+            *__return_value__ = default;
+            byte[] __items = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__itemsSize, items));
+            try
+            {
+                __result = global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_GetMany_10(thisPtr, startIndex, ref __items);
+                global::WinRT.MarshalBlittable<byte>.CopyManagedArray(__items, items);
+                *__return_value__ = __result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_ReplaceAll_11(global::System.IntPtr thisPtr, int __itemsSize, global::System.IntPtr items)
+        {
+            try
+            {
+                global::ABI.System.Collections.Generic.IListMethods<byte>.Abi_ReplaceAll_11(thisPtr, global::WinRT.MarshalBlittable<byte>.FromAbiArray((__itemsSize, items)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace WinRT.PhotosManagerGenericHelpers
+{
+    internal static partial class IReadOnlyList_Microsoft_UI_Xaml_Data_ItemIndexRange
+    {
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::Microsoft.UI.Xaml.Data.ItemIndexRange, global::System.IntPtr>.InitCcw(
+                &Do_Abi_GetAt_0,
+                &Do_Abi_get_Size_1,
+                &Do_Abi_IndexOf_2,
+                &Do_Abi_GetMany_3
+            );
+        }
+    }
+}
