@@ -6,7 +6,7 @@ using PhotosManager.Interfaces;
 namespace PhotosManager.Services
 {
     /// <summary>
-    /// Defers the cloud-storage onboarding prompt until the client has left the Uninitialized
+    /// Defers the cloud-storage onboarding prompt until the client has left the Unavailable
     /// state, then shows it only if the user is signed in.
     /// </summary>
     public class SCOOBEService : ISCOOBEService, IEventSubscriber
@@ -34,7 +34,7 @@ namespace PhotosManager.Services
         /// </summary>
         public async Task AttemptSCOOBELaunchAsync()
         {
-            if (_oneDriveService.OneDriveObservable.ClientState == OneDrive.ClientState.Uninitialized)
+            if (_oneDriveService.OneDriveObservable.ClientState == PhotosManager.Models.Observables.OneDriveClientState.Unavailable)
             {
                 // We are still bootstrapping the clients, defer SCOOBE activation until we complete that step
                 _deferSCOOBELaunch = true;
