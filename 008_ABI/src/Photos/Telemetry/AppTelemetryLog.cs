@@ -57,6 +57,9 @@ namespace Photos.Telemetry
         public void SignInToOneDriveOnlineImpression(bool isOnAppLaunch) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SignInToOneDriveOnlineImpression(_objRef_global__Photos_Telemetry_IAppTelemetryLog, isOnAppLaunch);
         public void SourceCreateCompleted(bool isCancelled, bool isFailed, ulong elapsedMs) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SourceCreateCompleted(_objRef_global__Photos_Telemetry_IAppTelemetryLog, isCancelled, isFailed, elapsedMs);
         public void TryInstallOrLaunchClipchampButtonPressed(global::Photos.Telemetry.EntryPoint entryPoint, string clipChampEntryPoint, bool isClipchampInstalled) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.TryInstallOrLaunchClipchampButtonPressed(_objRef_global__Photos_Telemetry_IAppTelemetryLog, entryPoint, clipChampEntryPoint, isClipchampInstalled);
+        public void Command_Basic(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_Basic(_objRef_global__Photos_Telemetry_IAppTelemetryLog, action, entryPoint);
+        public void Command_BasicWithTrigger(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint, string trigger) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_BasicWithTrigger(_objRef_global__Photos_Telemetry_IAppTelemetryLog, action, entryPoint, trigger);
+        public void Command_ItemChanged(global::Photos.Telemetry.EntryPoint entryPoint, string changeFrom, string changeTo, global::Photos.Telemetry.Command_ItemChangeTypes itemChangeType) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_ItemChanged(_objRef_global__Photos_Telemetry_IAppTelemetryLog, entryPoint, changeFrom, changeTo, itemChangeType);
 
         private bool IsOverridableInterface(in global::System.Guid iid) => false;
 

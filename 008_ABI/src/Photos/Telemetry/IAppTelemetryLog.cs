@@ -20,5 +20,8 @@ namespace Photos.Telemetry
         void SignInToOneDriveOnlineImpression(bool isOnAppLaunch);
         void SourceCreateCompleted(bool isCancelled, bool isFailed, ulong elapsedMs);
         void TryInstallOrLaunchClipchampButtonPressed(global::Photos.Telemetry.EntryPoint entryPoint, string clipChampEntryPoint, bool isClipchampInstalled);
+        void Command_Basic(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint);
+        void Command_BasicWithTrigger(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint, string trigger);
+        void Command_ItemChanged(global::Photos.Telemetry.EntryPoint entryPoint, string changeFrom, string changeTo, global::Photos.Telemetry.Command_ItemChangeTypes itemChangeType);
     }
 }

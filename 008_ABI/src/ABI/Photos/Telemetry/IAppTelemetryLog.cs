@@ -24,6 +24,9 @@ namespace ABI.Photos.Telemetry
         void global::Photos.Telemetry.IAppTelemetryLog.SignInToOneDriveOnlineImpression(bool isOnAppLaunch) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SignInToOneDriveOnlineImpression(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), isOnAppLaunch);
         void global::Photos.Telemetry.IAppTelemetryLog.SourceCreateCompleted(bool isCancelled, bool isFailed, ulong elapsedMs) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SourceCreateCompleted(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), isCancelled, isFailed, elapsedMs);
         void global::Photos.Telemetry.IAppTelemetryLog.TryInstallOrLaunchClipchampButtonPressed(global::Photos.Telemetry.EntryPoint entryPoint, string clipChampEntryPoint, bool isClipchampInstalled) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.TryInstallOrLaunchClipchampButtonPressed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, clipChampEntryPoint, isClipchampInstalled);
+        void global::Photos.Telemetry.IAppTelemetryLog.Command_Basic(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_Basic(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), action, entryPoint);
+        void global::Photos.Telemetry.IAppTelemetryLog.Command_BasicWithTrigger(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint, string trigger) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_BasicWithTrigger(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), action, entryPoint, trigger);
+        void global::Photos.Telemetry.IAppTelemetryLog.Command_ItemChanged(global::Photos.Telemetry.EntryPoint entryPoint, string changeFrom, string changeTo, global::Photos.Telemetry.Command_ItemChangeTypes itemChangeType) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_ItemChanged(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, changeFrom, changeTo, itemChangeType);
     }
 
     public static class IAppTelemetryLogMethods
@@ -163,6 +166,36 @@ namespace ABI.Photos.Telemetry
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, nint, byte, int>**)ThisPtr)[19](ThisPtr, entryPoint, global::WinRT.MarshalString.GetAbi(ref __clipChampEntryPoint), (byte)(isClipchampInstalled ? 1 : 0)));
                 global::System.GC.KeepAlive(_obj);
+            }
+        }
+        public static unsafe void Command_Basic(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.Command_BasicActions, global::Photos.Telemetry.EntryPoint, int>**)ThisPtr)[20](ThisPtr, action, entryPoint));
+            global::System.GC.KeepAlive(_obj);
+        }
+        public static unsafe void Command_BasicWithTrigger(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint, string trigger)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __trigger = new(trigger);
+            fixed (void* ___trigger = __trigger)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.Command_BasicActions, global::Photos.Telemetry.EntryPoint, nint, int>**)ThisPtr)[21](ThisPtr, action, entryPoint, global::WinRT.MarshalString.GetAbi(ref __trigger)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+        public static unsafe void Command_ItemChanged(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.EntryPoint entryPoint, string changeFrom, string changeTo, global::Photos.Telemetry.Command_ItemChangeTypes itemChangeType)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __changeFrom = new(changeFrom);
+            global::WinRT.MarshalString.Pinnable __changeTo = new(changeTo);
+            fixed (void* ___changeFrom = __changeFrom)
+            {
+                fixed (void* ___changeTo = __changeTo)
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, nint, nint, global::Photos.Telemetry.Command_ItemChangeTypes, int>**)ThisPtr)[22](ThisPtr, entryPoint, global::WinRT.MarshalString.GetAbi(ref __changeFrom), global::WinRT.MarshalString.GetAbi(ref __changeTo), itemChangeType));
+                    global::System.GC.KeepAlive(_obj);
+                }
             }
         }
     }
