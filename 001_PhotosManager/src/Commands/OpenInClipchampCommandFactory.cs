@@ -1,6 +1,5 @@
 using Microsoft.UI.Xaml.Controls;
 using PhotosCore;
-using PhotosManager.Instrumentation;
 using PhotosManager.Interfaces;
 using PhotosManager.Extensions;
 using PhotosManager.Services;

@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using Photos.MediaCollection.Models;
 using WinRT;
 
 namespace PhotosManager.Commands

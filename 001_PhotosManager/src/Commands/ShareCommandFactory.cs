@@ -7,7 +7,6 @@ using System;
 using System.Linq;
 using System.Text.Json;
 using PhotosManager.Extensions;
-using PhotosManager.Telemetry;
 using Photos.Telemetry;
 
 namespace PhotosManager.Commands

@@ -5,8 +5,6 @@ using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.Services;
 using Photos.Telemetry;
-using PhotosManager.Instrumentation;
-using Photos.MediaCollection.Models;
 
 namespace PhotosManager.Commands
 {

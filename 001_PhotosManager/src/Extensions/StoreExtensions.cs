@@ -14,6 +14,7 @@ using PhotosManager.Validators;
 using Windows.Foundation;
 using Windows.Graphics.Imaging;
 using Windows.Storage;
+using ExecutionContext = PhotosManager.Models.OperationGroups.ExecutionContext;
 
 
 namespace PhotosManager.Extensions

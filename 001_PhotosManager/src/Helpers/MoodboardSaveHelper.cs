@@ -16,7 +16,6 @@ using PhotosManager.Extensions;
 using PhotosManager.Models;
 using PhotosManager.Models.Notifications;
 using PhotosManager.Models.OperationGroups;
-using PhotosManager.Utils;
 using Photos.Utils;
 using PhotosManager.Interfaces;
 using Windows.Storage.AccessCache;
@@ -25,6 +24,7 @@ using Photos.Windowing;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.WindowsRuntime;
 using System.Collections.ObjectModel;
+using ExecutionContext = PhotosManager.Models.OperationGroups.ExecutionContext;
 
 namespace PhotosManager.Helpers
 {

@@ -1,6 +1,7 @@
 using Microsoft.UI.Dispatching;
 using System;
 using Windows.System;
+using DispatcherQueuePriority = Microsoft.UI.Dispatching.DispatcherQueuePriority;
 
 namespace PhotosManager.Helpers;
 

@@ -3,6 +3,7 @@ using PhotosManager.Extensions;
 using PhotosManager.Helpers;
 using Windows.ApplicationModel.UserDataAccounts.SystemAccess;
 using Windows.Security.Authorization.AppCapabilityAccess;
+using Suggestion = PhotosCore.Search.Suggestion;
 
 namespace PhotosManager.Helpers;
 public static class SearchHelper

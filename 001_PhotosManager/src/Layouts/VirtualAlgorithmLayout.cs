@@ -5,7 +5,6 @@ using Microsoft.UI.Xaml.Input;
 using PhotosCore;
 using PhotosManager.Helpers;
 using Photos.Models;
-using Photos.Models.Interfaces;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
+using ExecutionContext = PhotosManager.Models.OperationGroups.ExecutionContext;
 
 namespace PhotosManager.Services
 {

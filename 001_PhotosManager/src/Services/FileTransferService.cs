@@ -6,7 +6,6 @@ namespace PhotosManager.Services
     using PhotosManager.Extensions;
     using PhotosManager.Helpers;
     using PhotosManager.Interfaces;
-    using PhotosManager.Models.Actions;
     using PhotosManager.Models.Notifications;
     using PhotosManager.Models.OperationGroups;
     using PhotosManager.Models.OperationGroups.Metadata;

@@ -8,7 +8,6 @@ using PhotosCore;
 using PhotosManager.Extensions;
 using PhotosManager.Helpers;
 using PhotosManager.Interfaces;
-using PhotosManager.Messaging;
 using PhotosManager.Models.Observables;
 using PhotosManager.Views.Dialogs;
 using System;
@@ -20,9 +19,8 @@ using System.Threading.Tasks;
 using Windows.ApplicationModel.Core;
 using Windows.System;
 using Windows.UI.Core;
-using static Photos.Collection.Models.OneDrive;
-using static PhotosCore.MediaFoldersObservable;
 using static PhotosCore.UIState;
+using SessionSummary = Photos.Telemetry.SessionSummary;
 
 namespace PhotosManager.Services
 {
@@ -494,14 +492,14 @@ namespace PhotosManager.Services
         {
             string signInComplete = await _store.OneDrive.GetSignInStateAsync();
             // An empty reply means the client could not be queried and maps to Unavailable. Any
-            // parsed state other than SIGNED_IN counts as signed out.
+            // parsed state other than Enrolled counts as signed out.
             if (signInComplete != string.Empty)
             {
                 OneDriveSignInStateResponse response = System.Text.Json.JsonSerializer.Deserialize<OneDriveSignInStateResponse>(signInComplete, OneDriveServiceJsonSourceGenerationContext.Default.OneDriveSignInStateResponse);
 
                 if (response is not null)
                 {
-                    return response.State == SignInState.SIGNED_IN ? OneDriveClientState.SignedIn : OneDriveClientState.SignedOut;
+                    return response.State == SignInStateType.Enrolled ? OneDriveClientState.SignedIn : OneDriveClientState.SignedOut;
                 }
             }
 
@@ -516,7 +514,7 @@ namespace PhotosManager.Services
             if (quotaInformation != string.Empty)
             {
                 QuotaInformation response = System.Text.Json.JsonSerializer.Deserialize<QuotaInformation>(quotaInformation, OneDriveServiceJsonSourceGenerationContext.Default.QuotaInformation);
-                if (response is not null && response.Result == ResultType.SUCCESS)
+                if (response is not null && response.Result == QuotaInformation.QuotaResultSuccess)
                 {
                     return response;
                 }

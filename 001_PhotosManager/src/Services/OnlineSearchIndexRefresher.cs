@@ -4,7 +4,6 @@ using OneDriveUI.OneDrive;
 using Photos.Experimentation;
 using Photos.Logging;
 using Photos.Telemetry;
-using PhotosCore.API.Interfaces.MediaItems;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;
 using PhotosManager.Models.Observables;

@@ -5,7 +5,6 @@ using Photos.Logging;
 using Photos.Models;
 using Photos.Telemetry;
 using Photos.Windowing;
-using Photos.Windowing.Projection;
 using PhotosCore;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
@@ -20,6 +19,7 @@ using Windows.Devices.Enumeration;
 using Windows.Devices.Portable;
 using Windows.Storage;
 using Windows.Storage.Search;
+using ICollectionLauncher = PhotosManager.Interfaces.ICollectionLauncher;
 
 namespace PhotosManager.Services;
 

@@ -3,12 +3,10 @@ using ImageLib;
 using Lightbox;
 using Microsoft.UI.Dispatching;
 using Photos.Experimentation;
-using Photos.Experimentation.V2;
 using Photos.Logging;
 using Photos.Models;
 using Photos.Telemetry;
 using Photos.Windowing;
-using Photos.Windowing.Projection;
 using PhotosManager.Extensions;
 using PhotosManager.Helpers;
 using PhotosManager.Interfaces;
@@ -20,6 +18,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Windows.ApplicationModel.Activation;
 using Windows.Storage;
+using INavigationService = PhotosManager.Interfaces.INavigationService;
 
 namespace PhotosManager.Services;
 

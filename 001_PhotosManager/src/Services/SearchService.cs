@@ -1,32 +1,24 @@
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 using Photos.Authentication;
-using Photos.Controls.Timeline.Data;
-using Photos.Controls.Timeline.DataModels;
-using Photos.Controls.Timeline.Media;
 using Photos.Experimentation;
 using PhotosCore;
 using PhotosCore.Search;
 using PhotosCore.WindowsIndexer;
-using PhotosManager.Data;
 using PhotosManager.Interfaces;
-using PhotosManager.Lib;
 using PhotosManager.Models;
 using PhotosManager.Models.Observables;
-using PhotosManager.Telemetry;
 using PhotosManager.ViewModels;
 using PhotosManager.Views;
 using PhotosManager.Views.Pages;
-using PhotosOneDriveHook;
 using Windows.Globalization;
 using Windows.Networking.Connectivity;
-using OneDrive = OneDriveUI.OneDrive.Graph;
-using OneDriveCommon = OneDriveUI.OneDrive.Common;
+using OneDriveCommon = OneDrive.Common;
 using Photos.Telemetry;
 using Microsoft.UI.Xaml;
-using SettingsApp.Data;
 using Microsoft.UI.Dispatching;
 using Photos.Logging;
+using Photos.Models;
 
 namespace PhotosManager.Services
 {

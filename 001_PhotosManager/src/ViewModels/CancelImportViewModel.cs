@@ -3,7 +3,6 @@ using PhotosCore;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;
-using PhotosManager.Utils;
 using System;
 using System.Threading.Tasks;
 

@@ -2,7 +2,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using Lightbox;
 using PhotosManager.Extensions;
 using PhotosManager.Models;
-using PhotosManager.Utils;
+using MDMC = PhotosManager.Models.ImageCategory;
 
 namespace PhotosManager.ViewModels
 {

@@ -13,7 +13,6 @@ using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;
 using PhotosManager.Models.Observables;
-using PhotosManager.Utils;
 using SharedServices;
 using System;
 using System.Collections.Generic;
@@ -21,6 +20,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using Windows.System;
 using OneDriveUI.OneDrive;
+using INavigationService = PhotosManager.Interfaces.INavigationService;
+using VisibilityConverter = PhotosManager.Converters.VisibilityConverter;
 
 namespace PhotosManager.ViewModels
 {

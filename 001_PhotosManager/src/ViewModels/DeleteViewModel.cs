@@ -13,6 +13,8 @@ using PhotosManager.Models;
 using PhotosManager.Services;
 using PhotosManager.Views.Pages;
 using SharedServices;
+using Photos.Models;
+using Windows.ApplicationModel;
 
 namespace PhotosManager.ViewModels;
 
@@ -707,7 +709,7 @@ public partial class DeleteViewModel : ViewModel
     /// CommunityToolkit calls this generated partial hook whenever ShouldSuppressDialog changes.
     /// Each toggle of the checkbox is written straight to the setting, with no separate save step.
     /// </summary>
-    private void OnShouldSuppressDialogChanged(bool value) =>
+    partial void OnShouldSuppressDialogChanged(bool value) =>
         _applicationSettings.SuppressDeleteDialogSetting = value;
 
     #endregion

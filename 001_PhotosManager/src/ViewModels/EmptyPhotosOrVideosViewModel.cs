@@ -1,6 +1,7 @@
 using Microsoft.UI.Xaml.Media.Animation;
 using PhotosManager.Interfaces;
 using Windows.System;
+using CommunityToolkit.Mvvm.ComponentModel;
 
 namespace PhotosManager.ViewModels;
 

@@ -2,6 +2,7 @@ using CommunityToolkit.Mvvm.Input;
 using PhotosCore;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;
+using CommunityToolkit.Mvvm.ComponentModel;
 
 namespace PhotosManager.ViewModels;
 

@@ -1,5 +1,6 @@
 using Photos.Experimentation;
 using PhotosManager.Interfaces;
+using CommunityToolkit.Mvvm.ComponentModel;
 
 namespace PhotosManager.ViewModels;
 

@@ -4,6 +4,7 @@ using PhotosCore;
 using PhotosManager.Interfaces;
 using PhotosManager.Views.Dialogs;
 using Photos.Telemetry;
+using CommunityToolkit.Mvvm.ComponentModel;
 
 namespace PhotosManager.ViewModels;
 

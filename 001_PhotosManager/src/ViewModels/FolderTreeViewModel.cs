@@ -426,7 +426,7 @@ public partial class FolderTreeViewModel : ViewModel
     /// Called before the selected items value changes.
     /// </summary>
     /// <param name="value">Value changing.</param>
-    private void OnSelectedFolderChanging(TreeFolderItemBase? value)
+    partial void OnSelectedFolderChanging(TreeFolderItemBase? value)
     {
         // Check if a new folder item node is still being displayed and selection is changing
         if (value is TreeFolderItem && this.SelectedFolder is TreeNewFolderItem)
@@ -440,7 +440,7 @@ public partial class FolderTreeViewModel : ViewModel
     /// Called when selected items value changed.
     /// </summary>
     /// <param name="value">The value that changed.</param>
-    private void OnSelectedFolderChanged(TreeFolderItemBase? value) => OnTreeViewSelectionChanged?.Invoke(this, value);
+    partial void OnSelectedFolderChanged(TreeFolderItemBase? value) => OnTreeViewSelectionChanged?.Invoke(this, value);
 
     [ObservableProperty]
     private ObservableCollection<TreeFolderItemBase> items;

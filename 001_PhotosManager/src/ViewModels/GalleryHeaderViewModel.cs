@@ -17,6 +17,7 @@ using PhotosManager.Models.Observables;
 using Photos.Experimentation;
 using Photos.Models;
 using Windows.Foundation;
+using SelectionMode = PhotosManager.Models.Observables.SelectionMode;
 
 namespace PhotosManager.ViewModels;
 

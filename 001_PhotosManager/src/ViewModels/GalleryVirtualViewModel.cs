@@ -21,15 +21,12 @@ using PhotosManager.Extensions;
 using PhotosManager.Helpers;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;
-using PhotosManager.Models.Navigation;
 using PhotosManager.Models.Observables;
-using PhotosManager.Models.StorageProviders;
 using PhotosManager.Services;
 using PhotosManager.Views;
 using PhotosManager.Views.Controls;
 using PhotosManager.Views.Dialogs;
 using PhotosManager.Views.Pages;
-using PhotosManager.Views.Services;
 using PhotosManager.Views.TeachingTips;
 
 using Windows.ApplicationModel.DataTransfer;
@@ -44,7 +41,6 @@ using Photos.Extensions;
 using Photos.Logging;
 using Photos.Telemetry;
 using Photos.Telemetry.SessionSummary;
-using Photos.Telemetry.SessionSummary.Views;
 using Photos.Utils;
 
 using PhotosCore;

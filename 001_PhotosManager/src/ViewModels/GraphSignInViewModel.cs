@@ -4,10 +4,8 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Photos.Authentication;
 using Photos.Models;
-using Photos.Models.ViewTelemetry;
 using Photos.Telemetry;
 using Photos.Telemetry.Notifications;
-using Photos.Telemetry.TelemetryModels;
 using PhotosCore;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;
@@ -113,7 +111,7 @@ public partial class GraphSignInViewModel : ViewModel
     /// </summary>
     private void OneDriveObservable_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
     {
-        if (e.PropertyName == nameof(Observable.ClientState))
+        if (e.PropertyName == nameof(OneDriveObservable.ClientState))
         {
             UpdateIsGraphSignInBannerOpen();
         }

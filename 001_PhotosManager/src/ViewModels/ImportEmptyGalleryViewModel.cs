@@ -14,6 +14,7 @@ using PhotosManager.Services;
 using PhotosManager.Views.Dialogs;
 using PhotosManager.Views.Pages;
 using System.ComponentModel;
+using ExecutionContext = PhotosManager.Models.OperationGroups.ExecutionContext;
 
 namespace PhotosManager.ViewModels;
 

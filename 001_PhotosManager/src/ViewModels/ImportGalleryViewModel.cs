@@ -22,6 +22,7 @@ using PhotosManager.Services;
 using PhotosManager.Views.Controls;
 using PhotosManager.Views.Pages;
 using WinRT;
+using ExecutionContext = PhotosManager.Models.OperationGroups.ExecutionContext;
 
 namespace PhotosManager.ViewModels
 {

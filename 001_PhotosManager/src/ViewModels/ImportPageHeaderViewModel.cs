@@ -3,7 +3,6 @@ using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Photos.Telemetry;
-using Photos.Telemetry.Helpers;
 using PhotosCore;
 using PhotosManager.Converters;
 using PhotosManager.Extensions;

@@ -11,6 +11,7 @@ using PhotosManager.Views.Pages;
 using SharedServices;
 using System;
 using System.Threading.Tasks;
+using ExecutionContext = PhotosManager.Models.OperationGroups.ExecutionContext;
 
 namespace PhotosManager.ViewModels;
 public partial class ImportPromptErrorViewModel : ViewModel

@@ -1,10 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using Photos.Models.Queries;
 using Photos.Telemetry;
-using Photos.Telemetry.Helpers;
-using Photos.Telemetry.SearchHelpers;
 using PhotosCore;
-using PhotosCore.Enums;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using System;

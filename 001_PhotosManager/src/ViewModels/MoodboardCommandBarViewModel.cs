@@ -3,7 +3,6 @@ using CommunityToolkit.Mvvm.Input;
 using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml;
 using PhotosManager.Converters;
-using PhotosManager.DataSource;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;

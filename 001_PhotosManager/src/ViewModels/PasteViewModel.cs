@@ -13,7 +13,6 @@ using Photos.Telemetry;
 
 using PhotosCore;
 
-using PhotosManager.Common;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 

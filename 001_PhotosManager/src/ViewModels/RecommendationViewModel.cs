@@ -28,7 +28,6 @@ using Photos.Telemetry;
 using PhotosCore;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
-using PhotosManager.Interfaces.ITelemetryModels;
 using PhotosManager.Models;
 using SharedServices;
 using Windows.Foundation;

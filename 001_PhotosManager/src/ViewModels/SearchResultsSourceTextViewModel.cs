@@ -11,7 +11,6 @@ using PhotosManager.Helpers;
 using PhotosManager.Interfaces;
 using PhotosManager.Models.Observables;
 using PhotosManager.Services;
-using PhotosManager.Telemetry;
 using Telemetry = Photos.Telemetry;
 
 namespace PhotosManager.ViewModels

@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using PhotosManager.PhotosCsProjection.Models;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 

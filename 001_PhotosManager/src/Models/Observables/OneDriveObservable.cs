@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using OneDrive.Graph;
-using PhotosManager.PhotosCsProjection.Models;
 using System.Collections.Generic;
 
 namespace PhotosManager.Models.Observables

@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using PhotosCore.Search;
-using PhotosManager.PhotosCsProjection.Models;
 
 namespace PhotosManager.Models.Observables
 {

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading.Tasks;
+using Photos.Models;
 
 namespace PhotosManager.Models.OperationGroups;
 

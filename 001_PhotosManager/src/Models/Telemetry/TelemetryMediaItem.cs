@@ -1,4 +1,3 @@
-using Photos.Contracts;
 using Photos.Models;
 using PhotosCore;
 

@@ -5,7 +5,6 @@ using CommunityToolkit.Mvvm.Input;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using PhotosManager.Interfaces;
-using PhotosManager.UI;
 using PhotosManager.ViewModels.DeveloperPanel;
 using Windows.Storage;
 

@@ -7,7 +7,6 @@ using CommunityToolkit.WinUI.Controls;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Photos.Experimentation;
-using PhotosManager.UI;
 
 namespace PhotosManager.ViewModels.DeveloperPanel;
 

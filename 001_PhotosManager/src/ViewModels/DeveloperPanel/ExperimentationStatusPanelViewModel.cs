@@ -3,7 +3,6 @@ using CommunityToolkit.Mvvm.Input;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Photos.Experimentation;
-using PhotosManager.UI;
 using Windows.Media.Effects;
 using Windows.UI.Popups;
 

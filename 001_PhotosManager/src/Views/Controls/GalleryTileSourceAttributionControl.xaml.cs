@@ -12,7 +12,6 @@ using PhotosCore;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.ViewModels;
-using PhotosManager.Views.Galleries;
 using Windows.Devices.Input;
 using Windows.UI.Core;
 

@@ -13,7 +13,6 @@ using Photos.Extensions;
 using Photos.Models;
 using Photos.Telemetry;
 using Photos.Telemetry.Menus;
-using Photos.Telemetry.Schema;
 using CommunityToolkit.Diagnostics;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.WinUI;
@@ -25,7 +24,6 @@ using PhotosManager.Layouts;
 using PhotosManager.ViewModels;
 using PhotosManager.Models;
 using Microsoft.UI.Xaml.Controls.Primitives;
-using PhotosManager.Weaver;
 using PhotosManager.Views.Controls.GalleryControls;
 using PhotosCore;
 using PhotosManager.Commands;
@@ -35,9 +33,7 @@ using Microsoft.UI.Composition;
 using Windows.UI.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
-using PhotosManager.Collection.Models;
 using System.Linq;
-using PhotosManager.Collection.Instrumentation;
 using PhotosManager.Models.Observables;
 
 namespace PhotosManager.Views.Controls

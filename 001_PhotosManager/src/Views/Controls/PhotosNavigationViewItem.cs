@@ -5,7 +5,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
 using Photos.Extensions;
 using Photos.Telemetry;
-using PhotosManager.Enums;
 using PhotosManager.Helpers;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;

@@ -35,6 +35,7 @@ using PhotosManager.Converters;
 using Windows.Foundation;
 using Windows.ApplicationModel.DataTransfer;
 using Photos.Extensions;
+using StringConverter = PhotosManager.Converters.StringConverter;
 
 namespace PhotosManager.Views.Pages;
 

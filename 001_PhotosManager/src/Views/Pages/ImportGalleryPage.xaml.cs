@@ -19,6 +19,7 @@ using Photos.Extensions;
 using Photos.Logging;
 using PhotosManager.Extensions;
 using Windows.Foundation;
+using SelectionChangedEventArgs = Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs;
 
 namespace PhotosManager.Views.Pages;
 

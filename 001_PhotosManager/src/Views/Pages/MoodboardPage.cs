@@ -15,7 +15,6 @@ using PhotosManager.LifetimeServices;
 using PhotosManager.Interfaces;
 using PhotosManager.Views.Controls;
 using PhotosManager.Views.Dialogs;
-using PhotosManager.Views.Windows;
 using Photos.Windowing;
 using SharedServices;
 using Windows.System;

@@ -3,8 +3,6 @@ using CommunityToolkit.WinUI;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using PhotosCore;
-using PhotosCore.Notifications;
-using PhotosCore.Stores.MediaCollection.ViewModels.Actions;
 using PhotosManager.Interfaces;
 using PhotosManager.Models.Messages;
 

@@ -21,6 +21,7 @@ using Photos.Extensions;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using PhotosManager.ViewModels;
 using Range = Photos.Models.Range;
+using DispatcherQueuePriority = Microsoft.UI.Dispatching.DispatcherQueuePriority;
 
 namespace PhotosManager.Views.Controls.GalleryControls;
 
