@@ -80,7 +80,7 @@ public class AddFolderToLibraryCommandFactory : IAddFolderToLibraryCommandFactor
                         // awaited and its errors are not observed.
                         notification.CancelFunc = () =>
                         {
-                            _ = this._store.PicturesLibrary.RemoveFolderFromPicturesLibraryAsync(pickedFolder.Path).AsTask();
+                            this._store.PicturesLibrary.RemoveFolderFromPicturesLibraryAsync(pickedFolder.Path).AsTask();
                             return Task.CompletedTask;
                         };
                     }
@@ -96,13 +96,13 @@ public class AddFolderToLibraryCommandFactory : IAddFolderToLibraryCommandFactor
                     // CancelFunc.
                     RemoveNotification(notification);
                     var dialog = new AddFolderConflictDialog(pickedFolder.Name, pickedFolder.Path);
-                    _ = this._dialogService.QueueDialog(dialog);
+                    this._dialogService.QueueDialog(dialog);
                 }
                 else if (picLibraryResult == PicturesLibraryResult.Failure)
                 {
                     RemoveNotification(notification);
                     var dialog = new AddFolderErrorDialog(pickedFolder.Name);
-                    _ = this._dialogService.QueueDialog(dialog);
+                    this._dialogService.QueueDialog(dialog);
                 }
 
                 // Only clears the local reference; a successful notification stays with the
@@ -118,7 +118,7 @@ public class AddFolderToLibraryCommandFactory : IAddFolderToLibraryCommandFactor
 
             // The second argument reports whether the user cancelled the picker; the elapsed time
             // covers only the add, not the picker.
-            this._telemetryService.LogDialogClosed(CommandName.AddFolderToLibrary, pickedFolder == null, stopwatch.ElapsedMilliseconds, picLibraryResult, result: pickedFolder?.Path);
+            this._telemetryService.LogDialogClosed(CommandName.AddFolderToLibrary, pickedFolder == null, stopwatch.ElapsedMilliseconds, picLibraryResult, folderPath: pickedFolder?.Path);
         });
     }
 

@@ -107,6 +107,30 @@ public class ViewerCollectionMediaItemsList : IViewerFileCollectionList
     {
     }
 
+    /// <summary>
+    /// Shallow counts files directly in a folder, Three up to three levels down, Deep any level.
+    /// Any other depth (Root: only the given items) counts none.
+    /// </summary>
+    public bool IsFileUnderFolders(string filePath, FolderDepth folderDepth)
+    {
+        int maxLevels = folderDepth switch { FolderDepth.Shallow => 1, FolderDepth.Three => 3, FolderDepth.Deep => int.MaxValue, _ => 0 };
+        if (maxLevels == 0 || _folders == null || string.IsNullOrEmpty(filePath))
+        {
+            return false;
+        }
+
+        foreach (var folder in _folders)
+        {
+            var prefix = folder.TrimEnd('\\') + '\\';
+            if (filePath.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && filePath.AsSpan(prefix.Length).Count('\\') < maxLevels)
+            {
+                return true;
+            }
+        }
+
+        return false;
+    }
+
     public void RemoveAt(int index)
     {
         if (index < 0 || index >= _mediaItemCollection.Count)

@@ -53,7 +53,7 @@ public class ImageCategorizationService : IEventSubscriber
     {
         _photosPackageManager.PackageStatusChanged += PhotosPackageManager_PackageStatusChanged;
         _imageCategorizationProvider.HasConsent(HasConsent);
-        SetModelInstallState(IsModelInstalled() ? PackageInstallStatus.Installed : PackageInstallStatus.NotInstalled);
+        SetModelInstallState(IsModelInstalled() ? PackageInstallStatus.Installed : PackageInstallStatus.Uninstalled);
         _ = TryStartCategorizationAsync();
     }
 
@@ -99,7 +99,7 @@ public class ImageCategorizationService : IEventSubscriber
         }
         catch (Exception)
         {
-            SetModelInstallState(PackageInstallStatus.Failed);
+            SetModelInstallState(PackageInstallStatus.Error);
         }
     }
 

@@ -58,7 +58,7 @@ public partial class ImportPageHeaderViewModel : ObservableRecipient, IRecipient
         // The argument is only checked for null; the counts are read from
         // UIState.SelectedImportFolder, so the binding passes the progress object mainly to
         // trigger a refresh when it changes.
-        return PageHeaderSubtitleFormatter.Format(UIState.SelectedImportFolder.DiscoveryProgress.NumPhotos, UIState.SelectedImportFolder.DiscoveryProgress.NumVideos, typeFilter: TypeFilter.Images);
+        return PageHeaderSubtitleFormatter.Format(UIState.SelectedImportFolder.DiscoveryProgress.NumPhotos, UIState.SelectedImportFolder.DiscoveryProgress.NumVideos, folderCount: 0, typeFilter: TypeFilter.Images);
     }
 
     public Visibility IsMissingMediaFilesHelpTextVisible(ImportDeviceType importDeviceType)

@@ -233,7 +233,7 @@ public partial class SettingsViewModel : ViewModel
     /// </summary>
     public bool IsAccountSectionVisible => _authenticationProvider.Authority() != AccountAuthority.AAD;
 
-    private bool IsSignedIn => _authenticationProvider.State() == ProviderState.Available;
+    private bool IsSignedIn => _authenticationProvider.State() == ProviderState.SignedIn;
 
     public string AccountSettingsCardHeader
     {

@@ -132,7 +132,7 @@ public partial class ImportNotification : HyperlinkMediaItemOperationNotificatio
         // The dialog carries the group id so a confirmed cancel can target this operation. Nothing
         // is cancelled here.
         CancelImportDialog cancelImportDialog = new(SourceFolderName, OperationGroupId);
-        _ = (DialogService?.QueueDialog(cancelImportDialog));
+        DialogService?.QueueDialog(cancelImportDialog);
     }
 
     /// <summary>
