@@ -3,7 +3,6 @@ using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Photos.Telemetry;
-using Photos.Telemetry.Helpers;
 using PhotosCore;
 using PhotosManager.Converters;
 using PhotosManager.Extensions;
@@ -59,7 +58,7 @@ public partial class ImportPageHeaderViewModel : ObservableRecipient, IRecipient
         // The argument is only checked for null; the counts are read from
         // UIState.SelectedImportFolder, so the binding passes the progress object mainly to
         // trigger a refresh when it changes.
-        return PageHeaderSubtitleFormatter.Format(UIState.SelectedImportFolder.DiscoveryProgress.NumPhotos, UIState.SelectedImportFolder.DiscoveryProgress.NumVideos, typeFilter: TypeFilter.Images);
+        return PageHeaderSubtitleFormatter.Format(UIState.SelectedImportFolder.DiscoveryProgress.NumPhotos, UIState.SelectedImportFolder.DiscoveryProgress.NumVideos, folderCount: 0, typeFilter: TypeFilter.Images);
     }
 
     public Visibility IsMissingMediaFilesHelpTextVisible(ImportDeviceType importDeviceType)
