@@ -60,6 +60,9 @@ namespace Photos.Telemetry
         public void Command_Basic(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_Basic(_objRef_global__Photos_Telemetry_IAppTelemetryLog, action, entryPoint);
         public void Command_BasicWithTrigger(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint, string trigger) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_BasicWithTrigger(_objRef_global__Photos_Telemetry_IAppTelemetryLog, action, entryPoint, trigger);
         public void Command_ItemChanged(global::Photos.Telemetry.EntryPoint entryPoint, string changeFrom, string changeTo, global::Photos.Telemetry.Command_ItemChangeTypes itemChangeType) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_ItemChanged(_objRef_global__Photos_Telemetry_IAppTelemetryLog, entryPoint, changeFrom, changeTo, itemChangeType);
+        public void SearchQueryExecuted(global::Photos.Telemetry.SearchQueryExecutedNonPiiData data) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SearchQueryExecuted(_objRef_global__Photos_Telemetry_IAppTelemetryLog, data);
+        public void SearchQueryExecutedPII(global::Photos.Telemetry.SearchQueryExecutedPiiData data) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SearchQueryExecutedPII(_objRef_global__Photos_Telemetry_IAppTelemetryLog, data);
+        public void FolderGalleryPageEntered(string folderPath, uint providerId, uint subFolderCount, uint itemCount, ulong maxDate, ulong minDate) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.FolderGalleryPageEntered(_objRef_global__Photos_Telemetry_IAppTelemetryLog, folderPath, providerId, subFolderCount, itemCount, maxDate, minDate);
 
         private bool IsOverridableInterface(in global::System.Guid iid) => false;
 

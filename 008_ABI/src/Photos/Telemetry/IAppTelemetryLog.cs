@@ -23,5 +23,8 @@ namespace Photos.Telemetry
         void Command_Basic(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint);
         void Command_BasicWithTrigger(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint, string trigger);
         void Command_ItemChanged(global::Photos.Telemetry.EntryPoint entryPoint, string changeFrom, string changeTo, global::Photos.Telemetry.Command_ItemChangeTypes itemChangeType);
+        void SearchQueryExecuted(global::Photos.Telemetry.SearchQueryExecutedNonPiiData data);
+        void SearchQueryExecutedPII(global::Photos.Telemetry.SearchQueryExecutedPiiData data);
+        void FolderGalleryPageEntered(string folderPath, uint providerId, uint subFolderCount, uint itemCount, ulong maxDate, ulong minDate);
     }
 }

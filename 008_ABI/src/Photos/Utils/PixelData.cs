@@ -13,6 +13,35 @@ namespace Photos.Utils
         private readonly global::WinRT.IObjectReference _inner = null;
         private global::WinRT.IObjectReference _objRef_global__Photos_Utils_IPixelData => _inner;
 
+        private static volatile global::WinRT.IObjectReference __objRef_global__Photos_Utils_IPixelDataFactory;
+        private static global::WinRT.IObjectReference _objRef_global__Photos_Utils_IPixelDataFactory
+        {
+            get
+            {
+                var __factory = __objRef_global__Photos_Utils_IPixelDataFactory;
+                if (__factory != null && __factory.IsInCurrentContext)
+                {
+                    return __factory;
+                }
+                return __objRef_global__Photos_Utils_IPixelDataFactory = global::WinRT.ActivationFactory.Get("Photos.Utils.PixelData", global::ABI.Photos.Utils.IPixelDataFactoryMethods.IID);
+            }
+        }
+
+        public PixelData(global::Photos.Utils.PixelDataFormat format, int width, int height, global::Windows.Storage.Streams.IBuffer bytes)
+        {
+            global::System.IntPtr __instance = global::ABI.Photos.Utils.IPixelDataFactoryMethods.CreateInstance(_objRef_global__Photos_Utils_IPixelDataFactory, format, width, height, bytes);
+            try
+            {
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__instance, global::ABI.Photos.Utils.IPixelDataMethods.IID, false);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__instance);
+            }
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
         public static PixelData FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<PixelData>.FromAbi(thisPtr);
 
         internal PixelData(global::WinRT.IObjectReference objRef)

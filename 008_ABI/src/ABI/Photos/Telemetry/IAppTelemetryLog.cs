@@ -27,6 +27,9 @@ namespace ABI.Photos.Telemetry
         void global::Photos.Telemetry.IAppTelemetryLog.Command_Basic(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_Basic(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), action, entryPoint);
         void global::Photos.Telemetry.IAppTelemetryLog.Command_BasicWithTrigger(global::Photos.Telemetry.Command_BasicActions action, global::Photos.Telemetry.EntryPoint entryPoint, string trigger) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_BasicWithTrigger(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), action, entryPoint, trigger);
         void global::Photos.Telemetry.IAppTelemetryLog.Command_ItemChanged(global::Photos.Telemetry.EntryPoint entryPoint, string changeFrom, string changeTo, global::Photos.Telemetry.Command_ItemChangeTypes itemChangeType) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.Command_ItemChanged(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), entryPoint, changeFrom, changeTo, itemChangeType);
+        void global::Photos.Telemetry.IAppTelemetryLog.SearchQueryExecuted(global::Photos.Telemetry.SearchQueryExecutedNonPiiData data) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SearchQueryExecuted(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), data);
+        void global::Photos.Telemetry.IAppTelemetryLog.SearchQueryExecutedPII(global::Photos.Telemetry.SearchQueryExecutedPiiData data) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.SearchQueryExecutedPII(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), data);
+        void global::Photos.Telemetry.IAppTelemetryLog.FolderGalleryPageEntered(string folderPath, uint providerId, uint subFolderCount, uint itemCount, ulong maxDate, ulong minDate) => global::ABI.Photos.Telemetry.IAppTelemetryLogMethods.FolderGalleryPageEntered(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.IAppTelemetryLog).TypeHandle), folderPath, providerId, subFolderCount, itemCount, maxDate, minDate);
     }
 
     public static class IAppTelemetryLogMethods
@@ -196,6 +199,46 @@ namespace ABI.Photos.Telemetry
                     global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Telemetry.EntryPoint, nint, nint, global::Photos.Telemetry.Command_ItemChangeTypes, int>**)ThisPtr)[22](ThisPtr, entryPoint, global::WinRT.MarshalString.GetAbi(ref __changeFrom), global::WinRT.MarshalString.GetAbi(ref __changeTo), itemChangeType));
                     global::System.GC.KeepAlive(_obj);
                 }
+            }
+        }
+        public static unsafe void SearchQueryExecuted(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.SearchQueryExecutedNonPiiData data)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.Photos.Telemetry.SearchQueryExecutedNonPiiData.Marshaler __data = default;
+            try
+            {
+                __data = global::ABI.Photos.Telemetry.SearchQueryExecutedNonPiiData.CreateMarshaler(data);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::ABI.Photos.Telemetry.SearchQueryExecutedNonPiiData, int>**)ThisPtr)[23](ThisPtr, global::ABI.Photos.Telemetry.SearchQueryExecutedNonPiiData.GetAbi(__data)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.Photos.Telemetry.SearchQueryExecutedNonPiiData.DisposeMarshaler(__data);
+            }
+        }
+        public static unsafe void SearchQueryExecutedPII(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.SearchQueryExecutedPiiData data)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.Photos.Telemetry.SearchQueryExecutedPiiData.Marshaler __data = default;
+            try
+            {
+                __data = global::ABI.Photos.Telemetry.SearchQueryExecutedPiiData.CreateMarshaler(data);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::ABI.Photos.Telemetry.SearchQueryExecutedPiiData, int>**)ThisPtr)[24](ThisPtr, global::ABI.Photos.Telemetry.SearchQueryExecutedPiiData.GetAbi(__data)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.Photos.Telemetry.SearchQueryExecutedPiiData.DisposeMarshaler(__data);
+            }
+        }
+        public static unsafe void FolderGalleryPageEntered(global::WinRT.IObjectReference _obj, string folderPath, uint providerId, uint subFolderCount, uint itemCount, ulong maxDate, ulong minDate)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __folderPath = new(folderPath);
+            fixed (void* ___folderPath = __folderPath)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, uint, uint, uint, ulong, ulong, int>**)ThisPtr)[25](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __folderPath), providerId, subFolderCount, itemCount, maxDate, minDate));
+                global::System.GC.KeepAlive(_obj);
             }
         }
     }

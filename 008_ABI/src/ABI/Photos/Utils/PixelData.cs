@@ -25,4 +25,34 @@ namespace ABI.Photos.Utils
     {
         public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::Photos.Utils.PixelData(inspectable.ObjRef);
     }
+
+    internal static class IPixelDataFactoryMethods
+    {
+        // IID not in the sources: derived from the name
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x10, 0x92, 0x95, 0x1B, 0x9C, 0xD8, 0xB8, 0x52, 0xAE, 0x4D, 0x5F, 0xE7, 0x07, 0xED, 0x98, 0x26 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Photos.Utils.PixelDataFormat format, int width, int height, global::Windows.Storage.Streams.IBuffer bytes)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __bytes = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __bytes = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.CreateMarshaler2(bytes);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Photos.Utils.PixelDataFormat, int, int, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, format, width, height, global::WinRT.MarshalInspectable<object>.GetAbi(__bytes), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__bytes);
+            }
+        }
+    }
 }

@@ -64,6 +64,10 @@ namespace Photos.Telemetry.SessionSummary
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
+        public void ImageViewInfo(global::Photos.Telemetry.SessionSummary.Views.ImageViewInfo imageViewInfo) => global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.ImageViewInfo(_objRef_global__Photos_Telemetry_SessionSummary_ISessionInfo, imageViewInfo);
+
+        public void OneDriveCollectionInfo(global::Photos.Telemetry.SessionSummary.Collections.OneDriveCollectionInfo oneDriveCollectionInfo) => global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.OneDriveCollectionInfo(_objRef_global__Photos_Telemetry_SessionSummary_ISessionInfo, oneDriveCollectionInfo);
+
         private bool IsOverridableInterface(in global::System.Guid iid) => false;
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)

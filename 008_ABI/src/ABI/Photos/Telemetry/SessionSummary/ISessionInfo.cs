@@ -10,6 +10,8 @@ namespace ABI.Photos.Telemetry.SessionSummary
     [global::System.Runtime.InteropServices.Guid("B062C7F7-3311-54C8-8909-E20D9843F18B")]
     internal interface ISessionInfo : global::Photos.Telemetry.SessionSummary.ISessionInfo
     {
+        void global::Photos.Telemetry.SessionSummary.ISessionInfo.ImageViewInfo(global::Photos.Telemetry.SessionSummary.Views.ImageViewInfo imageViewInfo) => global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.ImageViewInfo(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), imageViewInfo);
+        void global::Photos.Telemetry.SessionSummary.ISessionInfo.OneDriveCollectionInfo(global::Photos.Telemetry.SessionSummary.Collections.OneDriveCollectionInfo oneDriveCollectionInfo) => global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.OneDriveCollectionInfo(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), oneDriveCollectionInfo);
     }
 
     public static class ISessionInfoMethods
@@ -21,6 +23,36 @@ namespace ABI.Photos.Telemetry.SessionSummary
             {
                 global::System.ReadOnlySpan<byte> data = new byte[] { 0xF7, 0xC7, 0x62, 0xB0, 0x11, 0x33, 0xC8, 0x54, 0x89, 0x09, 0xE2, 0x0D, 0x98, 0x43, 0xF1, 0x8B };
                 return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+        public static unsafe void ImageViewInfo(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.SessionSummary.Views.ImageViewInfo imageViewInfo)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __imageViewInfo = default;
+            try
+            {
+                __imageViewInfo = global::ABI.Photos.Telemetry.SessionSummary.Views.ImageViewInfo.CreateMarshaler2(imageViewInfo);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__imageViewInfo)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__imageViewInfo);
+            }
+        }
+        public static unsafe void OneDriveCollectionInfo(global::WinRT.IObjectReference _obj, global::Photos.Telemetry.SessionSummary.Collections.OneDriveCollectionInfo oneDriveCollectionInfo)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __oneDriveCollectionInfo = default;
+            try
+            {
+                __oneDriveCollectionInfo = global::ABI.Photos.Telemetry.SessionSummary.Collections.OneDriveCollectionInfo.CreateMarshaler2(oneDriveCollectionInfo);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__oneDriveCollectionInfo)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__oneDriveCollectionInfo);
             }
         }
     }
