@@ -347,8 +347,8 @@ public class ImageGenerationTask
                                       finalText,
                                       _promptGenerationId,
                                       sketchToImageCreativity,
-                                      segmentationScope: Photos.AIServices.SegmentationScope.FIRST_SUBJECT_FOUND,
-                                      numInferenceSteps: (byte)InferenceSteps);
+                                      scope: Photos.AIServices.SegmentationScope.FIRST_SUBJECT_FOUND,
+                                      steps: (byte)InferenceSteps);
       }
       else
       {

@@ -53,7 +53,7 @@ public class ImageCategorizationService : IEventSubscriber
     {
         _photosPackageManager.PackageStatusChanged += PhotosPackageManager_PackageStatusChanged;
         _imageCategorizationProvider.HasConsent(HasConsent);
-        SetModelInstallState(IsModelInstalled() ? PackageInstallStatus.Installed : PackageInstallStatus.NotInstalled);
+        SetModelInstallState(IsModelInstalled() ? PackageInstallStatus.Installed : PackageInstallStatus.Uninstalled);
         _ = TryStartCategorizationAsync();
     }
 
@@ -82,7 +82,7 @@ public class ImageCategorizationService : IEventSubscriber
 
     /// <summary>
     /// Asks the store to install the model. Progress then arrives through the package manager's
-    /// status events; a request that fails leaves the state Failed.
+    /// status events; a request that fails leaves the state Error.
     /// </summary>
     public async Task TryStartModelInstallAsync()
     {
@@ -99,7 +99,7 @@ public class ImageCategorizationService : IEventSubscriber
         }
         catch (Exception)
         {
-            SetModelInstallState(PackageInstallStatus.Failed);
+            SetModelInstallState(PackageInstallStatus.Error);
         }
     }
 

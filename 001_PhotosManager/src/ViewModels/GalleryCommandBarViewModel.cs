@@ -11,17 +11,12 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Photos.Models;
-using Photos.Models.AlbumModel;
-using Photos.Models.Interfaces;
 using PhotosCore;
 using PhotosManager.Commands;
-using PhotosManager.Controls;
 using PhotosManager.Converters;
 using PhotosManager.Extensions;
-using PhotosManager.Extensions.DependencyInjectionExtensions;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;
-using PhotosManager.Models.MediaItem;
 using PhotosManager.Models.Observables;
 using PhotosManager.Services;
 using PhotosManager.Views.Pages;
@@ -257,6 +252,27 @@ namespace PhotosManager.ViewModels
         {
             return pageInfo.Page is UnifiedGalleryPage && hasSelection
                 ? VisibilityConverter.Convert(true) : VisibilityConverter.Convert(false);
+        }
+
+        public Visibility IsDeleteButtonVisible(IPageNavigationInfo pageInfo, bool hasSelection)
+        {
+            return pageInfo.Page is UnifiedGalleryPage && hasSelection
+                ? VisibilityConverter.Convert(true) : VisibilityConverter.Convert(false);
+        }
+
+        public Visibility IsShareButtonVisible(IPageNavigationInfo pageInfo)
+        {
+            return VisibilityConverter.Convert(pageInfo.Page is UnifiedGalleryPage);
+        }
+
+        public Visibility IsSlideshowButtonVisible(IPageNavigationInfo pageInfo)
+        {
+            return VisibilityConverter.Convert(pageInfo.Page is UnifiedGalleryPage);
+        }
+
+        public Visibility IsOpenInClipchampButtonVisible(IPageNavigationInfo pageInfo)
+        {
+            return VisibilityConverter.Convert(pageInfo.Page is UnifiedGalleryPage);
         }
 
         /// <summary>

@@ -99,7 +99,7 @@ public partial class SettingsViewModel : ViewModel
 
     public string VersionDescription => SharedStringService.GetVersionNumber(Package.Current.Id.Version);
 
-    public string AboutPhotosLearnMoreUri => "https://support.microsoft.com/windows/see-all-your-photos-c0c6422f-d4cb-2e3d-eb65-7069071b2f9b";
+    public Uri AboutPhotosLearnMoreUri => new("https://support.microsoft.com/windows/see-all-your-photos-c0c6422f-d4cb-2e3d-eb65-7069071b2f9b");
 
     public string AboutPhotosLearnMoreContent => "Settings_AboutPhotos_LearnMore".Localized();
 
@@ -119,6 +119,15 @@ public partial class SettingsViewModel : ViewModel
     /// </summary>
     public Visibility ConsumerHealthPolicyVisibility =>
         GlobalizationPreferences.HomeGeographicRegion == UnitedStatesRegionCode ? Visibility.Visible : Visibility.Collapsed;
+
+    /// <summary>
+    /// The feedback app can be removed from Windows, so the link shows only where something handles
+    /// the feedback-hub scheme that LaunchFeedbackHub opens.
+    /// </summary>
+    public Visibility FeedbackLinkVisibility =>
+        Launcher.QueryUriSupportAsync(new Uri("feedback-hub:"), LaunchQuerySupportType.Uri).AsTask().GetAwaiter().GetResult() == LaunchQuerySupportStatus.Available
+            ? Visibility.Visible
+            : Visibility.Collapsed;
 
     [RelayCommand]
     private async Task LaunchFeedbackHubAsync()
@@ -166,7 +175,7 @@ public partial class SettingsViewModel : ViewModel
 
     public string PhotosLegacyTitle => "Settings_PhotosLegacy_Title".Localized();
 
-    public string PhotosLegacyLearnMoreUri => PhotosLegacyLearnMoreLink;
+    public Uri PhotosLegacyLearnMoreUri => new(PhotosLegacyLearnMoreLink);
 
     public string PhotosLegacyLearnMoreContent => "Settings_PhotosLegacy_LearnMore".Localized();
 
@@ -207,7 +216,7 @@ public partial class SettingsViewModel : ViewModel
 
     public string ClipchampTitle => "Settings_Clipchamp_Title".Localized();
 
-    public string ClipchampLearnMoreUri => "https://clipchamp.com/";
+    public Uri ClipchampLearnMoreUri => new("https://clipchamp.com/");
 
     public string ClipchampLearnMoreContent => "Settings_Clipchamp_LearnMore".Localized();
 
@@ -233,7 +242,7 @@ public partial class SettingsViewModel : ViewModel
     /// </summary>
     public bool IsAccountSectionVisible => _authenticationProvider.Authority() != AccountAuthority.AAD;
 
-    private bool IsSignedIn => _authenticationProvider.State() == ProviderState.Available;
+    private bool IsSignedIn => _authenticationProvider.State() == ProviderState.SignedIn;
 
     public string AccountSettingsCardHeader
     {

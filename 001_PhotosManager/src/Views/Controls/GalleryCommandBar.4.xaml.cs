@@ -12,7 +12,6 @@ using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;
 using PhotosManager.Models.Observables;
-using PhotosManager.Models.ViewModelItems;
 using PhotosManager.ViewModels;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.WinUI;
-using PhotosManager.Events;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.Services;
@@ -109,7 +108,7 @@ public sealed partial class GalleryCommandBar : UserControl
     }
 
     /// <summary>
-    /// The thumbnail size is matched first, then the layout. For example, Medium with Flickr
+    /// The thumbnail size is matched first, then the layout. For example, Medium with River
     /// returns the MediumRiver string.
     /// </summary>
     public string GetSelectedLayoutOptionsText(Photos.Collection.Models.LayoutEnum galleryLayout, Photos.Models.DisplayThumbnailSize galleryThumbnailSize)
@@ -121,7 +120,7 @@ public sealed partial class GalleryCommandBar : UserControl
                 {
                     case Photos.Collection.Models.LayoutEnum.Grid:
                         return "CommandBar_GalleryLayoutButton_LargeGrid".Localized();
-                    case Photos.Collection.Models.LayoutEnum.Flickr:
+                    case Photos.Collection.Models.LayoutEnum.River:
                         return "CommandBar_GalleryLayoutButton_LargeRiver".Localized();
                     case Photos.Collection.Models.LayoutEnum.Masonry:
                         return "CommandBar_GalleryLayoutButton_LargeMasonry".Localized();
@@ -133,7 +132,7 @@ public sealed partial class GalleryCommandBar : UserControl
                 {
                     case Photos.Collection.Models.LayoutEnum.Grid:
                         return "CommandBar_GalleryLayoutButton_MediumGrid".Localized();
-                    case Photos.Collection.Models.LayoutEnum.Flickr:
+                    case Photos.Collection.Models.LayoutEnum.River:
                         return "CommandBar_GalleryLayoutButton_MediumRiver".Localized();
                     case Photos.Collection.Models.LayoutEnum.Masonry:
                         return "CommandBar_GalleryLayoutButton_MediumMasonry".Localized();
@@ -145,7 +144,7 @@ public sealed partial class GalleryCommandBar : UserControl
                 {
                     case Photos.Collection.Models.LayoutEnum.Grid:
                         return "CommandBar_GalleryLayoutButton_SmallGrid".Localized();
-                    case Photos.Collection.Models.LayoutEnum.Flickr:
+                    case Photos.Collection.Models.LayoutEnum.River:
                         return "CommandBar_GalleryLayoutButton_SmallRiver".Localized();
                     case Photos.Collection.Models.LayoutEnum.Masonry:
                         return "CommandBar_GalleryLayoutButton_SmallMasonry".Localized();
@@ -286,15 +285,13 @@ public sealed partial class GalleryCommandBar : UserControl
     {
         if (e.IsControlTriggerKey())
         {
-            // The returned task is discarded, so the key handling here never waits for the bar to
-            // close.
-            _ = CloseCommandBarIfOpen(sender);
+            CloseCommandBarIfOpen(sender);
         }
     }
 
     private void AppBarButton_Tapped(object sender, TappedRoutedEventArgs e)
     {
-        _ = CloseCommandBarIfOpen(sender);
+        CloseCommandBarIfOpen(sender);
         // Marked handled so the tap does not bubble to parent elements after the bar is closed.
         e.Handled = true;
     }
@@ -308,7 +305,7 @@ public sealed partial class GalleryCommandBar : UserControl
             case Photos.Collection.Models.LayoutEnum.Grid:
                 selectedFlyoutItem = GridLayoutFlyoutItem;
                 break;
-            case Photos.Collection.Models.LayoutEnum.Flickr:
+            case Photos.Collection.Models.LayoutEnum.River:
                 selectedFlyoutItem = RiverFlyoutItem;
                 break;
         }

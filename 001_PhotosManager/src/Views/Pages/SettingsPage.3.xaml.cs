@@ -6,8 +6,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media.Animation;
 using PhotosManager.Extensions;
 using PhotosManager.Helpers;
-using PhotosManager.Messages;
-using PhotosManager.Messages.VideoLibraryMessages;
 using PhotosManager.Services;
 using PhotosManager.ViewModels;
 using System;

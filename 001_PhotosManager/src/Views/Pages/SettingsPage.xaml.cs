@@ -10,7 +10,6 @@ using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Navigation;
-using PhotosManager.Data;
 using PhotosManager.Extensions;
 using PhotosManager.Helpers;
 using PhotosManager.Interfaces;
@@ -197,7 +196,7 @@ public sealed partial class SettingsPage : Page
     private async void OpenThirdPartyNoticeAsync()
     {
         // Get current package version
-        var packageVersion = PackageHelper.GetVersionWithMetadataString();
+        var packageVersion = ViewModel.VersionDescription;
 
         // Add current package version to upper right corner
         var packageVersionTextBlock = new TextBlock()
