@@ -82,7 +82,7 @@ public class ImageCategorizationService : IEventSubscriber
 
     /// <summary>
     /// Asks the store to install the model. Progress then arrives through the package manager's
-    /// status events; a request that fails leaves the state Failed.
+    /// status events; a request that fails leaves the state Error.
     /// </summary>
     public async Task TryStartModelInstallAsync()
     {

@@ -254,6 +254,27 @@ namespace PhotosManager.ViewModels
                 ? VisibilityConverter.Convert(true) : VisibilityConverter.Convert(false);
         }
 
+        public Visibility IsDeleteButtonVisible(IPageNavigationInfo pageInfo, bool hasSelection)
+        {
+            return pageInfo.Page is UnifiedGalleryPage && hasSelection
+                ? VisibilityConverter.Convert(true) : VisibilityConverter.Convert(false);
+        }
+
+        public Visibility IsShareButtonVisible(IPageNavigationInfo pageInfo)
+        {
+            return VisibilityConverter.Convert(pageInfo.Page is UnifiedGalleryPage);
+        }
+
+        public Visibility IsSlideshowButtonVisible(IPageNavigationInfo pageInfo)
+        {
+            return VisibilityConverter.Convert(pageInfo.Page is UnifiedGalleryPage);
+        }
+
+        public Visibility IsOpenInClipchampButtonVisible(IPageNavigationInfo pageInfo)
+        {
+            return VisibilityConverter.Convert(pageInfo.Page is UnifiedGalleryPage);
+        }
+
         /// <summary>
         /// The backup To OneDrive button should not be shown if any of the
         /// following are true:
