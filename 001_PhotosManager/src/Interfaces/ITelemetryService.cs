@@ -5,6 +5,7 @@ using Photos.AIServices;
 using Photos.Controls.Timeline;
 using Photos.Models;
 using Photos.Telemetry;
+using Photos.Telemetry.Dialogs;
 using Photos.Telemetry.Menus;
 using Photos.Telemetry.Notifications;
 using PhotosCore;

@@ -234,18 +234,18 @@ public partial class FolderMenuItem : GalleryMenuItem
 
             _telemetryService.LogDialogClosed_Share(
                 closeAction: CloseAction.Completed,
-                isFolder: true,
-                isOneDriveFolder: true,
-                providerId: ProviderHelper.GetProviderId(Provider.OneDrive).ToString(),
+                isFolderAction: true,
+                isOneDriveShare: true,
+                fileShareApplication: ProviderHelper.GetProviderId(Provider.OneDrive).ToString(),
                 mediaFolder: mediaFolder);
         }
         catch (Exception ex)
         {
             _telemetryService.LogDialogClosed_Share(
                 closeAction: CloseAction.Exception_HResult,
-                isFolder: true,
-                isOneDriveFolder: true,
-                providerId: ProviderHelper.GetProviderId(Provider.OneDrive).ToString(),
+                isFolderAction: true,
+                isOneDriveShare: true,
+                fileShareApplication: ProviderHelper.GetProviderId(Provider.OneDrive).ToString(),
                 mediaFolder: mediaFolder,
                 ex: ex);
         }

@@ -41,6 +41,7 @@ using Photos.Extensions;
 using Photos.Logging;
 using Photos.Telemetry;
 using Photos.Telemetry.SessionSummary;
+using Photos.Telemetry.SessionSummary.Views;
 using Photos.Utils;
 
 using PhotosCore;
