@@ -15,6 +15,13 @@ namespace Photos.Telemetry
 
         public static AppLifeCycleLogger FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<AppLifeCycleLogger>.FromAbi(thisPtr);
 
+        public AppLifeCycleLogger()
+        {
+            _inner = global::ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(global::WinRT.ActivationFactory.Get("Photos.Telemetry.AppLifeCycleLogger"), global::ABI.Photos.Telemetry.ILifecycleTelemetryServiceMethods.IID);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
         internal AppLifeCycleLogger(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.Photos.Telemetry.ILifecycleTelemetryServiceMethods.IID);

@@ -15,6 +15,13 @@ namespace Photos.Telemetry
 
         public static AppPerformanceLogger FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<AppPerformanceLogger>.FromAbi(thisPtr);
 
+        public AppPerformanceLogger()
+        {
+            _inner = global::ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(global::WinRT.ActivationFactory.Get("Photos.Telemetry.AppPerformanceLogger"), global::ABI.Photos.Telemetry.ILoggerMethods.IID);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
         internal AppPerformanceLogger(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::ABI.Photos.Telemetry.ILoggerMethods.IID);
