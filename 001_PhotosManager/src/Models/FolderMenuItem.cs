@@ -246,8 +246,8 @@ public partial class FolderMenuItem : GalleryMenuItem
                 isFolderAction: true,
                 isOneDriveShare: true,
                 fileShareApplication: ProviderHelper.GetProviderId(Provider.OneDrive).ToString(),
-                mediaFolder: mediaFolder,
-                ex: ex);
+                mediaFolder: mediaFolder);
+            _telemetryService.LogCaughtException(ex);
         }
     }
 
