@@ -51,6 +51,7 @@ public abstract class MediaItemLabeler : ILabeler<object>
         // labeler.
         switch (_gallerySortOptionsService.SelectedGallerySort)
         {
+            case Photos.Models.Sort.DateCreated:
             case Photos.Models.Sort.Date:
                 return item.DateCreated.ToString(PrimaryLabelDateFormat, _dateService.Culture);
 
@@ -77,6 +78,7 @@ public abstract class MediaItemLabeler : ILabeler<object>
     {
         switch (_gallerySortOptionsService.SelectedGallerySort)
         {
+            case Photos.Models.Sort.DateCreated:
             case Photos.Models.Sort.Date:
                 return item.DateCreated.ToString(SecondaryLabelDateFormat, _dateService.Culture);
 
