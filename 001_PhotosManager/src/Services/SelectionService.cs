@@ -285,7 +285,7 @@ public class SelectionService : ISelectionService
     /// in its place. For example, if the anchor is at index 7 and the key at index 3, the keys at
     /// indexes 3 through 7 are yielded. If either item is not shown, nothing is yielded.
     /// </summary>
-    private IEnumerable<ulong> GetKeysFromRange(ulong key, ulong anchor)
+    private IEnumerable<ulong> GetKeysFromRange(ulong anchor, ulong key)
     {
         IMediaItem? item = _store.MediaCollection.getMediaItemByKey(key);
         IMediaItem? anchorItem =

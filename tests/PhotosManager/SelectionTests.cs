@@ -1,0 +1,100 @@
+using Photos.Telemetry;
+using PhotosCore;
+using PhotosManager.Commands;
+using PhotosManager.Interfaces;
+using PhotosManager.Models.Observables;
+using PhotosManager.Services;
+
+namespace Tests.PhotosManager;
+
+/// <summary>
+/// Selecting gallery items: the user's selection commands over the selection service, with its
+/// counts, mode, events and screen-reader announcements, as the shown items change.
+/// </summary>
+public sealed class SelectionTests
+{
+    const EntryPoint Gallery = EntryPoint.ViewInPreview;
+
+    readonly FakeMediaItems _items = new();
+    readonly SelectionService _selection;
+    readonly UserSelectionCommandFactory _commands;
+    readonly List<string> _spoken = [];
+    readonly List<(SelectionEventType, int)> _changes = [];
+
+    public SelectionTests()
+    {
+        for (ulong key = 1; key <= 5; key++)
+            _items.Add(Item(key));
+        var uiState = DynamicFake.Of<IUIState>(new
+        {
+            DisplayableMediaItems = _items,
+            DisplayableMediaItemCounts = DynamicFake.Of<IMediaItemCounts>(new { TotalCount = (Func<uint>)(() => (uint)_items.Count) }),
+        });
+        var store = DynamicFake.Of<IStore>(new
+        {
+            MediaCollection = DynamicFake.Of<IStore_MediaCollection>(new { getMediaItemByKey = (Func<ulong, IMediaItem>)(key => _items.Cast<IMediaItem>().FirstOrDefault(i => i.Key == key)) }),
+        });
+        var telemetry = DynamicFake.Of<ITelemetryService>();
+        var screenReader = new ScreenReaderService();
+        screenReader.SpeechTriggered += (_, text) => _spoken.Add(text);
+
+        _selection = new SelectionService(new NavigationService(telemetry), uiState, store, telemetry, new SelectionObservable());
+        _selection.SelectionChanged += (_, e) => _changes.Add((e.Type, e.NewCount));
+        _commands = new UserSelectionCommandFactory(uiState, _selection, telemetry, screenReader);
+    }
+
+    static IMediaItem Item(ulong key) => DynamicFake.Of<IMediaItem>(new { Key = key });
+
+    void ShiftClick(ulong key) => _commands.CreateUserSelectOnlyFromRangeCommand(Gallery).Execute(new SelectionCommandParameter(true, _selection.Anchor, key));
+
+    [Fact]
+    public void ClickThenShiftClickSelectsTheRangeUntilEscapeClearsIt()
+    {
+        _commands.CreateUserSelectOnlyFromRangeCommand(Gallery).Execute(new SelectionCommandParameter(true, 2, 2));
+        ShiftClick(4);
+        var selected = _selection.GetSelected().ToList();
+        var shown = (_selection.Observable.SelectionCount, _selection.Observable.SelectionMode);
+        _commands.CreateUserDeselectAllCommand(Gallery).Execute(null);
+
+        Assert.Equal<ulong>([2, 3, 4], selected);
+        Assert.Equal((3, SelectionMode.Multiple), shown);
+        Assert.Equal((0, SelectionMode.None), (_selection.GetSelectedCount(), _selection.Observable.SelectionMode));
+        Assert.Equal(["GalleryTile_Container_SelectionStatus_Selected_Singular", "GalleryTile_Container_SelectionStatus_Selected_Plural", "CommandBar_Selection_AllDeselected_Plural"], _spoken);
+    }
+
+    [Fact]
+    public void ShiftClickBeforeAnyAnchorSelectsFromTheFirstItem()
+    {
+        ShiftClick(3);
+
+        Assert.Equal<ulong>([1, 2, 3], _selection.GetSelected());
+    }
+
+    [Fact]
+    public void SelectAllKeepsExclusionsAndLeavesNewAndRemovedItemsOut()
+    {
+        _commands.CreateUserSelectAllCommand(Gallery).Execute(null);
+        _selection.Deselect(3);
+        _items.Add(Item(6));
+        _items.RemoveAt(0);
+
+        Assert.Equal<ulong>([2, 4, 5], _selection.GetSelected());
+        Assert.Equal(3, _selection.GetSelectedCount());
+        Assert.Equal([(SelectionEventType.SelectAll, 5), (SelectionEventType.Deselect, 4), (SelectionEventType.Deselect, 3)], _changes);
+        Assert.Equal("CommandBar_Selection_AllSelected_Plural", Assert.Single(_spoken));
+    }
+
+    [Fact]
+    public void ItemsLeavingTheGalleryLeaveTheSelectionAndPassTheAnchorOn()
+    {
+        _selection.Select(2);
+        _selection.Select(4);
+        _items.RemoveAt(3);
+        var anchor = _selection.Anchor;
+        _items.Clear();
+
+        Assert.Equal(5ul, anchor);
+        Assert.Equal([(SelectionEventType.Select, 1), (SelectionEventType.Select, 2), (SelectionEventType.Deselect, 1), (SelectionEventType.Deselect, 0)], _changes);
+        Assert.Equal(SelectionMode.None, _selection.Observable.SelectionMode);
+    }
+}
