@@ -148,11 +148,12 @@ public sealed partial class GalleryDateHeader : UserControl
         DateTimeOffset endDate = default;
         if (SortMode is not null)
         {
-            // Any sort other than the three date modes leaves both dates at default.
+            // Any sort other than the date modes leaves both dates at default.
             // UpdateDateText never calls this method for Album or null.
             switch (SortMode)
             {
                 case Sort.Date:
+                case Sort.DateTaken:
                     // Every entry in Items must implement IMediaItemBase, or this cast throws.
                     startDate = ((IMediaItemBase)Items[startIndex]).ItemDate;
                     endDate = ((IMediaItemBase)Items[endIndex]).ItemDate;
