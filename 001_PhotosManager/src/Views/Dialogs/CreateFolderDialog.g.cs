@@ -14,6 +14,9 @@ namespace PhotosManager.Views.Dialogs
         private bool _contentLoaded;
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        private ICreateFolderDialog_Bindings Bindings;
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void InitializeComponent()
         {
@@ -46,7 +49,382 @@ namespace PhotosManager.Views.Dialogs
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
         {
-            return null;
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector returnValue = null;
+            switch(connectionId)
+            {
+            case 1:
+                {
+                    global::PhotosManager.Views.Dialogs.BaseContentDialog element1 = (global::PhotosManager.Views.Dialogs.BaseContentDialog)target;
+                    CreateFolderDialog_obj1_Bindings bindings = new CreateFolderDialog_obj1_Bindings();
+                    returnValue = bindings;
+                    bindings.SetDataRoot(this);
+                    this.Bindings = bindings;
+                    element1.Loading += bindings.Loading;
+                }
+                break;
+            }
+            return returnValue;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static class XamlBindingSetters
+        {
+            public static void Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(global::Microsoft.UI.Xaml.Controls.TextBlock obj, string value, string targetNullValue)
+            {
+                if (value == null && targetNullValue != null) value = targetNullValue;
+                obj.Text = value ?? global::System.String.Empty;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_TextBox_Text(global::Microsoft.UI.Xaml.Controls.TextBox obj, string value, string targetNullValue)
+            {
+                if (value == null && targetNullValue != null) value = targetNullValue;
+                obj.Text = value ?? global::System.String.Empty;
+            }
+            public static void Set_PhotosManager_Extensions_ContentDialogExtensions_PrimaryButtonCommand(global::Microsoft.UI.Xaml.Controls.ContentDialog obj, global::System.Windows.Input.ICommand value, string targetNullValue)
+            {
+                if (value == (global::System.Windows.Input.ICommand) null && targetNullValue != null) value = (global::System.Windows.Input.ICommand) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Windows.Input.ICommand), targetNullValue);
+                global::PhotosManager.Extensions.ContentDialogExtensions.SetPrimaryButtonCommand(obj, value);
+            }
+            public static void Set_PhotosManager_Extensions_ContentDialogExtensions_SecondaryButtonCommand(global::Microsoft.UI.Xaml.Controls.ContentDialog obj, global::System.Windows.Input.ICommand value, string targetNullValue)
+            {
+                if (value == (global::System.Windows.Input.ICommand) null && targetNullValue != null) value = (global::System.Windows.Input.ICommand) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Windows.Input.ICommand), targetNullValue);
+                global::PhotosManager.Extensions.ContentDialogExtensions.SetSecondaryButtonCommand(obj, value);
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Markup.IComponentConnector")]
+        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.PhotosManagerVtableClasses.PhotosManager_Views_Dialogs_OneDriveUpsellAtFullStorageDialog_OneDriveUpsellAtFullStorageDialog_obj1_BindingsWinRTTypeDetails))]
+        private class CreateFolderDialog_obj1_Bindings :
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector,
+            global::PhotosManager.Views.Dialogs.CreateFolderDialog.ICreateFolderDialog_Bindings
+        {
+            // Fields for each control that has bindings.
+            private global::PhotosManager.Views.Dialogs.CreateFolderDialog dataRoot;
+            private bool initialized = false;
+            private const int NOT_PHASED = (1 << 31);
+            private const int DATA_CHANGED = (1 << 30);
+            private global::PhotosManager.Views.Dialogs.BaseContentDialog obj1;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj2;
+            private global::Microsoft.UI.Xaml.Controls.TextBox obj3;
+
+            // Delegates for each binding that requires one (Functions and two-way bindings).
+            private delegate void InvokeFunctionDelegate(int phase);
+            private global::System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate> PendingFunctionBindings = new global::System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate>();
+
+            // Data bindings.
+            private CreateFolderDialog_obj1_Bindings.CreateFolderDialog_obj1_BindingsTracking bindingsTracking;
+
+            public CreateFolderDialog_obj1_Bindings()
+            {
+                this.bindingsTracking = new CreateFolderDialog_obj1_BindingsTracking(this);
+            }
+
+            // IComponentConnector.
+
+            public void Connect(int connectionId, object target)
+            {
+                switch(connectionId)
+                {
+                    case 1:
+                        this.obj1 = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Dialogs.BaseContentDialog>(target);
+                        break;
+                    case 2:
+                        this.obj2 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                        break;
+                    case 3:
+                        this.obj3 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBox>(target);
+                        this.bindingsTracking.RegisterTwoWayListener_3(this.obj3);
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+            {
+                return null;
+            }
+
+            // ICreateFolderDialog_Bindings
+
+            public void Initialize()
+            {
+                if (!this.initialized)
+                {
+                    this.Update();
+                }
+            }
+
+            public void Update()
+            {
+                this.Update_(this.dataRoot, NOT_PHASED);
+                this.initialized = true;
+            }
+
+            public void StopTracking()
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                this.initialized = false;
+            }
+
+            public void DisconnectUnloadedObject(int connectionId)
+            {
+                throw new global::System.ArgumentException("No unloadable elements to disconnect.");
+            }
+
+            public bool SetDataRoot(global::System.Object newDataRoot)
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                if (newDataRoot != null)
+                {
+                    this.dataRoot = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Dialogs.CreateFolderDialog>(newDataRoot);
+                    return true;
+                }
+                return false;
+            }
+
+            // Update loop's event handler.
+            public void Loading(global::Microsoft.UI.Xaml.FrameworkElement src, object data)
+            {
+                this.Initialize();
+            }
+
+            // Properties.
+
+            private bool TryGet_ViewModel(out global::PhotosManager.ViewModels.CreateFolderViewModel val)
+            {
+                if (this.TryGet_(out var obj) && obj != null)
+                {
+                    val = obj.ViewModel;
+                    return true;
+                }
+                val = default(global::PhotosManager.ViewModels.CreateFolderViewModel);
+                return false;
+            }
+
+            private bool TryGet_(out global::PhotosManager.Views.Dialogs.CreateFolderDialog val)
+            {
+                val = this.dataRoot;
+                return true;
+            }
+
+            private void CompleteUpdate(int phase)
+            {
+                var invokeFuncs = this.PendingFunctionBindings;
+                this.PendingFunctionBindings = new global::System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate>();
+                foreach (var invokeFunc in invokeFuncs.Values)
+                {
+                    invokeFunc(phase);
+                }
+            }
+
+            // Update methods.
+
+            private void Update_(global::PhotosManager.Views.Dialogs.CreateFolderDialog obj, int phase)
+            {
+                if (obj != null)
+                {
+                    if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                    {
+                        this.Update_ViewModel(obj.ViewModel, phase);
+                    }
+                }
+                this.CompleteUpdate(phase);
+            }
+
+            private void Update_ViewModel(global::PhotosManager.ViewModels.CreateFolderViewModel obj, int phase)
+            {
+                this.bindingsTracking.UpdateChildListeners_ViewModel(obj);
+                if (obj != null)
+                {
+                    if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                    {
+                        this.Update_ViewModel_CreateFolderCommand(obj.CreateFolderCommand, phase);
+                        this.Update_ViewModel_CancelCreateFolderCommand(obj.CancelCreateFolderCommand, phase);
+                        this.Update_ViewModel_CreateFolderDialogTitle(obj.CreateFolderDialogTitle, phase);
+                        this.Update_ViewModel_NewFolderName(obj.NewFolderName, phase);
+                    }
+                }
+            }
+
+            private void Update_ViewModel_CreateFolderCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.CreateFolderDialog.XamlBindingSetters.Set_PhotosManager_Extensions_ContentDialogExtensions_PrimaryButtonCommand(this.obj1, obj, null);
+                }
+            }
+
+            private void Update_ViewModel_CancelCreateFolderCommand(global::CommunityToolkit.Mvvm.Input.IRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.CreateFolderDialog.XamlBindingSetters.Set_PhotosManager_Extensions_ContentDialogExtensions_SecondaryButtonCommand(this.obj1, obj, null);
+                }
+            }
+
+            private void Update_ViewModel_CreateFolderDialogTitle(string obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.CreateFolderDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj2, obj, null);
+                }
+            }
+
+            private void Update_ViewModel_NewFolderName(string obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.CreateFolderDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBox_Text(this.obj3, obj, null);
+                }
+            }
+
+            private void UpdateTwoWay_3_Text()
+            {
+                if (this.initialized)
+                {
+                    if (this.TryGet_ViewModel(out var obj) && obj != null)
+                    {
+                        obj.NewFolderName = this.obj3.Text;
+                    }
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private class CreateFolderDialog_obj1_BindingsTracking
+            {
+                private global::System.WeakReference<CreateFolderDialog_obj1_Bindings> weakRefToBindingObj;
+                private global::PhotosManager.ViewModels.CreateFolderViewModel cache_ViewModel = null;
+
+                public CreateFolderDialog_obj1_BindingsTracking(CreateFolderDialog_obj1_Bindings obj)
+                {
+                    this.weakRefToBindingObj = new global::System.WeakReference<CreateFolderDialog_obj1_Bindings>(obj);
+                }
+
+                public CreateFolderDialog_obj1_Bindings TryGetBindingObject()
+                {
+                    CreateFolderDialog_obj1_Bindings bindingObject = null;
+                    if (this.weakRefToBindingObj != null)
+                    {
+                        this.weakRefToBindingObj.TryGetTarget(out bindingObject);
+                        if (bindingObject == null)
+                        {
+                            this.weakRefToBindingObj = null;
+                            this.ReleaseAllListeners();
+                        }
+                    }
+                    return bindingObject;
+                }
+
+                public void ReleaseAllListeners()
+                {
+                    this.UpdateChildListeners_ViewModel(null);
+                }
+
+                public void PropertyChanged_ViewModel(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+                {
+                    CreateFolderDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings != null)
+                    {
+                        string propName = e.PropertyName;
+                        global::PhotosManager.ViewModels.CreateFolderViewModel obj = sender as global::PhotosManager.ViewModels.CreateFolderViewModel;
+                        if (global::System.String.IsNullOrEmpty(propName))
+                        {
+                            if (obj != null)
+                            {
+                                bindings.Update_ViewModel_CreateFolderCommand(obj.CreateFolderCommand, DATA_CHANGED);
+                                bindings.Update_ViewModel_CancelCreateFolderCommand(obj.CancelCreateFolderCommand, DATA_CHANGED);
+                                bindings.Update_ViewModel_CreateFolderDialogTitle(obj.CreateFolderDialogTitle, DATA_CHANGED);
+                                bindings.Update_ViewModel_NewFolderName(obj.NewFolderName, DATA_CHANGED);
+                            }
+                        }
+                        else
+                        {
+                            switch (propName)
+                            {
+                                case "CreateFolderCommand":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ViewModel_CreateFolderCommand(obj.CreateFolderCommand, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                case "CancelCreateFolderCommand":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ViewModel_CancelCreateFolderCommand(obj.CancelCreateFolderCommand, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                case "CreateFolderDialogTitle":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ViewModel_CreateFolderDialogTitle(obj.CreateFolderDialogTitle, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                case "NewFolderName":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ViewModel_NewFolderName(obj.NewFolderName, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                default:
+                                    break;
+                            }
+                        }
+                        bindings.CompleteUpdate(DATA_CHANGED);
+                    }
+                }
+
+                public void UpdateChildListeners_ViewModel(global::PhotosManager.ViewModels.CreateFolderViewModel obj)
+                {
+                    if (obj != this.cache_ViewModel)
+                    {
+                        if (this.cache_ViewModel != null)
+                        {
+                            ((global::System.ComponentModel.INotifyPropertyChanged)this.cache_ViewModel).PropertyChanged -= this.PropertyChanged_ViewModel;
+                            this.cache_ViewModel = null;
+                        }
+                        if (obj != null)
+                        {
+                            this.cache_ViewModel = obj;
+                            ((global::System.ComponentModel.INotifyPropertyChanged)obj).PropertyChanged += this.PropertyChanged_ViewModel;
+                        }
+                    }
+                }
+
+                public void RegisterTwoWayListener_3(global::Microsoft.UI.Xaml.Controls.TextBox sourceObject)
+                {
+                    sourceObject.LostFocus += (global::System.Object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e) =>
+                    {
+                        CreateFolderDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_3_Text();
+                        }
+                    };
+                }
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        private interface ICreateFolderDialog_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+            void DisconnectUnloadedObject(int connectionId);
         }
     }
 }

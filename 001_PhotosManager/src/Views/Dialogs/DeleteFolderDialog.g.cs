@@ -16,6 +16,9 @@ namespace PhotosManager.Views.Dialogs
         private bool _contentLoaded;
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        private IDeleteFolderDialog_Bindings Bindings;
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void InitializeComponent()
         {
@@ -54,7 +57,446 @@ namespace PhotosManager.Views.Dialogs
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
         {
-            return null;
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector returnValue = null;
+            switch(connectionId)
+            {
+            case 1:
+                {
+                    global::PhotosManager.Views.Dialogs.BaseContentDialog element1 = (global::PhotosManager.Views.Dialogs.BaseContentDialog)target;
+                    DeleteFolderDialog_obj1_Bindings bindings = new DeleteFolderDialog_obj1_Bindings();
+                    returnValue = bindings;
+                    bindings.SetDataRoot(this);
+                    this.Bindings = bindings;
+                    element1.Loading += bindings.Loading;
+                }
+                break;
+            }
+            return returnValue;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static class XamlBindingSetters
+        {
+            public static void Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(global::Microsoft.UI.Xaml.Controls.TextBlock obj, string value, string targetNullValue)
+            {
+                if (value == null && targetNullValue != null) value = targetNullValue;
+                obj.Text = value ?? global::System.String.Empty;
+            }
+            public static void Set_Microsoft_UI_Xaml_UIElement_Visibility(global::Microsoft.UI.Xaml.UIElement obj, global::Microsoft.UI.Xaml.Visibility value)
+            {
+                obj.Visibility = value;
+            }
+            public static void Set_PhotosManager_Extensions_ContentDialogExtensions_PrimaryButtonCommand(global::Microsoft.UI.Xaml.Controls.ContentDialog obj, global::System.Windows.Input.ICommand value, string targetNullValue)
+            {
+                if (value == (global::System.Windows.Input.ICommand) null && targetNullValue != null) value = (global::System.Windows.Input.ICommand) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Windows.Input.ICommand), targetNullValue);
+                global::PhotosManager.Extensions.ContentDialogExtensions.SetPrimaryButtonCommand(obj, value);
+            }
+            public static void Set_PhotosManager_Views_Controls_TextBlockWithHyperlink_HyperlinkUri(global::PhotosManager.Views.Controls.TextBlockWithHyperlink obj, global::System.Uri value, string targetNullValue)
+            {
+                if (value == (global::System.Uri) null && targetNullValue != null) value = (global::System.Uri) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), targetNullValue);
+                obj.HyperlinkUri = value;
+            }
+            public static void Set_PhotosManager_Views_Controls_TextBlockWithHyperlink_Text(global::PhotosManager.Views.Controls.TextBlockWithHyperlink obj, string value, string targetNullValue)
+            {
+                if (value == null && targetNullValue != null) value = targetNullValue;
+                obj.Text = value ?? global::System.String.Empty;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Markup.IComponentConnector")]
+        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.PhotosManagerVtableClasses.PhotosManager_Views_Dialogs_OneDriveUpsellAtFullStorageDialog_OneDriveUpsellAtFullStorageDialog_obj1_BindingsWinRTTypeDetails))]
+        private class DeleteFolderDialog_obj1_Bindings :
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector,
+            global::PhotosManager.Views.Dialogs.DeleteFolderDialog.IDeleteFolderDialog_Bindings
+        {
+            // Fields for each control that has bindings.
+            private global::PhotosManager.Views.Dialogs.DeleteFolderDialog dataRoot;
+            private bool initialized = false;
+            private const int NOT_PHASED = (1 << 31);
+            private const int DATA_CHANGED = (1 << 30);
+            private global::PhotosManager.Views.Dialogs.BaseContentDialog obj1;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj2;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj3;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj4;
+            private global::PhotosManager.Views.Controls.TextBlockWithHyperlink obj5;
+
+            // Delegates for each binding that requires one (Functions and two-way bindings).
+            private delegate void InvokeFunctionDelegate(int phase);
+            private global::System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate> PendingFunctionBindings = new global::System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate>();
+
+            // Data bindings.
+            private DeleteFolderDialog_obj1_Bindings.DeleteFolderDialog_obj1_BindingsTracking bindingsTracking;
+
+            public DeleteFolderDialog_obj1_Bindings()
+            {
+                this.bindingsTracking = new DeleteFolderDialog_obj1_BindingsTracking(this);
+            }
+
+            // IComponentConnector.
+
+            public void Connect(int connectionId, object target)
+            {
+                switch(connectionId)
+                {
+                    case 1:
+                        this.obj1 = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Dialogs.BaseContentDialog>(target);
+                        break;
+                    case 2:
+                        this.obj2 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                        break;
+                    case 3:
+                        this.obj3 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                        break;
+                    case 4:
+                        this.obj4 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                        break;
+                    case 5:
+                        this.obj5 = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.TextBlockWithHyperlink>(target);
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+            {
+                return null;
+            }
+
+            // IDeleteFolderDialog_Bindings
+
+            public void Initialize()
+            {
+                if (!this.initialized)
+                {
+                    this.Update();
+                }
+            }
+
+            public void Update()
+            {
+                this.Update_(this.dataRoot, NOT_PHASED);
+                this.initialized = true;
+            }
+
+            public void StopTracking()
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                this.initialized = false;
+            }
+
+            public void DisconnectUnloadedObject(int connectionId)
+            {
+                throw new global::System.ArgumentException("No unloadable elements to disconnect.");
+            }
+
+            public bool SetDataRoot(global::System.Object newDataRoot)
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                if (newDataRoot != null)
+                {
+                    this.dataRoot = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Dialogs.DeleteFolderDialog>(newDataRoot);
+                    return true;
+                }
+                return false;
+            }
+
+            // Update loop's event handler.
+            public void Loading(global::Microsoft.UI.Xaml.FrameworkElement src, object data)
+            {
+                this.Initialize();
+            }
+
+            // Properties.
+
+            private bool TryGet_ViewModel_IsCloudFolder(out bool val)
+            {
+                if (this.TryGet_ViewModel(out var obj) && obj != null)
+                {
+                    val = obj.IsCloudFolder;
+                    return true;
+                }
+                val = default(bool);
+                return false;
+            }
+
+            private bool TryGet_ViewModel(out global::PhotosManager.ViewModels.DeleteFolderViewModel val)
+            {
+                if (this.TryGet_(out var obj) && obj != null)
+                {
+                    val = obj.ViewModel;
+                    return true;
+                }
+                val = default(global::PhotosManager.ViewModels.DeleteFolderViewModel);
+                return false;
+            }
+
+            private bool TryGet_(out global::PhotosManager.Views.Dialogs.DeleteFolderDialog val)
+            {
+                val = this.dataRoot;
+                return true;
+            }
+
+            // Function bindings.
+
+            private void Invoke_PhotosManager_Converters_VisibilityConverter_M_Invert_177142778(int phase)
+            {
+                // Call the function.
+                if (!this.TryGet_ViewModel_IsCloudFolder(out var obj1))
+                {
+                    return;
+                }
+                var result = global::PhotosManager.Converters.VisibilityConverter.Invert(obj1);
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.DeleteFolderDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj4, result);
+                }
+            }
+
+            private void Update_PhotosManager_Converters_VisibilityConverter_M_Invert_177142778(int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    this.PendingFunctionBindings["PhotosManager_Converters_VisibilityConverter_M_Invert_177142778"] = this.Invoke_PhotosManager_Converters_VisibilityConverter_M_Invert_177142778;
+                }
+            }
+
+            private void CompleteUpdate(int phase)
+            {
+                var invokeFuncs = this.PendingFunctionBindings;
+                this.PendingFunctionBindings = new global::System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate>();
+                foreach (var invokeFunc in invokeFuncs.Values)
+                {
+                    invokeFunc(phase);
+                }
+            }
+
+            // Update methods.
+
+            private void Update_(global::PhotosManager.Views.Dialogs.DeleteFolderDialog obj, int phase)
+            {
+                if (obj != null)
+                {
+                    if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                    {
+                        this.Update_ViewModel(obj.ViewModel, phase);
+                    }
+                }
+                this.Update_PhotosManager_ViewModels_DeleteFolderViewModel_DeleteCloudFolderLearnMoreUri(global::PhotosManager.ViewModels.DeleteFolderViewModel.DeleteCloudFolderLearnMoreUri, phase);
+                this.Update_PhotosManager_Converters_VisibilityConverter_M_Invert_177142778(phase);
+                this.CompleteUpdate(phase);
+            }
+
+            private void Update_ViewModel(global::PhotosManager.ViewModels.DeleteFolderViewModel obj, int phase)
+            {
+                this.bindingsTracking.UpdateChildListeners_ViewModel(obj);
+                if (obj != null)
+                {
+                    if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                    {
+                        this.Update_ViewModel_DeleteFolderCommand(obj.DeleteFolderCommand, phase);
+                        this.Update_ViewModel_DeleteFolderDialogTitle(obj.DeleteFolderDialogTitle, phase);
+                        this.Update_ViewModel_DeleteFolderDialogConfirmationText(obj.DeleteFolderDialogConfirmationText, phase);
+                        this.Update_ViewModel_Description_LocalFolder(obj.Description_LocalFolder, phase);
+                        this.Update_ViewModel_IsCloudFolder(obj.IsCloudFolder, phase);
+                    }
+                    if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                    {
+                        this.Update_ViewModel_Description_CloudFolder_LearnMoreLinkText(obj.Description_CloudFolder_LearnMoreLinkText, phase);
+                    }
+                }
+            }
+
+            private void Update_ViewModel_DeleteFolderCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.DeleteFolderDialog.XamlBindingSetters.Set_PhotosManager_Extensions_ContentDialogExtensions_PrimaryButtonCommand(this.obj1, obj, null);
+                }
+            }
+
+            private void Update_ViewModel_DeleteFolderDialogTitle(string obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.DeleteFolderDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj2, obj, null);
+                }
+            }
+
+            private void Update_ViewModel_DeleteFolderDialogConfirmationText(string obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.DeleteFolderDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj3, obj, null);
+                }
+            }
+
+            private void Update_ViewModel_Description_LocalFolder(string obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.DeleteFolderDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj4, obj, null);
+                }
+            }
+
+            private void Update_ViewModel_IsCloudFolder(bool obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.DeleteFolderDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj5, (obj ? global::Microsoft.UI.Xaml.Visibility.Visible : global::Microsoft.UI.Xaml.Visibility.Collapsed));
+                }
+                this.Update_PhotosManager_Converters_VisibilityConverter_M_Invert_177142778(phase);
+            }
+
+            private void Update_ViewModel_Description_CloudFolder_LearnMoreLinkText(string obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.DeleteFolderDialog.XamlBindingSetters.Set_PhotosManager_Views_Controls_TextBlockWithHyperlink_Text(this.obj5, obj, null);
+                }
+            }
+
+            private void Update_PhotosManager_ViewModels_DeleteFolderViewModel_DeleteCloudFolderLearnMoreUri(string obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    global::PhotosManager.Views.Dialogs.DeleteFolderDialog.XamlBindingSetters.Set_PhotosManager_Views_Controls_TextBlockWithHyperlink_HyperlinkUri(this.obj5, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj), null);
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private class DeleteFolderDialog_obj1_BindingsTracking
+            {
+                private global::System.WeakReference<DeleteFolderDialog_obj1_Bindings> weakRefToBindingObj;
+                private global::PhotosManager.ViewModels.DeleteFolderViewModel cache_ViewModel = null;
+
+                public DeleteFolderDialog_obj1_BindingsTracking(DeleteFolderDialog_obj1_Bindings obj)
+                {
+                    this.weakRefToBindingObj = new global::System.WeakReference<DeleteFolderDialog_obj1_Bindings>(obj);
+                }
+
+                public DeleteFolderDialog_obj1_Bindings TryGetBindingObject()
+                {
+                    DeleteFolderDialog_obj1_Bindings bindingObject = null;
+                    if (this.weakRefToBindingObj != null)
+                    {
+                        this.weakRefToBindingObj.TryGetTarget(out bindingObject);
+                        if (bindingObject == null)
+                        {
+                            this.weakRefToBindingObj = null;
+                            this.ReleaseAllListeners();
+                        }
+                    }
+                    return bindingObject;
+                }
+
+                public void ReleaseAllListeners()
+                {
+                    this.UpdateChildListeners_ViewModel(null);
+                }
+
+                public void PropertyChanged_ViewModel(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+                {
+                    DeleteFolderDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings != null)
+                    {
+                        string propName = e.PropertyName;
+                        global::PhotosManager.ViewModels.DeleteFolderViewModel obj = sender as global::PhotosManager.ViewModels.DeleteFolderViewModel;
+                        if (global::System.String.IsNullOrEmpty(propName))
+                        {
+                            if (obj != null)
+                            {
+                                bindings.Update_ViewModel_DeleteFolderCommand(obj.DeleteFolderCommand, DATA_CHANGED);
+                                bindings.Update_ViewModel_DeleteFolderDialogTitle(obj.DeleteFolderDialogTitle, DATA_CHANGED);
+                                bindings.Update_ViewModel_DeleteFolderDialogConfirmationText(obj.DeleteFolderDialogConfirmationText, DATA_CHANGED);
+                                bindings.Update_ViewModel_Description_LocalFolder(obj.Description_LocalFolder, DATA_CHANGED);
+                                bindings.Update_ViewModel_IsCloudFolder(obj.IsCloudFolder, DATA_CHANGED);
+                            }
+                        }
+                        else
+                        {
+                            switch (propName)
+                            {
+                                case "DeleteFolderCommand":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ViewModel_DeleteFolderCommand(obj.DeleteFolderCommand, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                case "DeleteFolderDialogTitle":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ViewModel_DeleteFolderDialogTitle(obj.DeleteFolderDialogTitle, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                case "DeleteFolderDialogConfirmationText":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ViewModel_DeleteFolderDialogConfirmationText(obj.DeleteFolderDialogConfirmationText, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                case "Description_LocalFolder":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ViewModel_Description_LocalFolder(obj.Description_LocalFolder, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                case "IsCloudFolder":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ViewModel_IsCloudFolder(obj.IsCloudFolder, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                default:
+                                    break;
+                            }
+                        }
+                        bindings.CompleteUpdate(DATA_CHANGED);
+                    }
+                }
+
+                public void UpdateChildListeners_ViewModel(global::PhotosManager.ViewModels.DeleteFolderViewModel obj)
+                {
+                    if (obj != this.cache_ViewModel)
+                    {
+                        if (this.cache_ViewModel != null)
+                        {
+                            ((global::System.ComponentModel.INotifyPropertyChanged)this.cache_ViewModel).PropertyChanged -= this.PropertyChanged_ViewModel;
+                            this.cache_ViewModel = null;
+                        }
+                        if (obj != null)
+                        {
+                            this.cache_ViewModel = obj;
+                            ((global::System.ComponentModel.INotifyPropertyChanged)obj).PropertyChanged += this.PropertyChanged_ViewModel;
+                        }
+                    }
+                }
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        private interface IDeleteFolderDialog_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+            void DisconnectUnloadedObject(int connectionId);
         }
     }
 }
