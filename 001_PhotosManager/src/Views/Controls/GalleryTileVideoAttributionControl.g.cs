@@ -8,6 +8,9 @@ namespace PhotosManager.Views.Controls
         private bool _contentLoaded;
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        private IGalleryTileVideoAttributionControl_Bindings Bindings;
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void InitializeComponent()
         {
@@ -31,7 +34,242 @@ namespace PhotosManager.Views.Controls
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
         {
-            return null;
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector returnValue = null;
+            switch(connectionId)
+            {
+            case 1:
+                {
+                    global::Microsoft.UI.Xaml.Controls.UserControl element1 = (global::Microsoft.UI.Xaml.Controls.UserControl)target;
+                    global::PhotosManager.Views.Controls.GalleryTileVideoAttributionControl.GalleryTileVideoAttributionControl_obj1_Bindings bindings = new global::PhotosManager.Views.Controls.GalleryTileVideoAttributionControl.GalleryTileVideoAttributionControl_obj1_Bindings();
+                    returnValue = bindings;
+                    bindings.SetDataRoot(this);
+                    this.Bindings = bindings;
+                    element1.Loading += bindings.Loading;
+                }
+                break;
+            }
+            return returnValue;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static class XamlBindingSetters
+        {
+            public static void Set_PhotosManager_Views_Controls_GalleryTileIconCard_Icon(global::PhotosManager.Views.Controls.GalleryTileIconCard obj, global::Microsoft.UI.Xaml.Controls.IconSource value, global::System.String targetNullValue)
+            {
+                if (value == null && targetNullValue != null) value = (global::Microsoft.UI.Xaml.Controls.IconSource) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Controls.IconSource), targetNullValue);
+                obj.Icon = value;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Markup.IComponentConnector")]
+        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.PhotosManagerVtableClasses.PhotosManager_Views_Dialogs_OneDriveUpsellAtFullStorageDialog_OneDriveUpsellAtFullStorageDialog_obj1_BindingsWinRTTypeDetails))]
+        private class GalleryTileVideoAttributionControl_obj1_Bindings :
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector,
+            global::PhotosManager.Views.Controls.GalleryTileVideoAttributionControl.IGalleryTileVideoAttributionControl_Bindings
+        {
+            // Fields for each control that has bindings.
+            private global::PhotosManager.Views.Controls.GalleryTileVideoAttributionControl dataRoot;
+            private bool initialized = false;
+            private const int NOT_PHASED = (1 << 31);
+            private const int DATA_CHANGED = (1 << 30);
+            private global::PhotosManager.Views.Controls.GalleryTileIconCard obj2;
+
+            // Data bindings.
+            private GalleryTileVideoAttributionControl_obj1_Bindings.GalleryTileVideoAttributionControl_obj1_BindingsTracking bindingsTracking;
+
+            public GalleryTileVideoAttributionControl_obj1_Bindings()
+            {
+                bindingsTracking = new GalleryTileVideoAttributionControl_obj1_BindingsTracking(this);
+            }
+
+            // IComponentConnector.
+
+            public void Connect(int connectionId, object target)
+            {
+                switch(connectionId)
+                {
+                    case 2:
+                        this.obj2 = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.GalleryTileIconCard>(target);
+                        break;
+                    default: break;
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+            {
+                 return null; 
+            }
+
+            // GalleryTileVideoAttributionControl_obj1_Bindings
+
+            public void Initialize()
+            {
+                if (!this.initialized)
+                {
+                    this.Update();
+                }
+            }
+
+            public void Update()
+            {
+                this.Update_(this.dataRoot, NOT_PHASED);
+                this.initialized = true;
+            }
+
+            public void StopTracking()
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                this.initialized = false;
+            }
+
+            public void DisconnectUnloadedObject(int connectionId)
+            {
+                throw new global::System.ArgumentException("No unloadable elements to disconnect.");
+            }
+
+            public bool SetDataRoot(global::System.Object newDataRoot)
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                if (newDataRoot != null)
+                {
+                    this.dataRoot = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.GalleryTileVideoAttributionControl>(newDataRoot);
+                    return true;
+                }
+                return false;
+            }
+
+            // Update loop's event handler.
+            public void Loading(global::Microsoft.UI.Xaml.FrameworkElement src, object data)
+            {
+                this.Initialize();
+            }
+
+            // Update Data Root Method
+            private void Update_(global::PhotosManager.Views.Controls.GalleryTileVideoAttributionControl obj, int phase)
+            {
+                if (obj != (global::Microsoft.UI.Xaml.Controls.UserControl) null)
+                {
+                    if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                    {
+                        this.Update_ViewModel(obj.ViewModel, phase);
+                    }
+                }
+            }
+
+            // Update Property Functions
+            private void Update_ViewModel(global::PhotosManager.ViewModels.GalleryTileVideoAttributionViewModel obj, int phase)
+            {
+                this.bindingsTracking.UpdateChildListeners_ViewModel(obj);
+                if (obj != null)
+                {
+                    if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                    {
+                        this.Update_ViewModel_Icon(obj.Icon, phase);
+                    }
+                }
+            }
+            private void Update_ViewModel_Icon(global::Microsoft.UI.Xaml.Controls.IconSource obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    global::PhotosManager.Views.Controls.GalleryTileVideoAttributionControl.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryTileIconCard_Icon(this.obj2, obj, null);
+                }
+            }
+
+            // GalleryTileVideoAttributionControl_obj1_BindingsTracking
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private class GalleryTileVideoAttributionControl_obj1_BindingsTracking
+            {
+                private global::System.WeakReference<GalleryTileVideoAttributionControl_obj1_Bindings> weakRefToBindingObj;
+                private global::PhotosManager.ViewModels.GalleryTileVideoAttributionViewModel cache_ViewModel;
+
+                public GalleryTileVideoAttributionControl_obj1_BindingsTracking(GalleryTileVideoAttributionControl_obj1_Bindings obj)
+                {
+                    this.weakRefToBindingObj = new global::System.WeakReference<GalleryTileVideoAttributionControl_obj1_Bindings>(obj);
+                }
+
+                public GalleryTileVideoAttributionControl_obj1_Bindings TryGetBindingObject()
+                {
+                    GalleryTileVideoAttributionControl_obj1_Bindings bindingObject = null;
+                    if (this.weakRefToBindingObj != null)
+                    {
+                        this.weakRefToBindingObj.TryGetTarget(out bindingObject);
+                        if (bindingObject == null)
+                        {
+                            this.weakRefToBindingObj = null;
+                            this.ReleaseAllListeners();
+                        }
+                    }
+                    return bindingObject;
+                }
+                public void ReleaseAllListeners()
+                {
+                    this.UpdateChildListeners_ViewModel(null);
+                }
+                public void PropertyChanged_ViewModel(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+                {
+                    GalleryTileVideoAttributionControl_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings != null)
+                    {
+                        var propName = e.PropertyName;
+                        var bindingsSource_ = sender as global::PhotosManager.ViewModels.GalleryTileVideoAttributionViewModel;
+                        if (string.IsNullOrEmpty(propName))
+                        {
+                            // Update all properties on ViewModel.
+                            if (bindingsSource_ != null)
+                            {
+                                bindings.Update_ViewModel_Icon(bindingsSource_.Icon, DATA_CHANGED);
+                            }
+                        }
+                        else
+                        {
+                            switch (propName)
+                            {
+                                case "Icon":
+                                    if (bindingsSource_ != null) { bindings.Update_ViewModel_Icon(bindingsSource_.Icon, DATA_CHANGED); }
+                                    break;
+                                default:
+                                    break;
+                            }
+                        }
+                    }
+                }
+                public void UpdateChildListeners_ViewModel(global::PhotosManager.ViewModels.GalleryTileVideoAttributionViewModel obj)
+                {
+                    if (obj != this.cache_ViewModel)
+                    {
+                        if (this.cache_ViewModel != null)
+                        {
+                            ((global::System.ComponentModel.INotifyPropertyChanged) this.cache_ViewModel).PropertyChanged -= this.PropertyChanged_ViewModel;
+                            this.cache_ViewModel = null;
+                        }
+                        if (obj != null)
+                        {
+                            this.cache_ViewModel = obj;
+                            ((global::System.ComponentModel.INotifyPropertyChanged) obj).PropertyChanged += this.PropertyChanged_ViewModel;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// IGalleryTileVideoAttributionControl_Bindings
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        private interface IGalleryTileVideoAttributionControl_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+            void DisconnectUnloadedObject(int connectionId);
         }
     }
 }
