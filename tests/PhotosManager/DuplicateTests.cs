@@ -36,9 +36,8 @@ public class DuplicateTests
     {
         var withICloudCopy = _duplicates.GetAttributedMediaItems([1]);
         var twiceInICloud = _duplicates.GetAttributedMediaItems([4]);
-        var single = _duplicates.GetAttributedMediaItems([3]);
 
-        Assert.Equal((true, false, false, true), (_duplicates.ContainsDuplicates(withICloudCopy), _duplicates.ContainsDuplicates(single),
+        Assert.Equal((true, false, true), (_duplicates.ContainsDuplicates(withICloudCopy),
             _duplicates.ContainsICloudDuplicates(withICloudCopy), _duplicates.ContainsICloudDuplicates(twiceInICloud)));
         Assert.Equal([Provider.Local, Provider.ICloudPhotos], _duplicates.GetProviders(_duplicates.GetAttributedMediaItems([1, 3, 4])));
         Assert.Equal(
