@@ -14,6 +14,9 @@ namespace PhotosManager.Views.Controls
         private bool _contentLoaded;
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        private IMoodboardDownloadAIModelModal_Bindings Bindings;
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void InitializeComponent()
         {
@@ -46,7 +49,171 @@ namespace PhotosManager.Views.Controls
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
         {
-            return null;
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector returnValue = null;
+            switch(connectionId)
+            {
+            case 1:
+                {
+                    global::Microsoft.UI.Xaml.Controls.UserControl element1 = (global::Microsoft.UI.Xaml.Controls.UserControl)target;
+                    global::PhotosManager.Views.Controls.MoodboardDownloadAIModelModal.MoodboardDownloadAIModelModal_obj1_Bindings bindings = new global::PhotosManager.Views.Controls.MoodboardDownloadAIModelModal.MoodboardDownloadAIModelModal_obj1_Bindings();
+                    returnValue = bindings;
+                    bindings.SetDataRoot(this);
+                    this.Bindings = bindings;
+                    element1.Loading += bindings.Loading;
+                }
+                break;
+            }
+            return returnValue;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static class XamlBindingSetters
+        {
+            public static void Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(global::Microsoft.UI.Xaml.Controls.TextBlock obj, string value, string targetNullValue)
+            {
+                if (value == null && targetNullValue != null) value = targetNullValue;
+                obj.Text = value ?? global::System.String.Empty;
+            }
+        }
+
+        /// <summary>
+        /// MoodboardDownloadAIModelModal_obj1_Bindings. 
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Markup.IComponentConnector")]
+        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.PhotosManagerVtableClasses.PhotosManager_Views_Dialogs_OneDriveUpsellAtFullStorageDialog_OneDriveUpsellAtFullStorageDialog_obj1_BindingsWinRTTypeDetails))]
+        private class MoodboardDownloadAIModelModal_obj1_Bindings :
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector,
+            global::PhotosManager.Views.Controls.MoodboardDownloadAIModelModal.IMoodboardDownloadAIModelModal_Bindings
+        {
+            // Fields for each control that has bindings.
+            private global::PhotosManager.Views.Controls.MoodboardDownloadAIModelModal dataRoot;
+            private bool initialized = false;
+            private const int NOT_PHASED = (1 << 31);
+            private const int DATA_CHANGED = (1 << 30);
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj2;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj4;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj5;
+
+            // IComponentConnector.
+
+            public void Connect(int connectionId, object target)
+            {
+                switch(connectionId)
+                {
+                    case 2:
+                        this.obj2 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                        break;
+                    case 4:
+                        this.obj4 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                        break;
+                    case 5:
+                        this.obj5 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+            {
+                return null;
+            }
+
+            // IMoodboardDownloadAIModelModal_Bindings
+
+            public void Initialize()
+            {
+                if (!initialized)
+                {
+                    Update();
+                }
+            }
+
+            public void Update()
+            {
+                Update_(this.dataRoot, NOT_PHASED);
+                initialized = true;
+            }
+
+            public void StopTracking()
+            {
+                initialized = false;
+            }
+
+            public void DisconnectUnloadedObject(int connectionId)
+            {
+                throw new global::System.ArgumentException("No unloadable elements to disconnect.");
+            }
+
+            public bool SetDataRoot(global::System.Object newDataRoot)
+            {
+                if (newDataRoot != null)
+                {
+                    this.dataRoot = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.MoodboardDownloadAIModelModal>(newDataRoot);
+                    return true;
+                }
+                return false;
+            }
+
+            // Update loop's event handler.
+            public void Loading(global::Microsoft.UI.Xaml.FrameworkElement src, object data)
+            {
+                Initialize();
+            }
+
+            // Update Data Root Method
+            private void Update_(global::PhotosManager.Views.Controls.MoodboardDownloadAIModelModal obj, int phase)
+            {
+                if (obj != null)
+                {
+                    if((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                    {
+                        Update_DownloadAIModel_Description(obj.DownloadAIModel_Description, phase);
+                        Update_DownloadAIModel_ButtonText(obj.DownloadAIModel_ButtonText, phase);
+                        Update_DownloadAIModel_Title(obj.DownloadAIModel_Title, phase);
+                    }
+                }
+            }
+
+            // Update Property Functions
+            private void Update_DownloadAIModel_Description(string obj, int phase)
+            {
+                if((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    global::PhotosManager.Views.Controls.MoodboardDownloadAIModelModal.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj2, obj, null);
+                }
+            }
+            private void Update_DownloadAIModel_ButtonText(string obj, int phase)
+            {
+                if((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    global::PhotosManager.Views.Controls.MoodboardDownloadAIModelModal.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj4, obj, null);
+                }
+            }
+            private void Update_DownloadAIModel_Title(string obj, int phase)
+            {
+                if((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    global::PhotosManager.Views.Controls.MoodboardDownloadAIModelModal.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj5, obj, null);
+                }
+            }
+        }
+
+        /// <summary>
+        /// IMoodboardDownloadAIModelModal_Bindings
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
+        private interface IMoodboardDownloadAIModelModal_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+            void DisconnectUnloadedObject(int connectionId);
         }
     }
 }
