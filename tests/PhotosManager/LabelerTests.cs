@@ -17,21 +17,24 @@ public sealed class LabelerTests
 {
     static readonly DateService EnUs = new("en-US");
 
-    static IMediaItem Item(string itemDate, string name = "") => DynamicFake.Of<IMediaItem>(new
+    static IMediaItem Item(string itemDate, string name = "")
     {
-        ItemDate = DateTimeOffset.Parse(itemDate),
-        DateCreated = DateTimeOffset.Parse(itemDate).AddMonths(1),
-        DateModified = DateTimeOffset.Parse(itemDate).AddMonths(2),
-        Name = name,
-    });
+        var date = DateTimeOffset.Parse(itemDate);
+        return Fake.Of<IMediaItem>(
+            ("get_ItemDate", () => date),
+            ("get_DateCreated", () => date.AddMonths(1)),
+            ("get_DateModified", () => date.AddMonths(2)),
+            ("get_Name", () => name));
+    }
 
-    static GallerySortOptionsService SortedBy(Sort sort) => new(DynamicFake.Of<IApplicationSettings>(new { GallerySort = sort }));
+    static GallerySortOptionsService SortedBy(Sort sort) => new(Fake.Of<IApplicationSettings>(("get_GallerySort", () => sort)));
 
     static UnifiedGalleryViewModel Gallery(FakeMediaItems items)
     {
-        var uiState = DynamicFake.Of<IUIState>(new { DisplayableMediaItems = items, OneDriveRoots = DynamicFake.Of<IObservableVector<ISyncProviderRoot>>() });
+        var oneDriveRoots = Fake.Of<IObservableVector<ISyncProviderRoot>>();
+        var uiState = Fake.Of<IUIState>(("get_DisplayableMediaItems", () => items), ("get_OneDriveRoots", () => oneDriveRoots));
         var gallery = new UnifiedGalleryViewModel(null, uiState, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
-            DynamicFake.Of<IExperimentationService>(), DynamicFake.Of<IImageCategorizationProvider>(), null);
+            Fake.Of<IExperimentationService>(), Fake.Of<IImageCategorizationProvider>(), null);
         gallery.Subscribe();
         return gallery;
     }
@@ -91,11 +94,9 @@ public sealed class LabelerTests
     public void VisibleRangeLoadsTheThumbnailsOfExactlyThoseItems()
     {
         (uint, uint) loaded = default;
-        var store = DynamicFake.Of<IStore>(new
-        {
-            MediaCollection = DynamicFake.Of<IStore_MediaCollection>(new { SetThumbnailRange = (Action<uint, uint>)((first, last) => loaded = (first, last)) }),
-        });
-        var gallery = new GalleryViewModel(store, null, DynamicFake.Of<IApplicationSettings>(), null, null);
+        var mediaCollection = Fake.Of<IStore_MediaCollection>(("SetThumbnailRange", (uint first, uint last) => { loaded = (first, last); }));
+        var store = Fake.Of<IStore>(("get_MediaCollection", () => mediaCollection));
+        var gallery = new GalleryViewModel(store, null, Fake.Of<IApplicationSettings>(), null, null);
 
         gallery.SetThumbnailRangeCommand.Execute(Photos.Models.Range.TryCreateRange(10, 5));
 

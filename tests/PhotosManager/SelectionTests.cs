@@ -25,16 +25,11 @@ public sealed class SelectionTests
     {
         for (ulong key = 1; key <= 5; key++)
             _items.Add(Item(key));
-        var uiState = DynamicFake.Of<IUIState>(new
-        {
-            DisplayableMediaItems = _items,
-            DisplayableMediaItemCounts = DynamicFake.Of<IMediaItemCounts>(new { TotalCount = (Func<uint>)(() => (uint)_items.Count) }),
-        });
-        var store = DynamicFake.Of<IStore>(new
-        {
-            MediaCollection = DynamicFake.Of<IStore_MediaCollection>(new { getMediaItemByKey = (Func<ulong, IMediaItem>)(key => _items.Cast<IMediaItem>().FirstOrDefault(i => i.Key == key)) }),
-        });
-        var telemetry = DynamicFake.Of<ITelemetryService>();
+        var counts = Fake.Of<IMediaItemCounts>(("get_TotalCount", () => (uint)_items.Count));
+        var uiState = Fake.Of<IUIState>(("get_DisplayableMediaItems", () => _items), ("get_DisplayableMediaItemCounts", () => counts));
+        var mediaCollection = Fake.Of<IStore_MediaCollection>(("getMediaItemByKey", (ulong key) => _items.Cast<IMediaItem>().FirstOrDefault(i => i.Key == key)));
+        var store = Fake.Of<IStore>(("get_MediaCollection", () => mediaCollection));
+        var telemetry = Fake.Of<ITelemetryService>();
         var screenReader = new ScreenReaderService();
         screenReader.SpeechTriggered += (_, text) => _spoken.Add(text);
 
@@ -43,7 +38,7 @@ public sealed class SelectionTests
         _commands = new UserSelectionCommandFactory(uiState, _selection, telemetry, screenReader);
     }
 
-    static IMediaItem Item(ulong key) => DynamicFake.Of<IMediaItem>(new { Key = key });
+    static IMediaItem Item(ulong key) => Fake.Of<IMediaItem>(("get_Key", () => key));
 
     void ShiftClick(ulong key) => _commands.CreateUserSelectOnlyFromRangeCommand(Gallery).Execute(new SelectionCommandParameter(true, _selection.Anchor, key));
 
