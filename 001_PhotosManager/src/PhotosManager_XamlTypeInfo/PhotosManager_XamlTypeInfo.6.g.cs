@@ -90,6 +90,24 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
             var newItem = (global::System.Object)item;
             collection.Add(newItem);
         }
+        private void VectorAdd_633_IList(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.SelectorBarItem>)instance;
+            var newItem = (global::Microsoft.UI.Xaml.Controls.SelectorBarItem)item;
+            collection.Add(newItem);
+        }
+        private void VectorAdd_643_IList(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::PhotosCore.IMediaFolder>)instance;
+            var newItem = (global::PhotosCore.IMediaFolder)item;
+            collection.Add(newItem);
+        }
+        private void VectorAdd_652_IList(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)instance;
+            var newItem = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)item;
+            collection.Add(newItem);
+        }
 
         private global::Microsoft.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
         {
@@ -2462,6 +2480,953 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 userType.AddMemberName("ViewerTitleBarTemplate");
                 xamlType = userType;
                 break;
+
+            case 569:   //  PhotosManager.Extensions.ContentDialogExtensions
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("PrimaryButtonCommand");
+                userType.AddMemberName("SecondaryButtonCommand");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 570:   //  PhotosManager.Views.Dialogs.CancelImportDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 571:   //  PhotosManager.Views.Dialogs.AndroidImportPromptErrorDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 572:   //  PhotosManager.Views.Dialogs.IOSImportPromptErrorDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 573:   //  PhotosManager.Views.Dialogs.RemoveFolderDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 574:   //  PhotosManager.Views.Dialogs.DeleteDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 575:   //  PhotosManager.Views.Dialogs.FileRenameDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 576:   //  PhotosCore.IMediaFolder
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.AddMemberName("Folders");
+                userType.AddMemberName("IsLibraryFolder");
+                userType.AddMemberName("Key");
+                userType.AddMemberName("KeyAsString");
+                userType.AddMemberName("Name");
+                userType.AddMemberName("ParentKey");
+                userType.AddMemberName("Path");
+                userType.AddMemberName("Provider");
+                userType.AddMemberName("ScannedMediaFileCount");
+                userType.AddMemberName("StorageFolder");
+                userType.AddMemberName("ThumbnailImage");
+                xamlType = userType;
+                break;
+
+            case 577:   //  PhotosManager.Views.Dialogs.CopyToFolderDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 578:   //  PhotosManager.Views.Dialogs.FREDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("FREDialogName");
+                userType.AddMemberName("LeftButtonContent");
+                userType.AddMemberName("DeleteButtonContent");
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 579:   //  PhotosManager.Views.Dialogs.ImportDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 580:   //  PhotosManager.Views.Dialogs.BackupToOneDriveDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 581:   //  PhotosManager.Views.Dialogs.MoveToFolderDialog
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.Views.Dialogs.BaseContentDialog"));
+                userType.AddMemberName("ViewModel");
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 582:   //  Lightbox.ResizeDialogViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("HeightInputValue");
+                userType.AddMemberName("IsResizeInProgress");
+                userType.AddMemberName("IsSaveEnabled");
+                userType.AddMemberName("MaxEdgeInputStringLen");
+                userType.AddMemberName("OutputFileStream");
+                userType.AddMemberName("QualitySliderIsEnabled");
+                userType.AddMemberName("SaveButtonText");
+                userType.AddMemberName("SelectedSizeInputUnits");
+                userType.AddMemberName("SizeUnitsSymbol");
+                userType.AddMemberName("SourceFileExtension");
+                userType.AddMemberName("SourceFileSize");
+                userType.AddMemberName("SourceHeightPx");
+                userType.AddMemberName("SourceWidthPx");
+                userType.AddMemberName("TargetFileExtension");
+                userType.AddMemberName("TargetFileSizeFormatted");
+                userType.AddMemberName("TargetHeightPx");
+                userType.AddMemberName("TargetQuality");
+                userType.AddMemberName("TargetQualityDescriptiveName");
+                userType.AddMemberName("TargetResolutionFormatted");
+                userType.AddMemberName("TargetWidthPx");
+                userType.AddMemberName("TitleText");
+                userType.AddMemberName("WarningMessage");
+                userType.AddMemberName("WidthInputValue");
+                xamlType = userType;
+                break;
+
+            case 583:   //  Lightbox.RotationResult
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("RotatedStream");
+                userType.AddMemberName("RotationType");
+                xamlType = userType;
+                break;
+
+            case 584:   //  Lightbox.TeachingTipContainerViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("CommandStartBackupToOneDrive");
+                userType.AddMemberName("CommandStartNavigateToStore");
+                userType.AddMemberName("IsBackupToOneDrivePromoVisible");
+                userType.AddMemberName("MediaItem");
+                userType.AddMemberName("NavigateToStoreHeroImageUri");
+                userType.AddMemberName("ViewerCommandParameter");
+                xamlType = userType;
+                break;
+
+            case 585:   //  Lightbox.ToastNotificationData
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("DurationInMs");
+                userType.AddMemberName("Message");
+                userType.AddMemberName("Severity");
+                xamlType = userType;
+                break;
+
+            case 586:   //  Lightbox.ToastNotificationViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("IsToastNotificationVisible");
+                userType.AddMemberName("ToastNotificationData");
+                xamlType = userType;
+                break;
+
+            case 587:   //  Lightbox.ToggleFavouriteCommandParameter
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("CanFavouriteInContext");
+                userType.AddMemberName("ContentDecodingState");
+                userType.AddMemberName("MediaItem");
+                userType.AddMemberName("MediaItemQualityType");
+                userType.AddMemberName("ViewerMode");
+                xamlType = userType;
+                break;
+
+            case 588:   //  Lightbox.UserAvatarViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("IsSignInLoading");
+                userType.AddMemberName("IsSignedIn");
+                userType.AddMemberName("IsUserAvatarButtonExperimentEnabled");
+                userType.AddMemberName("IsUserAvatarVisible");
+                userType.AddMemberName("UserDisplayName");
+                userType.AddMemberName("UserEmail");
+                userType.AddMemberName("UserPhoto");
+                xamlType = userType;
+                break;
+
+            case 589:   //  Lightbox.ViewerFeedbackViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("CommandSendFeedback");
+                userType.AddMemberName("FeedbackTitle");
+                userType.AddMemberName("FeedbackType");
+                userType.AddMemberName("IsFeedbackAvailable");
+                userType.AddMemberName("MediaItem");
+                xamlType = userType;
+                break;
+
+            case 590:   //  Lightbox.ViewerRootViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.AddMemberName("AppState");
+                userType.AddMemberName("IsPointerAtTheTop");
+                userType.AddMemberName("IsTitleBarLoaded");
+                userType.AddMemberName("LocalizedFlowDirection");
+                userType.AddMemberName("NavigationService");
+                userType.AddMemberName("ThemeService");
+                userType.AddMemberName("TitleBarType");
+                xamlType = userType;
+                break;
+
+            case 591:   //  Microsoft.UI.Xaml.Controls.UserControl
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 592:   //  Object
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 593:   //  Microsoft.UI.Xaml.ResourceDictionary
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 594:   //  Double
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 595:   //  Boolean
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 596:   //  Microsoft.UI.Xaml.Controls.IconElement
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 597:   //  Microsoft.UI.Xaml.Controls.ContentControl
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 598:   //  Microsoft.UI.Xaml.Controls.Control
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 599:   //  Microsoft.UI.Xaml.Controls.IconSource
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 600:   //  Int32
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 601:   //  Microsoft.UI.Xaml.Controls.Orientation
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 602:   //  Microsoft.UI.Xaml.TextWrapping
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 603:   //  String
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 604:   //  UInt64
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 605:   //  Microsoft.UI.Xaml.TextAlignment
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 606:   //  Microsoft.UI.Xaml.TextTrimming
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 607:   //  Microsoft.UI.Xaml.DependencyObject
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 608:   //  Microsoft.UI.Xaml.Controls.CommandBar
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 609:   //  Microsoft.UI.Xaml.Controls.FlipView
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 610:   //  Microsoft.UI.Xaml.Style
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 611:   //  Microsoft.UI.Xaml.Controls.MenuFlyoutItem
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 612:   //  Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 613:   //  Microsoft.UI.Xaml.Markup.MarkupExtension
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 614:   //  Microsoft.UI.Xaml.DependencyObjectCollection
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 615:   //  Microsoft.UI.Xaml.Media.Animation.EasingMode
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 616:   //  Microsoft.UI.Xaml.Visibility
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 617:   //  Lightbox.IAppState
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 618:   //  Lightbox.IAsyncCommand
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 619:   //  Microsoft.UI.Xaml.FlowDirection
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 620:   //  Microsoft.UI.Xaml.Controls.DataTemplateSelector
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 621:   //  Microsoft.UI.Xaml.Controls.Primitives.RangeBase
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 622:   //  Microsoft.UI.Xaml.FrameworkElement
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 623:   //  Microsoft.UI.Xaml.Controls.Layout
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.DependencyObject"));
+                xamlType = userType;
+                break;
+
+            case 624:   //  Microsoft.UI.Xaml.Controls.Button
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 625:   //  Microsoft.UI.Composition.CompositionObject
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 626:   //  Microsoft.UI.Xaml.Media.Stretch
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 627:   //  PhotosManager.ViewModels.SearchBoxViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 628:   //  PhotosManager.ViewModels.MediaCollectionLoadViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 629:   //  Microsoft.UI.Xaml.DataTemplate
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 630:   //  PhotosManager.Views.Controls.StackMode
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Replace", global::PhotosManager.Views.Controls.StackMode.Replace);
+                userType.AddEnumValue("StackInFront", global::PhotosManager.Views.Controls.StackMode.StackInFront);
+                userType.AddEnumValue("QueueBehind", global::PhotosManager.Views.Controls.StackMode.QueueBehind);
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 631:   //  PhotosManager.ViewModels.ToastNotificationViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 632:   //  Microsoft.UI.Xaml.Controls.ContentDialog
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 633:   //  System.Collections.Generic.IList`1<Microsoft.UI.Xaml.Controls.SelectorBarItem>
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.CollectionAdd = VectorAdd_633_IList;
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 634:   //  Microsoft.UI.Xaml.UIElement
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 635:   //  PhotosManager.ViewModels.DeveloperPanel.DeveloperCommandsPanelViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 636:   //  PhotosManager.ViewModels.DeveloperPanel.DeveloperPanelDialogViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 637:   //  PhotosManager.ViewModels.AddFolderConflictViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 638:   //  CommunityToolkit.Mvvm.Input.IAsyncRelayCommand
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 639:   //  CommunityToolkit.Mvvm.Input.IRelayCommand
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 640:   //  PhotosManager.ViewModels.CreateFolderViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 641:   //  PhotosManager.ViewModels.DeleteFolderViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 642:   //  PhotosManager.ViewModels.FolderRenameViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 643:   //  System.Collections.Generic.IList`1<PhotosCore.IMediaFolder>
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.CollectionAdd = VectorAdd_643_IList;
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 644:   //  System.Nullable`1<UInt64>
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType.SetBoxedType(GetXamlTypeByName("UInt64"));
+                userType.BoxInstance = userType.BoxType<global::System.UInt64>;
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 645:   //  PhotosManager.ViewModels.FolderTreeViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 646:   //  OneDriveUI.OneDrive.IUserAccount
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 647:   //  PhotosManager.ViewModels.AccountsViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 648:   //  Microsoft.UI.Xaml.Controls.ListViewItem
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 649:   //  Microsoft.UI.Xaml.Media.Brush
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 650:   //  Microsoft.UI.Xaml.Controls.StyleSelector
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 651:   //  Microsoft.UI.Xaml.Media.Animation.TransitionCollection
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 652:   //  System.Collections.Generic.IList`1<Microsoft.UI.Xaml.Controls.TreeViewNode>
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.CollectionAdd = VectorAdd_652_IList;
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 653:   //  Microsoft.UI.Xaml.Controls.TreeViewSelectionMode
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("None", global::Microsoft.UI.Xaml.Controls.TreeViewSelectionMode.None);
+                userType.AddEnumValue("Single", global::Microsoft.UI.Xaml.Controls.TreeViewSelectionMode.Single);
+                userType.AddEnumValue("Multiple", global::Microsoft.UI.Xaml.Controls.TreeViewSelectionMode.Multiple);
+                xamlType = userType;
+                break;
+
+            case 654:   //  Photos.Controls.Timeline.ILabeler`1<Object>
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 655:   //  Photos.Models.Range
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 656:   //  Photos.Controls.Timeline.Models.ScrollbarType
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Default", global::Photos.Controls.Timeline.Models.ScrollbarType.Default);
+                userType.AddEnumValue("Timeline", global::Photos.Controls.Timeline.Models.ScrollbarType.Timeline);
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 657:   //  Photos.Controls.Timeline.Models.TimelineGranularity
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Day", global::Photos.Controls.Timeline.Models.TimelineGranularity.Day);
+                userType.AddEnumValue("Month", global::Photos.Controls.Timeline.Models.TimelineGranularity.Month);
+                userType.AddEnumValue("Year", global::Photos.Controls.Timeline.Models.TimelineGranularity.Year);
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 658:   //  PhotosManager.ViewModels.GalleryViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 659:   //  PhotosManager.ViewModels.GallerySortOptionsViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 660:   //  PhotosManager.ViewModels.OneDriveUpsellAtFullStorageViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 661:   //  Microsoft.UI.Xaml.Controls.Page
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 662:   //  PhotosManager.ViewModels.ImportGalleryViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 663:   //  Lightbox.EditTitleBarViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 664:   //  PhotosManager.ViewModels.CollectionTitleBarViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 665:   //  PhotosManager.ViewModels.UserAvatarViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 666:   //  Microsoft.UI.Xaml.Controls.CommandBarLabelPosition
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 667:   //  Photos.Controls.TitleBarType
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("None", global::Photos.Controls.TitleBarType.None);
+                userType.AddEnumValue("Collection", global::Photos.Controls.TitleBarType.Collection);
+                userType.AddEnumValue("MediaViewer", global::Photos.Controls.TitleBarType.MediaViewer);
+                userType.AddEnumValue("Edit", global::Photos.Controls.TitleBarType.Edit);
+                xamlType = userType;
+                break;
+
+            case 668:   //  Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Collapsed", global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Collapsed);
+                userType.AddEnumValue("Visible", global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Visible);
+                userType.AddEnumValue("Auto", global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Auto);
+                xamlType = userType;
+                break;
+
+            case 669:   //  Microsoft.UI.Xaml.Controls.AutoSuggestBox
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 670:   //  Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Minimal", global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Minimal);
+                userType.AddEnumValue("Compact", global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Compact);
+                userType.AddEnumValue("Expanded", global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Expanded);
+                xamlType = userType;
+                break;
+
+            case 671:   //  Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("MoreLabel", global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode.MoreLabel);
+                userType.AddEnumValue("NoLabel", global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode.NoLabel);
+                xamlType = userType;
+                break;
+
+            case 672:   //  Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Auto", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Auto);
+                userType.AddEnumValue("Left", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Left);
+                userType.AddEnumValue("Top", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Top);
+                userType.AddEnumValue("LeftCompact", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.LeftCompact);
+                userType.AddEnumValue("LeftMinimal", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.LeftMinimal);
+                xamlType = userType;
+                break;
+
+            case 673:   //  Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Disabled", global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus.Disabled);
+                userType.AddEnumValue("Enabled", global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus.Enabled);
+                xamlType = userType;
+                break;
+
+            case 674:   //  Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("WhenSelectionFollowsFocus", global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.WhenSelectionFollowsFocus);
+                userType.AddEnumValue("Always", global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.Always);
+                userType.AddEnumValue("Never", global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.Never);
+                xamlType = userType;
+                break;
+
+            case 675:   //  PhotosManager.ViewModels.CollectionRootViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 676:   //  PhotosManager.ViewModels.RecommendationViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 677:   //  PhotosManager.ViewModels.UnifiedGalleryViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 678:   //  PhotosManager.ViewModels.GalleryVisibilityViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 679:   //  Microsoft.UI.Xaml.Controls.ItemsControl
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 680:   //  Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 681:   //  Microsoft.UI.Xaml.Media.XamlCompositionBrushBase
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 682:   //  Microsoft.UI.Xaml.Controls.Panel
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 683:   //  Microsoft.Graphics.Display.DisplayAdvancedColorKind
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("StandardDynamicRange", global::Microsoft.Graphics.Display.DisplayAdvancedColorKind.StandardDynamicRange);
+                userType.AddEnumValue("WideColorGamut", global::Microsoft.Graphics.Display.DisplayAdvancedColorKind.WideColorGamut);
+                userType.AddEnumValue("HighDynamicRange", global::Microsoft.Graphics.Display.DisplayAdvancedColorKind.HighDynamicRange);
+                xamlType = userType;
+                break;
+
+            case 684:   //  Windows.Storage.FileProperties.PhotoOrientation
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Unspecified", global::Windows.Storage.FileProperties.PhotoOrientation.Unspecified);
+                userType.AddEnumValue("Normal", global::Windows.Storage.FileProperties.PhotoOrientation.Normal);
+                userType.AddEnumValue("FlipHorizontal", global::Windows.Storage.FileProperties.PhotoOrientation.FlipHorizontal);
+                userType.AddEnumValue("Rotate180", global::Windows.Storage.FileProperties.PhotoOrientation.Rotate180);
+                userType.AddEnumValue("FlipVertical", global::Windows.Storage.FileProperties.PhotoOrientation.FlipVertical);
+                userType.AddEnumValue("Transpose", global::Windows.Storage.FileProperties.PhotoOrientation.Transpose);
+                userType.AddEnumValue("Rotate270", global::Windows.Storage.FileProperties.PhotoOrientation.Rotate270);
+                userType.AddEnumValue("Transverse", global::Windows.Storage.FileProperties.PhotoOrientation.Transverse);
+                userType.AddEnumValue("Rotate90", global::Windows.Storage.FileProperties.PhotoOrientation.Rotate90);
+                xamlType = userType;
+                break;
+
+            case 685:   //  Windows.Foundation.Size
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 686:   //  PhotosManager.ViewModels.CancelImportViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 687:   //  PhotosManager.ViewModels.ImportPromptErrorViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 688:   //  PhotosManager.ViewModels.RemoveFolderViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 689:   //  PhotosManager.ViewModels.DeleteViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 690:   //  PhotosManager.ViewModels.FileRenameViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 691:   //  Photos.Models.Provider
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Unknown", global::Photos.Models.Provider.Unknown);
+                userType.AddEnumValue("AIGenerated", global::Photos.Models.Provider.AIGenerated);
+                userType.AddEnumValue("Apple", global::Photos.Models.Provider.Apple);
+                userType.AddEnumValue("ICloud", global::Photos.Models.Provider.ICloud);
+                userType.AddEnumValue("ICloudPhotos", global::Photos.Models.Provider.ICloudPhotos);
+                userType.AddEnumValue("Local", global::Photos.Models.Provider.Local);
+                userType.AddEnumValue("OneDrive", global::Photos.Models.Provider.OneDrive);
+                userType.AddEnumValue("OneDrivePersonal", global::Photos.Models.Provider.OneDrivePersonal);
+                userType.AddEnumValue("SharePoint", global::Photos.Models.Provider.SharePoint);
+                userType.AddEnumValue("api", global::Photos.Models.Provider.api);
+                xamlType = userType;
+                break;
+
+            case 692:   //  Windows.Storage.StorageFolder
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 693:   //  Microsoft.UI.Xaml.Media.Imaging.BitmapImage
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 694:   //  PhotosManager.ViewModels.CopyToFolderViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.FileTransferViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 695:   //  PhotosManager.ViewModels.FREViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 696:   //  PhotosManager.ViewModels.ImportViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.FileTransferViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 697:   //  PhotosManager.ViewModels.BackupToOneDriveViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.FileTransferViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 698:   //  PhotosManager.ViewModels.MoveToFolderViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.FileTransferViewModel"));
+                userType.SetIsReturnTypeStub();
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
+
+            case 699:   //  Lightbox.SizeInputUnits
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Pixels", global::Lightbox.SizeInputUnits.Pixels);
+                userType.AddEnumValue("Percentage", global::Lightbox.SizeInputUnits.Percentage);
+                xamlType = userType;
+                break;
+
+            case 700:   //  UInt32
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 701:   //  Windows.Storage.Streams.IRandomAccessStream
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 702:   //  Lightbox.RotationType
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Bitmap", global::Lightbox.RotationType.Bitmap);
+                userType.AddEnumValue("Exif", global::Lightbox.RotationType.Exif);
+                xamlType = userType;
+                break;
+
+            case 703:   //  Lightbox.MediaItem
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 704:   //  Lightbox.AsyncCommandParameter
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 705:   //  Microsoft.UI.Xaml.Controls.InfoBarSeverity
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Informational", global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Informational);
+                userType.AddEnumValue("Success", global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Success);
+                userType.AddEnumValue("Warning", global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Warning);
+                userType.AddEnumValue("Error", global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Error);
+                xamlType = userType;
+                break;
+
+            case 706:   //  Lightbox.ContentDecodingState
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Unknown", global::Lightbox.ContentDecodingState.Unknown);
+                userType.AddEnumValue("Failed", global::Lightbox.ContentDecodingState.Failed);
+                xamlType = userType;
+                break;
+
+            case 707:   //  Lightbox.MediaQualityType
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("None", global::Lightbox.MediaQualityType.None);
+                userType.AddEnumValue("Preview", global::Lightbox.MediaQualityType.Preview);
+                userType.AddEnumValue("Full", global::Lightbox.MediaQualityType.Full);
+                xamlType = userType;
+                break;
+
+            case 708:   //  Lightbox.ViewerMode
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("Uninitialized", global::Lightbox.ViewerMode.Uninitialized);
+                userType.AddEnumValue("OneUp", global::Lightbox.ViewerMode.OneUp);
+                userType.AddEnumValue("MultiView", global::Lightbox.ViewerMode.MultiView);
+                userType.AddEnumValue("SoftLocked", global::Lightbox.ViewerMode.SoftLocked);
+                userType.AddEnumValue("SettingsPage", global::Lightbox.ViewerMode.SettingsPage);
+                xamlType = userType;
+                break;
+
+            case 709:   //  Microsoft.UI.Xaml.Media.ImageSource
+                xamlType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 710:   //  Lightbox.FeedbackType
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType.AddEnumValue("None", global::Lightbox.FeedbackType.None);
+                userType.AddEnumValue("Suggestion", global::Lightbox.FeedbackType.Suggestion);
+                userType.AddEnumValue("Problem", global::Lightbox.FeedbackType.Problem);
+                xamlType = userType;
+                break;
+
+            case 711:   //  Lightbox.INavigationService
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 712:   //  SharedServices.IThemeService
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, null);
+                userType.SetIsReturnTypeStub();
+                xamlType = userType;
+                break;
+
+            case 713:   //  PhotosManager.ViewModels.FileTransferViewModel
+                userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("PhotosManager.ViewModels.ViewModel"));
+                userType.SetIsLocalType();
+                xamlType = userType;
+                break;
             }
             return xamlType;
         }
@@ -3163,10 +4128,40 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 xamlMember.Getter = get_369_DeveloperPanelDialog_ViewModel;
                 xamlMember.SetIsReadOnly();
                 break;
+            case "PhotosManager.Extensions.ContentDialogExtensions.PrimaryButtonCommand":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Extensions.ContentDialogExtensions");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "PrimaryButtonCommand", "System.Windows.Input.ICommand");
+                xamlMember.SetTargetTypeName("Microsoft.UI.Xaml.Controls.ContentDialog");
+                xamlMember.SetIsDependencyProperty();
+                xamlMember.SetIsAttachable();
+                xamlMember.Getter = get_370_ContentDialogExtensions_PrimaryButtonCommand;
+                xamlMember.Setter = set_370_ContentDialogExtensions_PrimaryButtonCommand;
+                break;
+            case "PhotosManager.Extensions.ContentDialogExtensions.SecondaryButtonCommand":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Extensions.ContentDialogExtensions");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "SecondaryButtonCommand", "System.Windows.Input.ICommand");
+                xamlMember.SetTargetTypeName("Microsoft.UI.Xaml.Controls.ContentDialog");
+                xamlMember.SetIsDependencyProperty();
+                xamlMember.SetIsAttachable();
+                xamlMember.Getter = get_371_ContentDialogExtensions_SecondaryButtonCommand;
+                xamlMember.Setter = set_371_ContentDialogExtensions_SecondaryButtonCommand;
+                break;
             case "PhotosManager.Views.Dialogs.AddFolderConflictDialog.ViewModel":
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.AddFolderConflictDialog");
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.AddFolderConflictViewModel");
                 xamlMember.Getter = get_372_AddFolderConflictDialog_ViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.CancelImportDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.CancelImportDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.CancelImportViewModel");
+                xamlMember.Getter = get_373_CancelImportDialog_ViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.AndroidImportPromptErrorDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.AndroidImportPromptErrorDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.ImportPromptErrorViewModel");
+                xamlMember.Getter = get_374_AndroidImportPromptErrorDialog_ViewModel;
                 xamlMember.SetIsReadOnly();
                 break;
             case "PhotosManager.Views.Dialogs.ImageCategorizationConsentDialog.ViewModel":
@@ -3187,16 +4182,40 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 xamlMember.Getter = get_377_ImageCategorizationConsentDialog_DenyImageCategorizationConsentCommand;
                 xamlMember.SetIsReadOnly();
                 break;
+            case "PhotosManager.Views.Dialogs.IOSImportPromptErrorDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.IOSImportPromptErrorDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.ImportPromptErrorViewModel");
+                xamlMember.Getter = get_378_IOSImportPromptErrorDialog_ViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.RemoveFolderDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.RemoveFolderDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.RemoveFolderViewModel");
+                xamlMember.Getter = get_379_RemoveFolderDialog_ViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
             case "PhotosManager.Views.Dialogs.CreateFolderDialog.ViewModel":
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.CreateFolderDialog");
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.CreateFolderViewModel");
                 xamlMember.Getter = get_380_CreateFolderDialog_ViewModel;
                 xamlMember.SetIsReadOnly();
                 break;
+            case "PhotosManager.Views.Dialogs.DeleteDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.DeleteDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.DeleteViewModel");
+                xamlMember.Getter = get_381_DeleteDialog_ViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
             case "PhotosManager.Views.Dialogs.DeleteFolderDialog.ViewModel":
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.DeleteFolderDialog");
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.DeleteFolderViewModel");
                 xamlMember.Getter = get_382_DeleteFolderDialog_ViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.FileRenameDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.FileRenameDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.FileRenameViewModel");
+                xamlMember.Getter = get_383_FileRenameDialog_ViewModel;
                 xamlMember.SetIsReadOnly();
                 break;
             case "PhotosManager.Views.Dialogs.FolderRenameDialog.ViewModel":
@@ -3212,6 +4231,72 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 xamlMember.Getter = get_385_FolderTreeView_Folders;
                 xamlMember.Setter = set_385_FolderTreeView_Folders;
                 break;
+            case "PhotosCore.IMediaFolder.Folders":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Folders", "System.Collections.Generic.IList`1<PhotosCore.IMediaFolder>");
+                xamlMember.Getter = get_386_IMediaFolder_Folders;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosCore.IMediaFolder.IsLibraryFolder":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsLibraryFolder", "Boolean");
+                xamlMember.Getter = get_387_IMediaFolder_IsLibraryFolder;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosCore.IMediaFolder.Key":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Key", "UInt64");
+                xamlMember.Getter = get_388_IMediaFolder_Key;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosCore.IMediaFolder.KeyAsString":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "KeyAsString", "String");
+                xamlMember.Getter = get_389_IMediaFolder_KeyAsString;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosCore.IMediaFolder.Name":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Name", "String");
+                xamlMember.Getter = get_390_IMediaFolder_Name;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosCore.IMediaFolder.ParentKey":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ParentKey", "UInt64");
+                xamlMember.Getter = get_391_IMediaFolder_ParentKey;
+                xamlMember.Setter = set_391_IMediaFolder_ParentKey;
+                break;
+            case "PhotosCore.IMediaFolder.Path":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Path", "String");
+                xamlMember.Getter = get_392_IMediaFolder_Path;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosCore.IMediaFolder.Provider":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Provider", "Photos.Models.Provider");
+                xamlMember.Getter = get_393_IMediaFolder_Provider;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosCore.IMediaFolder.ScannedMediaFileCount":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ScannedMediaFileCount", "Int32");
+                xamlMember.Getter = get_394_IMediaFolder_ScannedMediaFileCount;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosCore.IMediaFolder.StorageFolder":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "StorageFolder", "Windows.Storage.StorageFolder");
+                xamlMember.Getter = get_395_IMediaFolder_StorageFolder;
+                xamlMember.Setter = set_395_IMediaFolder_StorageFolder;
+                break;
+            case "PhotosCore.IMediaFolder.ThumbnailImage":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosCore.IMediaFolder");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ThumbnailImage", "Microsoft.UI.Xaml.Media.Imaging.BitmapImage");
+                xamlMember.Getter = get_396_IMediaFolder_ThumbnailImage;
+                xamlMember.Setter = set_396_IMediaFolder_ThumbnailImage;
+                break;
             case "PhotosManager.Views.Controls.FolderTreeView.DefaultSelectedFolderKey":
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.FolderTreeView");
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "DefaultSelectedFolderKey", "System.Nullable`1<UInt64>");
@@ -3223,6 +4308,12 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.FolderTreeView");
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.FolderTreeViewModel");
                 xamlMember.Getter = get_398_FolderTreeView_ViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.CopyToFolderDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.CopyToFolderDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.CopyToFolderViewModel");
+                xamlMember.Getter = get_399_CopyToFolderDialog_ViewModel;
                 xamlMember.SetIsReadOnly();
                 break;
             case "PhotosManager.Views.Controls.AccountView.OneDriveUserAccount":
@@ -3543,6 +4634,42 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.GalleryView");
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "NavigationViewModel", "PhotosManager.ViewModels.NavigationViewModel");
                 xamlMember.Getter = get_447_GalleryView_NavigationViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.FREDialog.FREDialogName":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.FREDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "FREDialogName", "String");
+                xamlMember.Getter = get_448_FREDialog_FREDialogName;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.FREDialog.LeftButtonContent":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.FREDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "LeftButtonContent", "String");
+                xamlMember.Getter = get_449_FREDialog_LeftButtonContent;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.FREDialog.DeleteButtonContent":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.FREDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "DeleteButtonContent", "String");
+                xamlMember.Getter = get_450_FREDialog_DeleteButtonContent;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.FREDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.FREDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.FREViewModel");
+                xamlMember.Getter = get_451_FREDialog_ViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.ImportDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.ImportDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.ImportViewModel");
+                xamlMember.Getter = get_452_ImportDialog_ViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Dialogs.BackupToOneDriveDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.BackupToOneDriveDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.BackupToOneDriveViewModel");
+                xamlMember.Getter = get_453_BackupToOneDriveDialog_ViewModel;
                 xamlMember.SetIsReadOnly();
                 break;
             case "PhotosManager.Views.Dialogs.OneDriveUpsellAtFullStorageDialog.ViewModel":
@@ -4058,6 +5185,12 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 xamlMember.Getter = get_531_CollectionRootPage_IsReadyToBeDisplayed;
                 xamlMember.SetIsReadOnly();
                 break;
+            case "PhotosManager.Views.Dialogs.MoveToFolderDialog.ViewModel":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Dialogs.MoveToFolderDialog");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewModel", "PhotosManager.ViewModels.MoveToFolderViewModel");
+                xamlMember.Getter = get_532_MoveToFolderDialog_ViewModel;
+                xamlMember.SetIsReadOnly();
+                break;
             case "PhotosManager.Selectors.RecommendationItemTemplateSelector.RecommendationItemTemplate":
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Selectors.RecommendationItemTemplateSelector");
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "RecommendationItemTemplate", "Microsoft.UI.Xaml.DataTemplate");
@@ -4134,6 +5267,323 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 xamlMember.Getter = get_544_SettingsExpander_HeaderIcon;
                 xamlMember.Setter = set_544_SettingsExpander_HeaderIcon;
                 break;
+            case "Lightbox.ResizeDialogViewModel.HeightInputValue":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "HeightInputValue", "String");
+                xamlMember.Setter = set_1051_ResizeDialogViewModel_HeightInputValue;
+                break;
+            case "Lightbox.ResizeDialogViewModel.IsResizeInProgress":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsResizeInProgress", "Boolean");
+                xamlMember.Getter = get_1052_ResizeDialogViewModel_IsResizeInProgress;
+                xamlMember.Setter = set_1052_ResizeDialogViewModel_IsResizeInProgress;
+                break;
+            case "Lightbox.ResizeDialogViewModel.IsSaveEnabled":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsSaveEnabled", "Boolean");
+                xamlMember.Getter = get_1053_ResizeDialogViewModel_IsSaveEnabled;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ResizeDialogViewModel.MaxEdgeInputStringLen":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "MaxEdgeInputStringLen", "Int32");
+                xamlMember.Getter = get_1054_ResizeDialogViewModel_MaxEdgeInputStringLen;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ResizeDialogViewModel.OutputFileStream":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "OutputFileStream", "Windows.Storage.Streams.InMemoryRandomAccessStream");
+                xamlMember.Getter = get_1055_ResizeDialogViewModel_OutputFileStream;
+                xamlMember.Setter = set_1055_ResizeDialogViewModel_OutputFileStream;
+                break;
+            case "Lightbox.ResizeDialogViewModel.QualitySliderIsEnabled":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "QualitySliderIsEnabled", "Boolean");
+                xamlMember.Getter = get_1056_ResizeDialogViewModel_QualitySliderIsEnabled;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ResizeDialogViewModel.SaveButtonText":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "SaveButtonText", "String");
+                xamlMember.Getter = get_1057_ResizeDialogViewModel_SaveButtonText;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ResizeDialogViewModel.SelectedSizeInputUnits":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "SelectedSizeInputUnits", "Lightbox.SizeInputUnits");
+                xamlMember.Getter = get_1058_ResizeDialogViewModel_SelectedSizeInputUnits;
+                xamlMember.Setter = set_1058_ResizeDialogViewModel_SelectedSizeInputUnits;
+                break;
+            case "Lightbox.ResizeDialogViewModel.SizeUnitsSymbol":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "SizeUnitsSymbol", "String");
+                xamlMember.Getter = get_1059_ResizeDialogViewModel_SizeUnitsSymbol;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ResizeDialogViewModel.SourceFileExtension":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "SourceFileExtension", "String");
+                xamlMember.Getter = get_1060_ResizeDialogViewModel_SourceFileExtension;
+                xamlMember.Setter = set_1060_ResizeDialogViewModel_SourceFileExtension;
+                break;
+            case "Lightbox.ResizeDialogViewModel.SourceFileSize":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "SourceFileSize", "UInt64");
+                xamlMember.Getter = get_1061_ResizeDialogViewModel_SourceFileSize;
+                xamlMember.Setter = set_1061_ResizeDialogViewModel_SourceFileSize;
+                break;
+            case "Lightbox.ResizeDialogViewModel.SourceHeightPx":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "SourceHeightPx", "UInt32");
+                xamlMember.Getter = get_1062_ResizeDialogViewModel_SourceHeightPx;
+                xamlMember.Setter = set_1062_ResizeDialogViewModel_SourceHeightPx;
+                break;
+            case "Lightbox.ResizeDialogViewModel.SourceWidthPx":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "SourceWidthPx", "UInt32");
+                xamlMember.Getter = get_1063_ResizeDialogViewModel_SourceWidthPx;
+                xamlMember.Setter = set_1063_ResizeDialogViewModel_SourceWidthPx;
+                break;
+            case "Lightbox.ResizeDialogViewModel.TargetFileExtension":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "TargetFileExtension", "String");
+                xamlMember.Getter = get_1064_ResizeDialogViewModel_TargetFileExtension;
+                xamlMember.Setter = set_1064_ResizeDialogViewModel_TargetFileExtension;
+                break;
+            case "Lightbox.ResizeDialogViewModel.TargetFileSizeFormatted":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "TargetFileSizeFormatted", "String");
+                xamlMember.Getter = get_1065_ResizeDialogViewModel_TargetFileSizeFormatted;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ResizeDialogViewModel.TargetHeightPx":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "TargetHeightPx", "UInt32");
+                xamlMember.Getter = get_1066_ResizeDialogViewModel_TargetHeightPx;
+                xamlMember.Setter = set_1066_ResizeDialogViewModel_TargetHeightPx;
+                break;
+            case "Lightbox.ResizeDialogViewModel.TargetQuality":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "TargetQuality", "Double");
+                xamlMember.Getter = get_1067_ResizeDialogViewModel_TargetQuality;
+                xamlMember.Setter = set_1067_ResizeDialogViewModel_TargetQuality;
+                break;
+            case "Lightbox.ResizeDialogViewModel.TargetQualityDescriptiveName":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "TargetQualityDescriptiveName", "String");
+                xamlMember.Getter = get_1068_ResizeDialogViewModel_TargetQualityDescriptiveName;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ResizeDialogViewModel.TargetResolutionFormatted":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "TargetResolutionFormatted", "String");
+                xamlMember.Getter = get_1069_ResizeDialogViewModel_TargetResolutionFormatted;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ResizeDialogViewModel.TargetWidthPx":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "TargetWidthPx", "UInt32");
+                xamlMember.Getter = get_1070_ResizeDialogViewModel_TargetWidthPx;
+                xamlMember.Setter = set_1070_ResizeDialogViewModel_TargetWidthPx;
+                break;
+            case "Lightbox.ResizeDialogViewModel.TitleText":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "TitleText", "String");
+                xamlMember.Getter = get_1071_ResizeDialogViewModel_TitleText;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ResizeDialogViewModel.WarningMessage":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "WarningMessage", "String");
+                xamlMember.Getter = get_1072_ResizeDialogViewModel_WarningMessage;
+                xamlMember.Setter = set_1072_ResizeDialogViewModel_WarningMessage;
+                break;
+            case "Lightbox.ResizeDialogViewModel.WidthInputValue":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "WidthInputValue", "String");
+                xamlMember.Getter = get_1073_ResizeDialogViewModel_WidthInputValue;
+                xamlMember.Setter = set_1073_ResizeDialogViewModel_WidthInputValue;
+                break;
+            case "Lightbox.RotationResult.RotatedStream":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.RotationResult");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "RotatedStream", "Windows.Storage.Streams.IRandomAccessStream");
+                xamlMember.Getter = get_1074_RotationResult_RotatedStream;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.RotationResult.RotationType":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.RotationResult");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "RotationType", "Lightbox.RotationType");
+                xamlMember.Getter = get_1075_RotationResult_RotationType;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.TeachingTipContainerViewModel.CommandStartBackupToOneDrive":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.TeachingTipContainerViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "CommandStartBackupToOneDrive", "Lightbox.IAsyncCommand");
+                xamlMember.Getter = get_1076_TeachingTipContainerViewModel_CommandStartBackupToOneDrive;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.TeachingTipContainerViewModel.CommandStartNavigateToStore":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.TeachingTipContainerViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "CommandStartNavigateToStore", "Lightbox.IAsyncCommand");
+                xamlMember.Getter = get_1077_TeachingTipContainerViewModel_CommandStartNavigateToStore;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.TeachingTipContainerViewModel.IsBackupToOneDrivePromoVisible":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.TeachingTipContainerViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsBackupToOneDrivePromoVisible", "Boolean");
+                xamlMember.Getter = get_1078_TeachingTipContainerViewModel_IsBackupToOneDrivePromoVisible;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.TeachingTipContainerViewModel.MediaItem":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.TeachingTipContainerViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "MediaItem", "Lightbox.MediaItem");
+                xamlMember.Getter = get_1079_TeachingTipContainerViewModel_MediaItem;
+                xamlMember.Setter = set_1079_TeachingTipContainerViewModel_MediaItem;
+                break;
+            case "Lightbox.TeachingTipContainerViewModel.NavigateToStoreHeroImageUri":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.TeachingTipContainerViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "NavigateToStoreHeroImageUri", "String");
+                xamlMember.Getter = get_1080_TeachingTipContainerViewModel_NavigateToStoreHeroImageUri;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.TeachingTipContainerViewModel.ViewerCommandParameter":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.TeachingTipContainerViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewerCommandParameter", "Lightbox.AsyncCommandParameter");
+                xamlMember.Getter = get_1081_TeachingTipContainerViewModel_ViewerCommandParameter;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ToastNotificationData.DurationInMs":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ToastNotificationData");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "DurationInMs", "Int32");
+                xamlMember.Getter = get_1082_ToastNotificationData_DurationInMs;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ToastNotificationData.Message":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ToastNotificationData");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Message", "String");
+                xamlMember.Getter = get_1083_ToastNotificationData_Message;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ToastNotificationData.Severity":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ToastNotificationData");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Severity", "Microsoft.UI.Xaml.Controls.InfoBarSeverity");
+                xamlMember.Getter = get_1084_ToastNotificationData_Severity;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ToastNotificationViewModel.IsToastNotificationVisible":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ToastNotificationViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsToastNotificationVisible", "Boolean");
+                xamlMember.Getter = get_1085_ToastNotificationViewModel_IsToastNotificationVisible;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ToastNotificationViewModel.ToastNotificationData":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ToastNotificationViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ToastNotificationData", "Lightbox.ToastNotificationData");
+                xamlMember.Getter = get_1086_ToastNotificationViewModel_ToastNotificationData;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ToggleFavouriteCommandParameter.CanFavouriteInContext":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ToggleFavouriteCommandParameter");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "CanFavouriteInContext", "Boolean");
+                xamlMember.Getter = get_1087_ToggleFavouriteCommandParameter_CanFavouriteInContext;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ToggleFavouriteCommandParameter.ContentDecodingState":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ToggleFavouriteCommandParameter");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ContentDecodingState", "Lightbox.ContentDecodingState");
+                xamlMember.Getter = get_1088_ToggleFavouriteCommandParameter_ContentDecodingState;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ToggleFavouriteCommandParameter.MediaItem":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ToggleFavouriteCommandParameter");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "MediaItem", "Lightbox.MediaItem");
+                xamlMember.Getter = get_1089_ToggleFavouriteCommandParameter_MediaItem;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ToggleFavouriteCommandParameter.MediaItemQualityType":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ToggleFavouriteCommandParameter");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "MediaItemQualityType", "Lightbox.MediaQualityType");
+                xamlMember.Getter = get_1090_ToggleFavouriteCommandParameter_MediaItemQualityType;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ToggleFavouriteCommandParameter.ViewerMode":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ToggleFavouriteCommandParameter");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewerMode", "Lightbox.ViewerMode");
+                xamlMember.Getter = get_1091_ToggleFavouriteCommandParameter_ViewerMode;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.UserAvatarViewModel.IsSignInLoading":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.UserAvatarViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsSignInLoading", "Boolean");
+                xamlMember.Getter = get_1092_UserAvatarViewModel_IsSignInLoading;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.UserAvatarViewModel.IsSignedIn":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.UserAvatarViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsSignedIn", "Boolean");
+                xamlMember.Getter = get_1093_UserAvatarViewModel_IsSignedIn;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.UserAvatarViewModel.IsUserAvatarButtonExperimentEnabled":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.UserAvatarViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsUserAvatarButtonExperimentEnabled", "Boolean");
+                xamlMember.Getter = get_1094_UserAvatarViewModel_IsUserAvatarButtonExperimentEnabled;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.UserAvatarViewModel.IsUserAvatarVisible":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.UserAvatarViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsUserAvatarVisible", "Boolean");
+                xamlMember.Getter = get_1095_UserAvatarViewModel_IsUserAvatarVisible;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.UserAvatarViewModel.UserDisplayName":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.UserAvatarViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "UserDisplayName", "String");
+                xamlMember.Getter = get_1096_UserAvatarViewModel_UserDisplayName;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.UserAvatarViewModel.UserEmail":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.UserAvatarViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "UserEmail", "String");
+                xamlMember.Getter = get_1097_UserAvatarViewModel_UserEmail;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.UserAvatarViewModel.UserPhoto":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.UserAvatarViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "UserPhoto", "Microsoft.UI.Xaml.Media.ImageSource");
+                xamlMember.Getter = get_1098_UserAvatarViewModel_UserPhoto;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ViewerFeedbackViewModel.CommandSendFeedback":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerFeedbackViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "CommandSendFeedback", "Lightbox.IAsyncCommand");
+                xamlMember.Getter = get_1099_ViewerFeedbackViewModel_CommandSendFeedback;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ViewerFeedbackViewModel.FeedbackTitle":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerFeedbackViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "FeedbackTitle", "String");
+                xamlMember.Getter = get_1100_ViewerFeedbackViewModel_FeedbackTitle;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ViewerFeedbackViewModel.FeedbackType":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerFeedbackViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "FeedbackType", "Lightbox.FeedbackType");
+                xamlMember.Getter = get_1101_ViewerFeedbackViewModel_FeedbackType;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ViewerFeedbackViewModel.IsFeedbackAvailable":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerFeedbackViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsFeedbackAvailable", "Boolean");
+                xamlMember.Getter = get_1102_ViewerFeedbackViewModel_IsFeedbackAvailable;
+                xamlMember.Setter = set_1102_ViewerFeedbackViewModel_IsFeedbackAvailable;
+                break;
+            case "Lightbox.ViewerFeedbackViewModel.MediaItem":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerFeedbackViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "MediaItem", "Lightbox.MediaItem");
+                xamlMember.Getter = get_1103_ViewerFeedbackViewModel_MediaItem;
+                xamlMember.Setter = set_1103_ViewerFeedbackViewModel_MediaItem;
+                break;
             case "Lightbox.ViewerRootTitlebarTemplateSelector.DefaultTitleBarTemplate":
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerRootTitlebarTemplateSelector");
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "DefaultTitleBarTemplate", "Microsoft.UI.Xaml.DataTemplate");
@@ -4151,6 +5601,48 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ViewerTitleBarTemplate", "Microsoft.UI.Xaml.DataTemplate");
                 xamlMember.Getter = get_1106_ViewerRootTitlebarTemplateSelector_ViewerTitleBarTemplate;
                 xamlMember.Setter = set_1106_ViewerRootTitlebarTemplateSelector_ViewerTitleBarTemplate;
+                break;
+            case "Lightbox.ViewerRootViewModel.AppState":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerRootViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "AppState", "Lightbox.IAppState");
+                xamlMember.Getter = get_1107_ViewerRootViewModel_AppState;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ViewerRootViewModel.IsPointerAtTheTop":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerRootViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsPointerAtTheTop", "Boolean");
+                xamlMember.Getter = get_1108_ViewerRootViewModel_IsPointerAtTheTop;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ViewerRootViewModel.IsTitleBarLoaded":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerRootViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "IsTitleBarLoaded", "Boolean");
+                xamlMember.Getter = get_1109_ViewerRootViewModel_IsTitleBarLoaded;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ViewerRootViewModel.LocalizedFlowDirection":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerRootViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "LocalizedFlowDirection", "Microsoft.UI.Xaml.FlowDirection");
+                xamlMember.Getter = get_1110_ViewerRootViewModel_LocalizedFlowDirection;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ViewerRootViewModel.NavigationService":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerRootViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "NavigationService", "Lightbox.INavigationService");
+                xamlMember.Getter = get_1111_ViewerRootViewModel_NavigationService;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ViewerRootViewModel.ThemeService":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerRootViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ThemeService", "SharedServices.IThemeService");
+                xamlMember.Getter = get_1112_ViewerRootViewModel_ThemeService;
+                xamlMember.SetIsReadOnly();
+                break;
+            case "Lightbox.ViewerRootViewModel.TitleBarType":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerRootViewModel");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "TitleBarType", "Photos.Controls.TitleBarType");
+                xamlMember.Getter = get_1113_ViewerRootViewModel_TitleBarType;
+                xamlMember.SetIsReadOnly();
                 break;
             case "Lightbox.ViewerTitleBarViewModel.AINarratorButtonVisibility":
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ViewerTitleBarViewModel");
