@@ -3,6 +3,10 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
 {
     internal partial class XamlTypeInfoProvider
     {
+        private object get_1051_ResizeDialogViewModel_HeightInputValue(object instance)
+        {
+            return ((global::Lightbox.ResizeDialogViewModel)instance).HeightInputValue;
+        }
         private void set_1051_ResizeDialogViewModel_HeightInputValue(object instance, object Value)
         {
             ((global::Lightbox.ResizeDialogViewModel)instance).HeightInputValue = (string)Value;

@@ -5270,6 +5270,7 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
             case "Lightbox.ResizeDialogViewModel.HeightInputValue":
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Lightbox.ResizeDialogViewModel");
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "HeightInputValue", "String");
+                xamlMember.Getter = get_1051_ResizeDialogViewModel_HeightInputValue;
                 xamlMember.Setter = set_1051_ResizeDialogViewModel_HeightInputValue;
                 break;
             case "Lightbox.ResizeDialogViewModel.IsResizeInProgress":
