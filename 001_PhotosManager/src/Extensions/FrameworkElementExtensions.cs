@@ -1,5 +1,5 @@
+using CommunityToolkit.WinUI;
 using Microsoft.UI.Xaml;
-using Microsoft.UI.Xaml.Media;
 using Windows.Foundation;
 
 namespace PhotosManager.Extensions;
@@ -19,15 +19,6 @@ public static class FrameworkElementExtensions
     /// </summary>
     public static T FindParent<T>(this DependencyObject child, string name) where T : FrameworkElement
     {
-        var parent = VisualTreeHelper.GetParent(child);
-        while (parent != null)
-        {
-            if (parent is T element && element.Name == name)
-            {
-                return element;
-            }
-            parent = VisualTreeHelper.GetParent(parent);
-        }
-        return null;
+        return child.FindAscendant<T, string>(name, (element, elementName) => element.Name == elementName);
     }
 }
