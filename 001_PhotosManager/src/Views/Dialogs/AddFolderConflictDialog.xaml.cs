@@ -18,6 +18,8 @@ public sealed partial class AddFolderConflictDialog : BaseContentDialog
         // One instance serves both x:Bind and DataContext; GetRequiredService throws if the view
         // model is not registered.
         DataContext = ViewModel = Ioc.Default.GetRequiredService<AddFolderConflictViewModel>();
+        PrimaryButtonText = "AddFolderConflictDialog_GoToFolderButtonText".Localized();
+        SecondaryButtonText = "AddFolderConflictDialog_CancelButtonText".Localized();
     }
 
     /// <summary>

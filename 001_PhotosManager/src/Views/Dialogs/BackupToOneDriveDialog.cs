@@ -2,6 +2,7 @@ using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using PhotosCore;
+using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;
 using PhotosManager.ViewModels;
@@ -23,6 +24,8 @@ namespace PhotosManager.Views.Dialogs
             _telemetryService = Ioc.Default.GetRequiredService<ITelemetryService>();
 
             ViewModel.Initialize(items);
+            PrimaryButtonText = "BackupToOneDriveDialog_BackUpButtonText".Localized();
+            SecondaryButtonText = "BackupToOneDriveDialog_CancelButtonText".Localized();
 
             // The view model subscribes only while the dialog is in the visual tree, so each
             // Loaded is paired with an Unsubscribe on Unloaded.

@@ -10,6 +10,8 @@ namespace PhotosManager.Views.Dialogs
             InitializeComponent();
             DataContext = ViewModel = CommunityToolkit.Mvvm.DependencyInjection.Ioc.Default.GetRequiredService<PhotosManager.ViewModels.CancelImportViewModel>();
             Init(sourceFolderName, operationGroupId);
+            PrimaryButtonText = global::PhotosManager.Extensions.StringExtensions.Localized("CancelImportDialog_CancelImportButtonText");
+            SecondaryButtonText = global::PhotosManager.Extensions.StringExtensions.Localized("CancelImportDialog_CancelButtonText");
         }
 
         public PhotosManager.ViewModels.CancelImportViewModel ViewModel { get; }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.UI.Xaml.Controls;
 using Photos.Telemetry;
+using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.ViewModels;
 using PhotosManager.Models;
@@ -19,6 +20,8 @@ public sealed partial class CopyToFolderDialog : BaseContentDialog
         this.DataContext = this.ViewModel = Ioc.Default.GetRequiredService<CopyToFolderViewModel>();
         this._telemetryService = Ioc.Default.GetRequiredService<ITelemetryService>();
         this.ViewModel.Initialize(items);
+        PrimaryButtonText = "CopyToFolderDialog_CopyButtonText".Localized();
+        SecondaryButtonText = "CopyToFolderDialog_CancelButtonText".Localized();
     }
 
     public CopyToFolderViewModel ViewModel { get; }

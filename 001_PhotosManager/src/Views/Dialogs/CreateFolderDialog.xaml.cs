@@ -19,6 +19,8 @@ namespace PhotosManager.Views.Dialogs
             // DataContext and ViewModel share the same instance.
             DataContext = ViewModel = Ioc.Default.GetRequiredService<CreateFolderViewModel>();
             _telemetryService = Ioc.Default.GetRequiredService<ITelemetryService>();
+            PrimaryButtonText = "CreateFolderDialog_CreateButtonText".Localized();
+            SecondaryButtonText = "CreateFolderDialog_CancelButtonText".Localized();
         }
 
         /// <summary>

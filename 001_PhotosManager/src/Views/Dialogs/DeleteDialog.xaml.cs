@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Microsoft.UI.Xaml;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.UI.Xaml.Controls;
+using PhotosManager.Extensions;
 using PhotosManager.Helpers;
 using PhotosManager.Interfaces;
 using PhotosManager.ViewModels;
@@ -33,6 +34,8 @@ public sealed partial class DeleteDialog : BaseContentDialog
         ViewModel.AllItemKeys = items;
         ViewModel.SetDialogContents();
         ViewModel.ShowDialogSuppressionCheckbox = allowSuppressDialog;
+        PrimaryButtonText = "DeleteDialog_DeleteButtonText".Localized();
+        CloseButtonText = "DeleteDialog_CancelButtonText".Localized();
     }
 
     public DeleteViewModel ViewModel { get; }

@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.UI.Xaml.Controls;
+using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.ViewModels;
 using Photos.Models;
@@ -18,6 +19,8 @@ public sealed partial class DeleteFolderDialog : BaseContentDialog
         // source refer to the same instance.
         DataContext = ViewModel = Ioc.Default.GetRequiredService<DeleteFolderViewModel>();
 		_telemetryService = Ioc.Default.GetRequiredService<ITelemetryService>();
+		PrimaryButtonText = "DeleteFolderDialog_DeleteButtonText".Localized();
+		CloseButtonText = "DeleteFolderDialog_CancelButtonText".Localized();
 	}
 
     /// <summary>

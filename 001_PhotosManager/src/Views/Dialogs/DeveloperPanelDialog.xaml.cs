@@ -1,6 +1,7 @@
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using PhotosManager.Extensions;
 using PhotosManager.ViewModels.DeveloperPanel;
 using PhotosManager.Views.Controls.DeveloperPanel;
 using System;
@@ -15,6 +16,7 @@ public sealed partial class DeveloperPanelDialog : BaseContentDialog
     {
         this.InitializeComponent();
         this.ViewModel = Ioc.Default.GetRequiredService<DeveloperPanelDialogViewModel>();
+        CloseButtonText = "DeveloperPanelDialog_CloseButtonText".Localized();
         SizeChanged += DeveloperPanelDialog_SizeChanged;
         // Seeds the view model before any SizeChanged fires. Width and Height here are the
         // explicitly set values, not the laid-out size.

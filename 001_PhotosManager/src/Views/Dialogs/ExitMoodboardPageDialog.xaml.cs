@@ -16,6 +16,8 @@ public sealed partial class ExitMoodboardPageDialog : BaseContentDialog
         this.InitializeComponent();
         // The dialog writes the setting itself, so callers need not read the checkbox.
         _applicationSettings = Ioc.Default.GetRequiredService<IApplicationSettings>();
+        PrimaryButtonText = "ExitMoodboardPageDialog_ExitButtonText".Localized();
+        CloseButtonText = "ExitMoodboardPageDialog_CancelButtonText".Localized();
     }
 
     private void SuppressDialogCheckbox_Checked(object sender, RoutedEventArgs e)

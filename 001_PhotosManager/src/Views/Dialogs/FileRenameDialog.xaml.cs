@@ -28,6 +28,8 @@ public sealed partial class FileRenameDialog : BaseContentDialog
         ViewModel.UpdatedFileName = OriginalFileName;
         ViewModel.OriginalFileName = OriginalFileName;
         ViewModel.FileExtension = extensionIndex >= 0 ? name.Substring(extensionIndex) : string.Empty;
+        PrimaryButtonText = "FileRenameDialog_RenameButtonText".Localized();
+        SecondaryButtonText = "FileRenameDialog_CancelButtonText".Localized();
     }
 
     public FileRenameViewModel ViewModel { get; }

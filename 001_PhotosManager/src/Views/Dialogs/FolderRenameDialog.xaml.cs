@@ -17,6 +17,8 @@ public sealed partial class FolderRenameDialog : BaseContentDialog
         this.InitializeComponent();
         this.DataContext = ViewModel = Ioc.Default.GetRequiredService<FolderRenameViewModel>();
         _telemetryService = Ioc.Default.GetRequiredService<ITelemetryService>();
+        PrimaryButtonText = "FolderRenameDialog_RenameButtonText".Localized();
+        SecondaryButtonText = "FolderRenameDialog_CancelButtonText".Localized();
     }
 
     /// <summary>

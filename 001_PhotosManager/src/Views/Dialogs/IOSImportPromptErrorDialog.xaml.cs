@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.UI.Xaml.Controls;
+using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.Models.Notifications;
 using PhotosManager.ViewModels;
@@ -15,6 +16,8 @@ public sealed partial class IOSImportPromptErrorDialog : BaseContentDialog
         // XAML bindings update.
         DataContext = ViewModel = Ioc.Default.GetRequiredService<ImportPromptErrorViewModel>();
         ViewModel.Initialize(folderKey, notificationService);
+        PrimaryButtonText = "IOSImportPromptErrorDialog_RetryButtonText".Localized();
+        CloseButtonText = "IOSImportPromptErrorDialog_CloseButtonText".Localized();
     }
 
     public ImportPromptErrorViewModel ViewModel { get; }

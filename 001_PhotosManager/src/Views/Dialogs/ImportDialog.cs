@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
 using PhotosManager.Models;
 using PhotosManager.ViewModels;
@@ -24,6 +25,7 @@ public sealed partial class ImportDialog : BaseContentDialog
         this.DataContext = this.ViewModel = Ioc.Default.GetRequiredService<ImportViewModel>();
         _telemetryService = Ioc.Default.GetRequiredService<ITelemetryService>();
         this.ViewModel.Initialize(items);
+        SecondaryButtonText = "ImportDialog_CancelButtonText".Localized();
     }
 
     public ImportViewModel ViewModel

@@ -25,6 +25,8 @@ public sealed partial class MoodboardBackToLandingPageDialog : BaseContentDialog
         // description and primary button command bind to it.
         DataContext = ViewModel = Ioc.Default.GetRequiredService<MoodboardBackToLandingPageViewModel>();
         _applicationSettings = Ioc.Default.GetRequiredService<IApplicationSettings>();
+        PrimaryButtonText = "MoodboardBackToLandingPageDialog_BackToLandingPageButtonText".Localized();
+        CloseButtonText = "MoodboardBackToLandingPageDialog_CancelButtonText".Localized();
     }
 
     public MoodboardBackToLandingPageViewModel ViewModel { get; }

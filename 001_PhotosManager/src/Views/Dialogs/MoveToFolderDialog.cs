@@ -12,6 +12,8 @@ namespace PhotosManager.Views.Dialogs {
             // Runs after InitializeComponent and after the view model is assigned, so the XAML
             // bindings already point at this instance when it receives the items.
             this.ViewModel.Initialize(items);
+            PrimaryButtonText = global::PhotosManager.Extensions.StringExtensions.Localized("MoveToFolderDialog_MoveButtonText");
+            SecondaryButtonText = global::PhotosManager.Extensions.StringExtensions.Localized("MoveToFolderDialog_CancelButtonText");
         }
 
         public global::PhotosManager.ViewModels.MoveToFolderViewModel ViewModel { get; }

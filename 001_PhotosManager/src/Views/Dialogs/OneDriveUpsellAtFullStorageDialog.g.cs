@@ -20,6 +20,7 @@ namespace PhotosManager.Views.Dialogs
             _telemetryService = CommunityToolkit.Mvvm.DependencyInjection.Ioc.Default.GetRequiredService<PhotosManager.Interfaces.ITelemetryService>();
             Loaded += this.OnLoaded;
             Unloaded += this.OnUnloaded;
+            PrimaryButtonText = "OneDriveUpsellAtFullStorageDialog_GetMoreStorageButtonText".Localized();
         }
 
         public PhotosManager.ViewModels.OneDriveUpsellAtFullStorageViewModel ViewModel { get; }

@@ -22,6 +22,8 @@ public sealed partial class RemoveFolderDialog : BaseContentDialog {
         // An empty name selects the default description resource; the name is still passed to it
         // as the format argument.
         ViewModel.RemoveFolderDialogDescription = name.Equals(string.Empty) ? string.Format("RemoveFolderDialog_DefaultDescription".Localized(), name) : string.Format("RemoveFolderDialog_Description".Localized(), name);
+        PrimaryButtonText = "RemoveFolderDialog_RemoveButtonText".Localized();
+        SecondaryButtonText = "RemoveFolderDialog_CancelButtonText".Localized();
     }
     public RemoveFolderViewModel ViewModel { get; }
 
