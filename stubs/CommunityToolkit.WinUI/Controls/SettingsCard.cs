@@ -1,6 +1,7 @@
 // A stand-in for CommunityToolkit.WinUI's SettingsCard, which no registry serves here, written from
 // PhotosManager's callers: a plain ContentControl holding a setting's control, with the header,
-// description and icon properties that PhotosManager's XAML and code set.
+// description and icon properties that PhotosManager's XAML and code set; its default style
+// (Themes/Generic.xaml) draws them.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 
@@ -8,6 +9,11 @@ namespace CommunityToolkit.WinUI.Controls;
 
 public class SettingsCard : ContentControl
 {
+    public SettingsCard()
+    {
+        DefaultStyleKey = typeof(SettingsCard);
+    }
+
     public static readonly DependencyProperty HeaderProperty =
         DependencyProperty.Register(
             nameof(Header),

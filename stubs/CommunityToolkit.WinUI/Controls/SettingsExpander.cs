@@ -1,6 +1,7 @@
 // A stand-in for CommunityToolkit.WinUI's SettingsExpander, which no registry serves here, written
 // from PhotosManager's callers: a plain ItemsControl whose Items are the grouped settings, with the
-// header, description, icon and content properties that PhotosManager's XAML and code set.
+// header, description, icon and content properties that PhotosManager's XAML and code set; its
+// default style (Themes/Generic.xaml) draws them above the items.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 
@@ -8,6 +9,11 @@ namespace CommunityToolkit.WinUI.Controls;
 
 public class SettingsExpander : ItemsControl
 {
+    public SettingsExpander()
+    {
+        DefaultStyleKey = typeof(SettingsExpander);
+    }
+
     public static readonly DependencyProperty HeaderProperty =
         DependencyProperty.Register(
             nameof(Header),

@@ -1,7 +1,8 @@
 // A stand-in for CommunityToolkit.WinUI's SizerBase, which no registry serves here, written from
 // PhotosManager's callers: a plain Control that turns a drag along its axis, or an arrow key, into a
 // change for the sizer that derives from it. A Vertical sizer moves sideways, a Horizontal one up
-// and down.
+// and down. Its default style (Themes/Generic.xaml) gives it a hit area and a thumb, laid along
+// its orientation.
 using Microsoft.UI.Input;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -45,10 +46,11 @@ public abstract class SizerBase : Control
             nameof(IsThumbVisible),
             typeof(bool),
             typeof(SizerBase),
-            new PropertyMetadata(true));
+            new PropertyMetadata(true, (d, e) => ((SizerBase)d).UpdateVisualState()));
 
     protected SizerBase()
     {
+        DefaultStyleKey = typeof(SizerBase);
         IsTabStop = true;
         UpdateManipulationMode();
         ProtectedCursor = InputSystemCursor.Create(Cursor);
@@ -92,6 +94,12 @@ public abstract class SizerBase : Control
 
     private protected abstract void OnKeyboardStep(double change);
 
+    protected override void OnApplyTemplate()
+    {
+        base.OnApplyTemplate();
+        UpdateVisualState();
+    }
+
     protected override void OnManipulationStarted(ManipulationStartedRoutedEventArgs e)
     {
         OnDragStarted();
@@ -130,6 +138,16 @@ public abstract class SizerBase : Control
     private static void OnCursorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         => ((SizerBase)d).ProtectedCursor = InputSystemCursor.Create((InputSystemCursorShape)e.NewValue);
 
+    private void UpdateVisualState()
+    {
+        VisualStateManager.GoToState(this, Orientation == Orientation.Vertical ? "VerticalOrientation" : "HorizontalOrientation", false);
+        VisualStateManager.GoToState(this, IsThumbVisible ? "ThumbVisible" : "ThumbCollapsed", false);
+    }
+
     private static void OnOrientationChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
-        => ((SizerBase)d).UpdateManipulationMode();
+    {
+        var sizer = (SizerBase)d;
+        sizer.UpdateManipulationMode();
+        sizer.UpdateVisualState();
+    }
 }
