@@ -1,6 +1,8 @@
 // Runs on Windows only, in the app's package beside the native components whose services it hands on.
+using CommunityToolkit.WinUI.Converters;
 using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
 using Photos.Models;
 using PhotosManager.Services;
@@ -28,6 +30,32 @@ public static class Program
 public sealed class HostApplication : Application, IXamlMetadataProvider
 {
     private readonly List<IXamlMetadataProvider> _providers = [];
+
+    /// <summary>
+    /// The host's resources, which the component's views take: WinUI's control templates, and the
+    /// keyed converters and style that its views look up in the application's resources.
+    /// </summary>
+    public HostApplication()
+    {
+        Resources.MergedDictionaries.Add(new XamlControlsResources());
+        Resources["BoolToVisibilityConverter"] = new BoolToVisibilityConverter();
+        Resources["InverseBoolToVisibilityConverter"] = new BoolToVisibilityConverter { TrueValue = Visibility.Collapsed, FalseValue = Visibility.Visible };
+
+        // A round accent button that shows the back arrow.
+        Resources["CircleAccentBackButtonStyle"] = new Style(typeof(Button))
+        {
+            BasedOn = (Style)Resources["AccentButtonStyle"],
+            Setters =
+            {
+                new Setter(FrameworkElement.WidthProperty, 32d),
+                new Setter(FrameworkElement.HeightProperty, 32d),
+                new Setter(Control.PaddingProperty, new Thickness(0)),
+                new Setter(Control.CornerRadiusProperty, new CornerRadius(16)),
+                new Setter(Control.FontFamilyProperty, Resources["SymbolThemeFontFamily"]),
+                new Setter(ContentControl.ContentProperty, "\uE72B"),
+            },
+        };
+    }
 
     protected override async void OnLaunched(LaunchActivatedEventArgs args)
     {
