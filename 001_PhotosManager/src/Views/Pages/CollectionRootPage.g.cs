@@ -87,34 +87,34 @@ namespace PhotosManager.Views.Pages
                 ((global::Microsoft.UI.Xaml.Controls.NavigationView)this.NavigationViewControl).SelectionChanged += this.NavigationViewControl_SelectionChanged;
                 ((global::Microsoft.UI.Xaml.Controls.NavigationView)this.NavigationViewControl).Tapped += this.NavigationViewControl_Tapped;
                 break;
-            case 6:
+            case 7:
                 this.ScreenReaderAnnouncementControl = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.ScreenReaderAnnouncementControl>(target);
                 break;
-            case 7:
+            case 8:
                 this.NavigationViewMainPanel = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.RelativePanel>(target);
                 break;
-            case 8:
+            case 9:
                 this.Gripper = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.PropertySizer>(target);
                 ((global::CommunityToolkit.WinUI.Controls.PropertySizer)this.Gripper).ManipulationCompleted += this.Gripper_ManipulationCompleted;
                 ((global::CommunityToolkit.WinUI.Controls.PropertySizer)this.Gripper).ManipulationStarting += this.Gripper_ManipulationStarting;
                 ((global::CommunityToolkit.WinUI.Controls.PropertySizer)this.Gripper).PreviewKeyUp += this.Gripper_PreviewKeyUp;
                 break;
-            case 9:
+            case 10:
                 this.NavigationFrame = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Frame>(target);
                 break;
-            case 10:
+            case 11:
                 this.BannerContainer = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Grid>(target);
                 break;
-            case 11:
+            case 12:
                 this.ToastNotification = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.ToastNotificationControl>(target);
                 break;
-            case 12:
+            case 13:
                 this.OneDriveQuotaUpsellBanner = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.OneDriveQuotaUpsellControl>(target);
                 break;
-            case 13:
+            case 14:
                 this.GraphSignInBanner = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.GraphSignInControl>(target);
                 break;
-            case 14:
+            case 15:
                 this.FullScreen = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.VisualState>(target);
                 break;
             }
@@ -186,6 +186,10 @@ namespace PhotosManager.Views.Pages
             {
                 obj.IsPaneVisible = value;
             }
+            public static void Set_PhotosManager_Views_Controls_OneDriveQuotaView_IsNavigationPaneOpen(global::PhotosManager.Views.Controls.OneDriveQuotaView obj, bool value)
+            {
+                obj.IsNavigationPaneOpen = value;
+            }
             public static void Set_Microsoft_UI_Xaml_FrameworkElement_MinWidth(global::Microsoft.UI.Xaml.FrameworkElement obj, double value)
             {
                 obj.MinWidth = value;
@@ -250,10 +254,11 @@ namespace PhotosManager.Views.Pages
             private const int DATA_CHANGED = (1 << 30);
             private global::Photos.Controls.RootTitleBar obj4;
             private global::Microsoft.UI.Xaml.Controls.NavigationView obj5;
-            private global::Microsoft.UI.Xaml.Controls.RelativePanel obj7;
-            private global::CommunityToolkit.WinUI.Controls.PropertySizer obj8;
-            private global::Microsoft.UI.Xaml.Controls.Frame obj9;
-            private global::Microsoft.UI.Xaml.StateTrigger obj15;
+            private global::PhotosManager.Views.Controls.OneDriveQuotaView obj6;
+            private global::Microsoft.UI.Xaml.Controls.RelativePanel obj8;
+            private global::CommunityToolkit.WinUI.Controls.PropertySizer obj9;
+            private global::Microsoft.UI.Xaml.Controls.Frame obj10;
+            private global::Microsoft.UI.Xaml.StateTrigger obj16;
 
             private delegate void InvokeFunctionDelegate(int phase);
             private global::System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate> PendingFunctionBindings = new global::System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate>();
@@ -275,17 +280,20 @@ namespace PhotosManager.Views.Pages
                     case 5:
                         this.obj5 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.NavigationView>(target);
                         break;
-                    case 7:
-                        this.obj7 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.RelativePanel>(target);
+                    case 6:
+                        this.obj6 = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.OneDriveQuotaView>(target);
                         break;
                     case 8:
-                        this.obj8 = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.PropertySizer>(target);
+                        this.obj8 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.RelativePanel>(target);
                         break;
                     case 9:
-                        this.obj9 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Frame>(target);
+                        this.obj9 = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.PropertySizer>(target);
                         break;
-                    case 15:
-                        this.obj15 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.StateTrigger>(target);
+                    case 10:
+                        this.obj10 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Frame>(target);
+                        break;
+                    case 16:
+                        this.obj16 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.StateTrigger>(target);
                         break;
                     default:
                         break;
@@ -480,7 +488,7 @@ namespace PhotosManager.Views.Pages
                 var result = global::PhotosManager.Extensions.StringExtensions.Localized("MainPanel/AutomationProperties/LocalizedLandmarkType");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_LocalizedLandmarkType(this.obj7, result, null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_LocalizedLandmarkType(this.obj8, result, null);
                 }
             }
             private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_1517321362(int phase)
@@ -488,7 +496,7 @@ namespace PhotosManager.Views.Pages
                 var result = global::PhotosManager.Extensions.StringExtensions.Localized("MainPanel/AutomationProperties/Name");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_Name(this.obj7, result, null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_Name(this.obj8, result, null);
                 }
             }
             private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_1774779438(int phase)
@@ -496,7 +504,7 @@ namespace PhotosManager.Views.Pages
                 var result = global::PhotosManager.Extensions.StringExtensions.Localized("CollectionRootPage_Gripper/AutomationProperties/HelpText");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_HelpText(this.obj8, result, null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_HelpText(this.obj9, result, null);
                 }
             }
             private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_538393770(int phase)
@@ -504,7 +512,7 @@ namespace PhotosManager.Views.Pages
                 var result = global::PhotosManager.Extensions.StringExtensions.Localized("CollectionRootPage_Gripper/AutomationProperties/LocalizedControlType");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_LocalizedControlType(this.obj8, result, null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_LocalizedControlType(this.obj9, result, null);
                 }
             }
             private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_70313431(int phase)
@@ -512,7 +520,7 @@ namespace PhotosManager.Views.Pages
                 var result = global::PhotosManager.Extensions.StringExtensions.Localized("CollectionRootPage_Gripper/AutomationProperties/Name");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_Name(this.obj8, result, null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_Name(this.obj9, result, null);
                 }
             }
             private void Invoke_ViewModel_M_GetFrameMargin_928623978(int phase)
@@ -532,7 +540,7 @@ namespace PhotosManager.Views.Pages
                 var result = owner.GetFrameMargin(arg1, arg2);
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_FrameworkElement_Margin(this.obj9, result);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_FrameworkElement_Margin(this.obj10, result);
                 }
             }
             private void CompleteUpdate(int phase)
@@ -554,6 +562,7 @@ namespace PhotosManager.Views.Pages
                         this.Update_ViewModel(obj.ViewModel, phase);
                         this.Update_NavigationViewModel(obj.NavigationViewModel, phase);
                         this.Update_MenuItemsViewModel(obj.MenuItemsViewModel, phase);
+                        this.Update_NavigationViewControl(obj.NavigationViewControl, phase);
                         this.Update_Gripper(obj.Gripper, phase);
                     }
                 }
@@ -592,7 +601,7 @@ namespace PhotosManager.Views.Pages
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
                     XamlBindingSetters.Set_Photos_Controls_RootTitleBar_IsFullScreenSystemButtonsVisible(this.obj4, obj);
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_StateTrigger_IsActive(this.obj15, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_StateTrigger_IsActive(this.obj16, obj);
                 }
                 this.Update_ViewModel_M_IsTitleBarVisible_25486455(phase);
             }
@@ -667,25 +676,43 @@ namespace PhotosManager.Views.Pages
                     XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_NavigationView_SelectedItem(this.obj5, obj, null);
                 }
             }
+            private void Update_NavigationViewControl(global::Microsoft.UI.Xaml.Controls.NavigationView obj, int phase)
+            {
+                this.bindingsTracking.UpdateChildListeners_NavigationViewControl(obj);
+                if (obj != null)
+                {
+                    if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                    {
+                        this.Update_NavigationViewControl_IsPaneOpen(obj.IsPaneOpen, phase);
+                    }
+                }
+            }
+            private void Update_NavigationViewControl_IsPaneOpen(bool obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    XamlBindingSetters.Set_PhotosManager_Views_Controls_OneDriveQuotaView_IsNavigationPaneOpen(this.obj6, obj);
+                }
+            }
             private void Update_PhotosManager_Views_Pages_CollectionRootPage_MinMainPanelWidth(double obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_FrameworkElement_MinWidth(this.obj7, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_FrameworkElement_MinWidth(this.obj8, obj);
                 }
             }
             private void Update_ViewModel_MaxNavigationViewWidth(double obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_PropertySizer_Maximum(this.obj8, obj);
+                    XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_PropertySizer_Maximum(this.obj9, obj);
                 }
             }
             private void Update_PhotosManager_Views_Pages_CollectionRootPage_MinContentWidth(double obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_FrameworkElement_MinWidth(this.obj9, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_FrameworkElement_MinWidth(this.obj10, obj);
                 }
             }
             private void Update_Gripper(global::CommunityToolkit.WinUI.Controls.PropertySizer obj, int phase)
@@ -775,6 +802,8 @@ namespace PhotosManager.Views.Pages
                 private global::PhotosManager.ViewModels.CollectionRootViewModel cache_ViewModel;
                 private global::PhotosManager.ViewModels.NavigationViewModel cache_NavigationViewModel;
                 private global::PhotosManager.ViewModels.MenuItems.MenuItemsViewModel cache_MenuItemsViewModel;
+                private global::Microsoft.UI.Xaml.Controls.NavigationView cache_NavigationViewControl;
+                private long tokenDPC_NavigationViewControl_IsPaneOpen;
                 private global::CommunityToolkit.WinUI.Controls.PropertySizer cache_Gripper;
                 private long tokenDPC_Gripper_Visibility;
 
@@ -804,6 +833,7 @@ namespace PhotosManager.Views.Pages
                     this.UpdateChildListeners_ViewModel(null);
                     this.UpdateChildListeners_NavigationViewModel(null);
                     this.UpdateChildListeners_MenuItemsViewModel(null);
+                    this.UpdateChildListeners_NavigationViewControl(null);
                     this.UpdateChildListeners_Gripper(null);
                 }
 
@@ -995,6 +1025,36 @@ namespace PhotosManager.Views.Pages
                         {
                             this.cache_MenuItemsViewModel = obj;
                             ((global::System.ComponentModel.INotifyPropertyChanged) obj).PropertyChanged += this.PropertyChanged_MenuItemsViewModel;
+                        }
+                    }
+                }
+
+                public void DependencyPropertyChanged_NavigationViewControl_IsPaneOpen(global::Microsoft.UI.Xaml.DependencyObject sender, global::Microsoft.UI.Xaml.DependencyProperty prop)
+                {
+                    CollectionRootPage_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings != null)
+                    {
+                        var obj = sender as global::Microsoft.UI.Xaml.Controls.NavigationView;
+                        if (obj != null)
+                        {
+                            bindings.Update_NavigationViewControl_IsPaneOpen(obj.IsPaneOpen, DATA_CHANGED);
+                        }
+                        bindings.CompleteUpdate(DATA_CHANGED);
+                    }
+                }
+                public void UpdateChildListeners_NavigationViewControl(global::Microsoft.UI.Xaml.Controls.NavigationView obj)
+                {
+                    if (obj != this.cache_NavigationViewControl)
+                    {
+                        if (this.cache_NavigationViewControl != null)
+                        {
+                            this.cache_NavigationViewControl.UnregisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.NavigationView.IsPaneOpenProperty, this.tokenDPC_NavigationViewControl_IsPaneOpen);
+                            this.cache_NavigationViewControl = null;
+                        }
+                        if (obj != null)
+                        {
+                            this.cache_NavigationViewControl = obj;
+                            this.tokenDPC_NavigationViewControl_IsPaneOpen = obj.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.NavigationView.IsPaneOpenProperty, this.DependencyPropertyChanged_NavigationViewControl_IsPaneOpen);
                         }
                     }
                 }
