@@ -188,6 +188,11 @@ namespace PhotosManager.Views.Controls
                 if (value == null && targetNullValue != null) value = (global::System.Windows.Input.ICommand) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Windows.Input.ICommand), targetNullValue);
                 global::PhotosManager.Extensions.ControlExtensions.SetVisibilityBoundCommand(obj, value);
             }
+            public static void Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj, global::System.Windows.Input.ICommand value, global::System.String targetNullValue)
+            {
+                if (value == null && targetNullValue != null) value = (global::System.Windows.Input.ICommand) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Windows.Input.ICommand), targetNullValue);
+                obj.Command = value;
+            }
             public static void Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj, global::System.Object value, global::System.String targetNullValue)
             {
                 if (value == null && targetNullValue != null) value = (global::System.Object) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Object), targetNullValue);
@@ -253,28 +258,36 @@ namespace PhotosManager.Views.Controls
             private global::Microsoft.UI.Xaml.Controls.NavigationViewItem obj1;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj3;
             private bool obj3LoadDeferredValue = false;
+            private global::System.Windows.Input.ICommand obj3CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj4;
             private bool obj4LoadDeferredValue = false;
             private global::System.Windows.Input.ICommand obj4VisibilityBoundCommandDeferredValue = null;
             private object obj4CommandParameterDeferredValue = null;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj5;
             private bool obj5LoadDeferredValue = false;
+            private global::System.Windows.Input.ICommand obj5CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Visibility obj5VisibilityDeferredValue = global::Microsoft.UI.Xaml.Visibility.Visible;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj6;
             private bool obj6LoadDeferredValue = false;
+            private global::System.Windows.Input.ICommand obj6CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Visibility obj6VisibilityDeferredValue = global::Microsoft.UI.Xaml.Visibility.Visible;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj7;
             private bool obj7LoadDeferredValue = false;
+            private global::System.Windows.Input.ICommand obj7CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj8;
             private bool obj8LoadDeferredValue = false;
+            private global::System.Windows.Input.ICommand obj8CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj9;
             private bool obj9LoadDeferredValue = false;
+            private global::System.Windows.Input.ICommand obj9CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Visibility obj9VisibilityDeferredValue = global::Microsoft.UI.Xaml.Visibility.Visible;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj10;
             private bool obj10LoadDeferredValue = false;
+            private global::System.Windows.Input.ICommand obj10CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Visibility obj10VisibilityDeferredValue = global::Microsoft.UI.Xaml.Visibility.Visible;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj11;
             private bool obj11LoadDeferredValue = false;
+            private global::System.Windows.Input.ICommand obj11CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj12;
             private global::Microsoft.UI.Xaml.Controls.IconSourceElement obj13;
 
@@ -337,6 +350,7 @@ namespace PhotosManager.Views.Controls
                         break;
                     case 3:
                         this.obj3 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj3, this.obj3CommandDeferredValue, null);
                         break;
                     case 4:
                         this.obj4 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
@@ -345,28 +359,35 @@ namespace PhotosManager.Views.Controls
                         break;
                     case 5:
                         this.obj5 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj5, this.obj5CommandDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj5, this.obj5VisibilityDeferredValue);
                         break;
                     case 6:
                         this.obj6 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj6, this.obj6CommandDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj6, this.obj6VisibilityDeferredValue);
                         break;
                     case 7:
                         this.obj7 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj7, this.obj7CommandDeferredValue, null);
                         break;
                     case 8:
                         this.obj8 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj8, this.obj8CommandDeferredValue, null);
                         break;
                     case 9:
                         this.obj9 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj9, this.obj9CommandDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj9, this.obj9VisibilityDeferredValue);
                         break;
                     case 10:
                         this.obj10 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj10, this.obj10CommandDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj10, this.obj10VisibilityDeferredValue);
                         break;
                     case 11:
                         this.obj11 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj11, this.obj11CommandDeferredValue, null);
                         break;
                     case 12:
                         this.obj12 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
@@ -414,6 +435,7 @@ namespace PhotosManager.Views.Controls
                     case 3:
                         if (this.obj3 != null)
                         {
+                            this.obj3CommandDeferredValue = this.obj3.Command;
                             this.obj3 = null;
                         }
                         break;
@@ -428,6 +450,7 @@ namespace PhotosManager.Views.Controls
                     case 5:
                         if (this.obj5 != null)
                         {
+                            this.obj5CommandDeferredValue = this.obj5.Command;
                             this.obj5VisibilityDeferredValue = this.obj5.Visibility;
                             this.obj5 = null;
                         }
@@ -435,6 +458,7 @@ namespace PhotosManager.Views.Controls
                     case 6:
                         if (this.obj6 != null)
                         {
+                            this.obj6CommandDeferredValue = this.obj6.Command;
                             this.obj6VisibilityDeferredValue = this.obj6.Visibility;
                             this.obj6 = null;
                         }
@@ -442,18 +466,21 @@ namespace PhotosManager.Views.Controls
                     case 7:
                         if (this.obj7 != null)
                         {
+                            this.obj7CommandDeferredValue = this.obj7.Command;
                             this.obj7 = null;
                         }
                         break;
                     case 8:
                         if (this.obj8 != null)
                         {
+                            this.obj8CommandDeferredValue = this.obj8.Command;
                             this.obj8 = null;
                         }
                         break;
                     case 9:
                         if (this.obj9 != null)
                         {
+                            this.obj9CommandDeferredValue = this.obj9.Command;
                             this.obj9VisibilityDeferredValue = this.obj9.Visibility;
                             this.obj9 = null;
                         }
@@ -461,6 +488,7 @@ namespace PhotosManager.Views.Controls
                     case 10:
                         if (this.obj10 != null)
                         {
+                            this.obj10CommandDeferredValue = this.obj10.Command;
                             this.obj10VisibilityDeferredValue = this.obj10.Visibility;
                             this.obj10 = null;
                         }
@@ -468,6 +496,7 @@ namespace PhotosManager.Views.Controls
                     case 11:
                         if (this.obj11 != null)
                         {
+                            this.obj11CommandDeferredValue = this.obj11.Command;
                             this.obj11 = null;
                         }
                         break;
@@ -671,11 +700,131 @@ namespace PhotosManager.Views.Controls
                         this.Update_Folder_IsRemovable(obj.IsRemovable, phase);
                         this.Update_Folder_Name(obj.Name, phase);
                         this.Update_Folder_Icon(obj.Icon, phase);
+                        this.Update_Folder_FolderCreateCommand(obj.FolderCreateCommand, phase);
+                        this.Update_Folder_ShareOneDriveFolderCommand(obj.ShareOneDriveFolderCommand, phase);
+                        this.Update_Folder_FolderRenameCommand(obj.FolderRenameCommand, phase);
+                        this.Update_Folder_FolderSlideshowCommand(obj.FolderSlideshowCommand, phase);
+                        this.Update_Folder_FolderOpenInFileExplorerCommand(obj.FolderOpenInFileExplorerCommand, phase);
+                        this.Update_Folder_ViewOnOneDriveWebCommand(obj.ViewOnOneDriveWebCommand, phase);
+                        this.Update_Folder_FolderRemoveCommand(obj.FolderRemoveCommand, phase);
+                        this.Update_Folder_FolderDeleteCommand(obj.FolderDeleteCommand, phase);
                     }
                 }
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
                     global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_FrameworkElement_DataContext(this.obj1, obj, null);
+                }
+            }
+            private void Update_Folder_FolderCreateCommand(global::CommunityToolkit.Mvvm.Input.IRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    if (this.obj3 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj3, obj, null);
+                    }
+                    else
+                    {
+                        this.obj3CommandDeferredValue = obj;
+                    }
+                }
+            }
+            private void Update_Folder_ShareOneDriveFolderCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    if (this.obj5 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj5, obj, null);
+                    }
+                    else
+                    {
+                        this.obj5CommandDeferredValue = obj;
+                    }
+                }
+            }
+            private void Update_Folder_FolderRenameCommand(global::CommunityToolkit.Mvvm.Input.IRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    if (this.obj6 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj6, obj, null);
+                    }
+                    else
+                    {
+                        this.obj6CommandDeferredValue = obj;
+                    }
+                }
+            }
+            private void Update_Folder_FolderSlideshowCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    if (this.obj7 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj7, obj, null);
+                    }
+                    else
+                    {
+                        this.obj7CommandDeferredValue = obj;
+                    }
+                }
+            }
+            private void Update_Folder_FolderOpenInFileExplorerCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    if (this.obj8 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj8, obj, null);
+                    }
+                    else
+                    {
+                        this.obj8CommandDeferredValue = obj;
+                    }
+                }
+            }
+            private void Update_Folder_ViewOnOneDriveWebCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    if (this.obj9 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj9, obj, null);
+                    }
+                    else
+                    {
+                        this.obj9CommandDeferredValue = obj;
+                    }
+                }
+            }
+            private void Update_Folder_FolderRemoveCommand(global::CommunityToolkit.Mvvm.Input.IRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    if (this.obj10 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj10, obj, null);
+                    }
+                    else
+                    {
+                        this.obj10CommandDeferredValue = obj;
+                    }
+                }
+            }
+            private void Update_Folder_FolderDeleteCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    if (this.obj11 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj11, obj, null);
+                    }
+                    else
+                    {
+                        this.obj11CommandDeferredValue = obj;
+                    }
                 }
             }
             private void Update_Folder_PageType(global::System.Type obj, int phase)
