@@ -83,6 +83,7 @@ namespace PhotosManager.Views.Controls
                 break;
             case 17:
                 this.OneDriveQuotaMobileLink = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.HyperlinkButton>(target);
+                ((global::Microsoft.UI.Xaml.Controls.HyperlinkButton)this.OneDriveQuotaMobileLink).PointerEntered += this.OneDriveQuotaMobileLink_PointerEntered;
                 ((global::Microsoft.UI.Xaml.Controls.HyperlinkButton)this.OneDriveQuotaMobileLink).PointerExited += this.OneDriveQuotaMobileLink_PointerExited;
                 break;
             case 18:
