@@ -197,6 +197,7 @@ namespace PhotosManager.Views.Pages
             case 36:
                 this.Moodboard_ResultsGallery = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.ListView>(target);
                 ((global::Microsoft.UI.Xaml.Controls.ListView)this.Moodboard_ResultsGallery).Loaded += this.ResultsGallery_Loaded;
+                ((global::Microsoft.UI.Xaml.Controls.ListView)this.Moodboard_ResultsGallery).Unloaded += this.MoodboardItemGridView_Unloaded;
                 break;
             case 39:
                 this.Moodboard_BottomButtonRoot = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Grid>(target);
