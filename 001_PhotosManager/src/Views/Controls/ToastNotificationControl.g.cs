@@ -46,7 +46,17 @@ namespace PhotosManager.Views.Controls
             case 1:
                 this.ToastNotification = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.UserControl>(target);
                 break;
+            case 5:
+                ((global::Microsoft.UI.Xaml.Controls.Button)target).Click += this.ToastNotification_CancelButtonClick;
+                break;
+            case 11:
+                ((global::Microsoft.UI.Xaml.Controls.Button)target).Click += this.ToastNotification_CancelButtonClick;
+                break;
+            case 12:
+                ((global::PhotosManager.Views.Controls.TextBlockWithHyperlink)target).Loaded += this.ToastNotification_HyperlinkLoaded;
+                break;
             case 17:
+                ((global::Microsoft.UI.Xaml.Controls.Button)target).Click += this.ToastNotification_CancelButtonClick;
                 ((global::Microsoft.UI.Xaml.Controls.Button)target).Loaded += this.ToastNotification_CancelButtonLoaded;
                 break;
             case 20:

@@ -94,4 +94,23 @@ public sealed partial class ToastNotificationControl : UserControl
             button.Focus(FocusState.Programmatic);
         }
     }
+
+    /// <summary>
+    /// The cancel button of every notification template cancels the notification shown.
+    /// </summary>
+    private void ToastNotification_CancelButtonClick(object sender, RoutedEventArgs e)
+    {
+        ViewModel.CancelOperationCommand.Execute(null);
+    }
+
+    /// <summary>
+    /// The hyperlink template's link opens the folder whose key it holds.
+    /// </summary>
+    private void ToastNotification_HyperlinkLoaded(object sender, RoutedEventArgs e)
+    {
+        if (sender is TextBlockWithHyperlink textBlockWithHyperlink)
+        {
+            textBlockWithHyperlink.HyperlinkCommand = ViewModel.NavigateToFolderCommand;
+        }
+    }
 }
