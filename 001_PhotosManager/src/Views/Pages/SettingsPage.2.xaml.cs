@@ -1,6 +1,7 @@
 using CommunityToolkit.WinUI.Controls;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Markup;
 using PhotosManager.Views.Controls;
 
 namespace PhotosManager.Views.Pages;
@@ -70,100 +71,103 @@ public sealed partial class SettingsPage : Page
         Loaded += SettingsPage_Loaded;
         Unloaded += SettingsPage_Unloaded;
 
-        SettingsHeader = new SimplePageHeader();
+        // The page's x:Bind bindings; ConnectBinding hands each built control to them.
+        GetBindingConnector(1, this);
+
+        SettingsHeader = ConnectBinding(2, new SimplePageHeader());
 
         // About
         SettingsAbout = new TextBlock();
-        AboutPhotosLearnMoreHyperlink = new TextBlockWithHyperlink();
+        AboutPhotosLearnMoreHyperlink = ConnectBinding(15, new TextBlockWithHyperlink());
         AboutPhotosLogoIcon = new BitmapIcon();
-        ThirdPartyOSSTextBlock = new TextBlock();
+        ThirdPartyOSSTextBlock = ConnectBinding(24, new TextBlock());
         SettingsPhotosPackagesHeader = new TextBlock();
-        SettingsPhotosPackagesList = new TextBlock();
-        SettingsAboutSessionId = new TextBlock();
+        SettingsPhotosPackagesList = ConnectBinding(30, new TextBlock());
+        SettingsAboutSessionId = ConnectBinding(31, new TextBlock());
 
         var aboutDetails = AddChildren(
             new StackPanel(),
-            CreateSettingsLink(AboutHelpLink_Click),
-            CreateSettingsLink(),
+            ConnectBinding(12, CreateSettingsLink(AboutHelpLink_Click)),
+            ConnectBinding(11, CreateSettingsLink()),
             AboutPhotosLearnMoreHyperlink,
             AboutPhotosLogoIcon,
-            CreateSettingsLink(),
-            CreateSettingsLink(ConsumerHealthPolicyLink_Click),
-            CreateSettingsLink(),
-            CreateSettingsLink(ServicesAgreementLink_Click),
+            ConnectBinding(19, CreateSettingsLink()),
+            ConnectBinding(20, CreateSettingsLink(ConsumerHealthPolicyLink_Click)),
+            ConnectBinding(21, CreateSettingsLink()),
+            ConnectBinding(22, CreateSettingsLink(ServicesAgreementLink_Click)),
             CreateSettingsLink(ThirdPartyNotice_Click),
             ThirdPartyOSSTextBlock,
             SettingsPhotosPackagesHeader,
             SettingsPhotosPackagesList,
             SettingsAboutSessionId);
 
-        AboutPhotosExpander = new SettingsExpander();
+        AboutPhotosExpander = ConnectBinding(10, new SettingsExpander());
         AboutPhotosExpander.Items.Add(aboutDetails);
 
         // Privacy and security
         SettingsPrivacyAndSecurity = new TextBlock();
-        WindowsLearnMoreHyperlink = new TextBlockWithHyperlink();
-        WindowsManageDataSettingsButton = HookSettingsInput(new Button());
+        WindowsLearnMoreHyperlink = ConnectBinding(33, new TextBlockWithHyperlink());
+        WindowsManageDataSettingsButton = ConnectBinding(34, HookSettingsInput(new Button()));
 
         // Legacy app
         SettingsPhotosLegacy = new TextBlock();
-        PhotosLegacyLearnMoreHyperlink = new TextBlockWithHyperlink();
+        PhotosLegacyLearnMoreHyperlink = ConnectBinding(39, new TextBlockWithHyperlink());
         PhotosLegacyLearnMoreCTA = new TextBlock();
-        PhotosLegacyButton = HookSettingsInput(new Button());
+        PhotosLegacyButton = ConnectBinding(41, HookSettingsInput(new Button()));
 
         // Designer
-        SettingsDesigner = new TextBlock();
+        SettingsDesigner = ConnectBinding(42, new TextBlock());
         DesignerSettingsTextBlock = new TextBlock();
 
         // Clipchamp
         SettingsClipChamp = new TextBlock();
-        ClipchampLearnMoreHyperlink = new TextBlockWithHyperlink();
-        ClipchampButton = HookSettingsInput(new Button());
+        ClipchampLearnMoreHyperlink = ConnectBinding(47, new TextBlockWithHyperlink());
+        ClipchampButton = ConnectBinding(49, HookSettingsInput(new Button()));
 
         // OneDrive and account
         SettingsOneDrive = new TextBlock();
         OneDriveAccountsPanel = new StackPanel();
         OneDriveAccountsPanel.Loaded += OneDriveAccountsPanel_Loaded;
-        OneDriveLearnMoreHyperlink = new TextBlockWithHyperlink();
+        OneDriveLearnMoreHyperlink = ConnectBinding(52, new TextBlockWithHyperlink());
         SettingsAccount = new TextBlock();
 
         // Personalization
         SettingsPersonalization = new TextBlock();
 
-        ExitMoodboardDialogToggleSwitch = HookSettingsInput(new ToggleSwitch());
+        ExitMoodboardDialogToggleSwitch = ConnectBinding(82, HookSettingsInput(new ToggleSwitch()));
         Settings_ExitMoodboardDialog = new SettingsCard { Content = ExitMoodboardDialogToggleSwitch };
 
-        Settings_HeicButton = new Button();
-        Settings_HeicCodecMissing = new SettingsCard { Content = Settings_HeicButton };
+        Settings_HeicButton = ConnectBinding(76, new Button());
+        Settings_HeicCodecMissing = ConnectBinding(66, new SettingsCard { Content = Settings_HeicButton });
 
-        SmallMediaFitViewItem = HookSettingsInput(new RadioMenuFlyoutItem());
-        SmallMediaViewActualSizeItem = HookSettingsInput(new RadioMenuFlyoutItem());
+        SmallMediaFitViewItem = ConnectBinding(73, HookSettingsInput(new RadioMenuFlyoutItem()));
+        SmallMediaViewActualSizeItem = ConnectBinding(74, HookSettingsInput(new RadioMenuFlyoutItem()));
         SmallMediaDefaultViewMenuFlyout = new MenuFlyout();
         SmallMediaDefaultViewMenuFlyout.Items.Add(SmallMediaFitViewItem);
         SmallMediaDefaultViewMenuFlyout.Items.Add(SmallMediaViewActualSizeItem);
-        SmallMediaDefaultViewDropDown = new DropDownButton { Flyout = SmallMediaDefaultViewMenuFlyout };
+        SmallMediaDefaultViewDropDown = ConnectBinding(71, new DropDownButton { Flyout = SmallMediaDefaultViewMenuFlyout });
 
-        MouseWheelZoomItem = HookSettingsInput(new RadioMenuFlyoutItem());
-        MouseWheelNavigateItem = HookSettingsInput(new RadioMenuFlyoutItem());
+        MouseWheelZoomItem = ConnectBinding(79, HookSettingsInput(new RadioMenuFlyoutItem()));
+        MouseWheelNavigateItem = ConnectBinding(80, HookSettingsInput(new RadioMenuFlyoutItem()));
         MouseWheelMenuFlyout = new MenuFlyout();
         MouseWheelMenuFlyout.Items.Add(MouseWheelZoomItem);
         MouseWheelMenuFlyout.Items.Add(MouseWheelNavigateItem);
-        MouseWheelDropdownButtons = new DropDownButton { Flyout = MouseWheelMenuFlyout };
+        MouseWheelDropdownButtons = ConnectBinding(77, new DropDownButton { Flyout = MouseWheelMenuFlyout });
 
-        DeleteDialogToggleSwitch = HookSettingsInput(new ToggleSwitch());
-        CloudPhotosSwitch = HookSettingsInput(new ToggleSwitch());
+        DeleteDialogToggleSwitch = ConnectBinding(83, HookSettingsInput(new ToggleSwitch()));
+        CloudPhotosSwitch = ConnectBinding(84, HookSettingsInput(new ToggleSwitch()));
 
-        ThemeLightItem = HookSettingsInput(new RadioMenuFlyoutItem());
-        ThemeDarkItem = HookSettingsInput(new RadioMenuFlyoutItem());
-        ThemeDefaultItem = HookSettingsInput(new RadioMenuFlyoutItem());
+        ThemeLightItem = ConnectBinding(89, HookSettingsInput(new RadioMenuFlyoutItem()));
+        ThemeDarkItem = ConnectBinding(90, HookSettingsInput(new RadioMenuFlyoutItem()));
+        ThemeDefaultItem = ConnectBinding(91, HookSettingsInput(new RadioMenuFlyoutItem()));
         ThemeMenuFlyout = new MenuFlyout();
         ThemeMenuFlyout.Items.Add(ThemeLightItem);
         ThemeMenuFlyout.Items.Add(ThemeDarkItem);
         ThemeMenuFlyout.Items.Add(ThemeDefaultItem);
-        ThemeDropdownButtons = new DropDownButton { Flyout = ThemeMenuFlyout };
+        ThemeDropdownButtons = ConnectBinding(87, new DropDownButton { Flyout = ThemeMenuFlyout });
 
         // Settings groups
-        AccountStackPanel = new StackPanel();
+        AccountStackPanel = ConnectBinding(4, new StackPanel());
 
         var root = AddChildren(
             new StackPanel(),
@@ -177,14 +181,14 @@ public sealed partial class SettingsPage : Page
                 SettingsOneDrive,
                 OneDriveAccountsPanel,
                 OneDriveLearnMoreHyperlink,
-                CreateSettingsLink(OneDriveManageDataSettingsLink_Click),
+                ConnectBinding(53, CreateSettingsLink(OneDriveManageDataSettingsLink_Click)),
                 SettingsAccount),
             CreateSettingsGroup(
                 new StackPanel(),
                 SettingsPrivacyAndSecurity,
                 WindowsLearnMoreHyperlink,
                 WindowsManageDataSettingsButton,
-                CreateSettingsLink(ManagePrivacyLink_Click)),
+                ConnectBinding(35, CreateSettingsLink(ManagePrivacyLink_Click))),
             CreateSettingsGroup(
                 new StackPanel(),
                 SettingsPhotosLegacy,
@@ -201,16 +205,28 @@ public sealed partial class SettingsPage : Page
                 SettingsPersonalization,
                 Settings_ExitMoodboardDialog,
                 Settings_HeicCodecMissing,
-                HookSettingsInput(new ToggleSwitch()),
+                ConnectBinding(70, HookSettingsInput(new ToggleSwitch())),
                 SmallMediaDefaultViewDropDown,
                 MouseWheelDropdownButtons,
                 DeleteDialogToggleSwitch,
                 CloudPhotosSwitch,
-                HookSettingsInput(new ToggleSwitch()),
-                HookSettingsInput(new ToggleSwitch()),
+                ConnectBinding(85, HookSettingsInput(new ToggleSwitch())),
+                ConnectBinding(86, HookSettingsInput(new ToggleSwitch())),
                 ThemeDropdownButtons));
 
         Content = new ScrollViewer { Content = root };
+    }
+
+    /// <summary>
+    /// Hands a built control to the page's bindings under the connection id SettingsPage_obj1_Bindings
+    /// gives it, as the markup loader would, and returns the same control. PhotosLegacyLearnMoreCTA
+    /// (40) and Settings_ExitMoodboardDialog (64) are not handed over: their bindings load and
+    /// unload them as x:Load elements, which controls built here are not.
+    /// </summary>
+    private T ConnectBinding<T>(int connectionId, T element)
+    {
+        ((IComponentConnector)Bindings).Connect(connectionId, element);
+        return element;
     }
 
     /// <summary>
