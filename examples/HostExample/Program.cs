@@ -33,13 +33,19 @@ public sealed class HostApplication : Application, IXamlMetadataProvider
 
     /// <summary>
     /// The host's resources, which the component's views take: WinUI's control templates, and the
-    /// keyed converters and style that its views look up in the application's resources.
+    /// keyed converters, style and margins that its views and view models look up in the application's resources.
     /// </summary>
     public HostApplication()
     {
         Resources.MergedDictionaries.Add(new XamlControlsResources());
         Resources["BoolToVisibilityConverter"] = new BoolToVisibilityConverter();
         Resources["InverseBoolToVisibilityConverter"] = new BoolToVisibilityConverter { TrueValue = Visibility.Collapsed, FalseValue = Visibility.Visible };
+
+        // The frame and page margins that the view models read (CollectionRootViewModel,
+        // ImportGalleryViewModel); the host's values are not in the sources, so none.
+        Resources["NavigationViewFrameMarginWhenResizerVisible"] = new Thickness(0);
+        Resources["NavigationViewFrameMarginWhenResizerNotVisible"] = new Thickness(0);
+        Resources["PageContentMargin"] = new Thickness(0);
 
         // A round accent button that shows the back arrow.
         Resources["CircleAccentBackButtonStyle"] = new Style(typeof(Button))
