@@ -7,9 +7,10 @@ using PhotosManager.Views.Dialogs;
 namespace PhotosManager.Services;
 
 /// <summary>
-/// Runs what the collection window shows once it has opened, one after another: the first-run
-/// dialog, the cloud-storage onboarding prompt, the image-categorization consent dialog and the
-/// startup teaching tips. While subscribed it also tells the user when the photos service process
+/// Runs what the collection window shows once it has first opened, one after another and once per
+/// process (a reopened window's root page gets the same task): the first-run dialog, the
+/// cloud-storage onboarding prompt, the image-categorization consent dialog and the startup
+/// teaching tips. While subscribed it also tells the user when the photos service process
 /// has gone away.
 /// </summary>
 public class LaunchExperienceService : ILaunchExperienceService
@@ -23,6 +24,7 @@ public class LaunchExperienceService : ILaunchExperienceService
     private readonly ImageCategorizationService _imageCategorizationService;
 
     private int _serviceProcessDisconnectionCount;
+    private Task _launchExperienceTask;
 
     public LaunchExperienceService(
         IFREService freService,
@@ -58,7 +60,9 @@ public class LaunchExperienceService : ILaunchExperienceService
     /// The onboarding prompt is a second chance after the first run, so it is not tried on the
     /// first run, where the first-run dialog enables it.
     /// </summary>
-    public async Task StartLaunchExperienceAsync()
+    public Task StartLaunchExperienceAsync() => _launchExperienceTask ??= RunLaunchExperienceAsync();
+
+    private async Task RunLaunchExperienceAsync()
     {
         await _freService.TryQueueFREDialogAsync();
 
