@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -60,10 +61,11 @@ namespace Photos.Controls.Timeline
             nameof(ItemsSource),
             typeof(IList<object>),
             typeof(TimelineScrollViewer),
-            new PropertyMetadata(null, (d, e) => ((TimelineScrollViewer)d).OnItemsOrLabelerChanged()));
+            new PropertyMetadata(null, (d, e) => ((TimelineScrollViewer)d).OnItemsSourceChanged(e)));
 
         /// <summary>
-        /// The items the content shows, in the order it shows them.
+        /// The items the content shows, in the order it shows them. Their collection's changes (a
+        /// re-sort in place) lay the labels out again.
         /// </summary>
         public IList<object> ItemsSource
         {
@@ -181,6 +183,23 @@ namespace Photos.Controls.Timeline
             ApplyScrollbarType();
             UpdateMarker();
         }
+
+        private void OnItemsSourceChanged(DependencyPropertyChangedEventArgs e)
+        {
+            if (e.OldValue is INotifyCollectionChanged oldItems)
+            {
+                oldItems.CollectionChanged -= Items_CollectionChanged;
+            }
+
+            if (e.NewValue is INotifyCollectionChanged newItems)
+            {
+                newItems.CollectionChanged += Items_CollectionChanged;
+            }
+
+            OnItemsOrLabelerChanged();
+        }
+
+        private void Items_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e) => OnItemsOrLabelerChanged();
 
         private void OnItemsOrLabelerChanged()
         {
