@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Photos.Experimentation;
 using PhotosCore;
 using PhotosManager.Interfaces;
 using SharedServices;
@@ -18,18 +17,15 @@ public class ImageCategorizationService : IEventSubscriber
     private readonly IApplicationSettings _applicationSettings;
     private readonly IImageCategorizationProvider _imageCategorizationProvider;
     private readonly IPhotosPackageManager _photosPackageManager;
-    private readonly IExperimentationService _experimentationService;
 
     public ImageCategorizationService(
         IApplicationSettings applicationSettings,
         IImageCategorizationProvider imageCategorizationProvider,
-        IPhotosPackageManager photosPackageManager,
-        IExperimentationService experimentationService)
+        IPhotosPackageManager photosPackageManager)
     {
         _applicationSettings = applicationSettings;
         _imageCategorizationProvider = imageCategorizationProvider;
         _photosPackageManager = photosPackageManager;
-        _experimentationService = experimentationService;
     }
 
     /// <summary>
@@ -39,19 +35,19 @@ public class ImageCategorizationService : IEventSubscriber
 
     public bool HasConsent => _applicationSettings.IsImageCategorizationConsentEnabled;
 
-    public bool IsUIEnabled =>
-        _imageCategorizationProvider.IsFeatureEnabled()
-        && _experimentationService.IsExperimentEnabled(RuntimeConfigId.ImageCategorizationDevUIIsEnabled);
+    public bool IsUIEnabled => _imageCategorizationProvider.IsFeatureEnabled();
 
     public PackageInstallStatus ModelInstallState { get; private set; }
 
     /// <summary>
-    /// Hands the stored consent to the provider, reads whether the model is installed, and starts
-    /// categorization when both allow it.
+    /// Starts the package manager's monitoring, which raises its status events, hands the stored
+    /// consent to the provider, reads whether the model is installed, and starts categorization
+    /// when both allow it.
     /// </summary>
     public void Subscribe()
     {
         _photosPackageManager.PackageStatusChanged += PhotosPackageManager_PackageStatusChanged;
+        _ = _photosPackageManager.TryStartPackageMonitoringAsync();
         _imageCategorizationProvider.HasConsent(HasConsent);
         SetModelInstallState(IsModelInstalled() ? PackageInstallStatus.Installed : PackageInstallStatus.Uninstalled);
         _ = TryStartCategorizationAsync();
