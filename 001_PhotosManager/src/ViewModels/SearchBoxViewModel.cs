@@ -4,12 +4,14 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.UI.Xaml;
 using Photos.Experimentation;
 using PhotosCore;
 using PhotosCore.Search;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
+using PhotosManager.Models.Messages;
 using PhotosManager.Models.Observables;
 using Windows.Foundation.Collections;
 
@@ -17,7 +19,9 @@ namespace PhotosManager.ViewModels;
 
 /// <summary>
 /// Backs the search box of the title bar: its text, the grouped suggestions of the native store
-/// and the start of a search, which opens the search page.
+/// and the start of a search, which opens the search page. Whether search is enabled (the box is)
+/// is answered to IsSearchEnabledRequestMessage while subscribed and sent as IsSearchEnabledMessage
+/// on each change.
 /// </summary>
 public partial class SearchBoxViewModel : ViewModel
 {
@@ -70,6 +74,7 @@ public partial class SearchBoxViewModel : ViewModel
     public override void Subscribe()
     {
         base.Subscribe();
+        Messenger.Register<SearchBoxViewModel, IsSearchEnabledRequestMessage>(this, (r, m) => m.Reply(r.IsEnabled));
         UIState.PropertyChanged += UIState_PropertyChanged;
         SearchObservable.PropertyChanged += SearchObservable_PropertyChanged;
         IsEnabled = UIState.IsPhotosServiceAvailable;
@@ -78,6 +83,7 @@ public partial class SearchBoxViewModel : ViewModel
     public override void Unsubscribe()
     {
         base.Unsubscribe();
+        Messenger.Unregister<IsSearchEnabledRequestMessage>(this);
         UIState.PropertyChanged -= UIState_PropertyChanged;
         SearchObservable.PropertyChanged -= SearchObservable_PropertyChanged;
     }
@@ -113,7 +119,7 @@ public partial class SearchBoxViewModel : ViewModel
     }
 
     /// <summary>
-    /// An empty query starts no search.
+    /// An empty query starts no search. The text refines the chosen suggestions.
     /// </summary>
     public void ExecuteSearch(string queryText, bool isHistorySearch)
     {
@@ -122,18 +128,30 @@ public partial class SearchBoxViewModel : ViewModel
             return;
         }
 
-        LaunchSearch(new SearchParams { SearchText = queryText, IsHistorySearch = isHistorySearch });
+        LaunchSearch(new SearchParams
+        {
+            PageName = SearchObservable.QueryInfo.PageName,
+            SearchSuggestions = SearchObservable.QueryInfo.SearchSuggestions,
+            SearchText = queryText,
+            IsHistorySearch = isHistorySearch
+        });
     }
 
     /// <summary>
-    /// The text is the suggestion's own string, which makes the search service treat it as a
-    /// suggestion search and skip the online query.
+    /// The suggestion joins those already chosen and takes the place of the typed text, so the
+    /// search runs no online query and clearing the box later goes back to the suggestions alone.
     /// </summary>
     public void ExecuteChosenSuggestionSearch(object chosenSuggestion)
     {
         if (chosenSuggestion is SearchSuggestion searchSuggestion)
         {
-            LaunchSearch(new SearchParams { SearchSuggestion = searchSuggestion, SearchText = searchSuggestion.SearchString });
+            SearchObservable.QueryInfo.SearchSuggestions.Add(searchSuggestion);
+            LaunchSearch(new SearchParams
+            {
+                PageName = SearchObservable.QueryInfo.PageName,
+                SearchSuggestions = SearchObservable.QueryInfo.SearchSuggestions,
+                SearchSuggestion = searchSuggestion
+            });
         }
     }
 
@@ -174,6 +192,8 @@ public partial class SearchBoxViewModel : ViewModel
 
         _telemetryService.LogSearchSuggestionsPopulated((ulong)stopwatch.ElapsedMilliseconds, _telemetryService.SearchSessionId, searchText.Length, suggestionCounts);
     }
+
+    partial void OnIsEnabledChanged(bool value) => Messenger.Send(new IsSearchEnabledMessage(value));
 
     private void UIState_PropertyChanged(object sender, PropertyChangedEventArgs e)
     {
