@@ -296,7 +296,11 @@ public partial class SettingsViewModel : ViewModel
 
     #region Personalization
 
-    public bool IsHeicCodecMissing => !CodecUtils.IsHEVCSupported();
+    /// <summary>
+    /// Set by Initialize: the platform can take HEVC, but the HEIF or HEVC codec is missing.
+    /// </summary>
+    [ObservableProperty]
+    public partial bool IsHeicCodecMissing { get; private set; }
 
     public string HeicCodecMissingTitle => "Settings_HeicCodecMissing_Title".Localized();
 
@@ -410,14 +414,21 @@ public partial class SettingsViewModel : ViewModel
     #endregion Personalization
 
     /// <summary>
-    /// Re-reads what may have changed while the page was away: the Clipchamp install and the
-    /// account.
+    /// Re-reads what may have changed while the page was away: the Clipchamp install, the account
+    /// and the HEIC codecs.
     /// </summary>
     public void Initialize()
     {
         _clipChampService.RefreshAndGetClipchampInstallStatus();
         OnPropertyChanged(nameof(ClipchampButtonContent));
         NotifyAccountCardChanged();
+        _ = UpdateIsHeicCodecMissingAsync();
+    }
+
+    private async Task UpdateIsHeicCodecMissingAsync()
+    {
+        IsHeicCodecMissing = CodecUtils.IsHEVCSupported()
+            && (await Store.Codecs.IsHeifCodecMissing() || await Store.Codecs.IsHevcCodecMissing());
     }
 
     public void Uninitialize()
