@@ -454,6 +454,7 @@ namespace PhotosManager.ViewModels
             {
                 case nameof(ImportMediaFolder.IsImporting):
                     {
+                        IsImporting = UIState.SelectedImportFolder?.IsImporting ?? false;
                         break;
                     }
             }
