@@ -18,6 +18,6 @@ public class AttributionSourceStackViewModel
 
     public void NavigateToFolder(SourceStackDestination destination)
     {
-        _navigationService.NavigateTo(typeof(UnifiedGalleryPage), new FolderGalleryPageParameter(destination.FolderKey, destination.ItemKey));
+        _navigationService.NavigateTo(typeof(UnifiedGalleryPage), new FolderGalleryPageParameter(destination.FolderKey, destination.ItemKey, FocusGallery: true));
     }
 }
