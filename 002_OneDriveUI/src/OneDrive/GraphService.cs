@@ -298,7 +298,8 @@ public class GraphService : IGraphServiceAccount, IGraphServiceItems, IGraphServ
                 // pages go through the same conversion.
                 return ResponsePaginator.ResponsePage.Create(Result<List<ResultItem>>.Success(resultconverter(retval)), new SearchItemsRequestObject(result, resultconverter));
             }
-            return ResponsePaginator.ResponsePage.Create(Result<List<ResultItem>>.Failure());
+            // The page's status is kept, so a cancelled search reads as Cancelled.
+            return ResponsePaginator.ResponsePage.Create(new Result<List<ResultItem>>(result.Status, result.ErrorMessage, result.GraphHttpErrorCode));
         }
         catch (Exception ex)
         {

@@ -25,13 +25,14 @@ public class Result<T> : Result, IResult<T>
         => new Result<T>(StatusCode.Failure, errorMessage, result);
 
     /// <summary>
-    /// Same exception handling as the non-generic version, but ResultVal stays at default(T).
+    /// Same exception handling as the non-generic version (Cancelled for a cancelled request), but
+    /// ResultVal stays at default(T).
     /// </summary>
     public static new IResult<T> Failure<E>(E failure) where E : Exception
     {
         Trace.WriteLine($"[DEBUG -> Exception converted to {nameof(Result)}.Failure] {failure}");
 
-        return new Result<T>(StatusCode.Failure,
+        return new Result<T>(failure is OperationCanceledException ? StatusCode.Cancelled : StatusCode.Failure,
                                             failure.Message,
                                             (failure as Microsoft.Graph.ServiceException)?.ResponseStatusCode is int i 
                                             ? (HttpStatusCode)i 

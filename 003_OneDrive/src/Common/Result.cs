@@ -30,13 +30,13 @@ public class Result : ResultBase
     /// <summary>
     /// Logs the exception via Trace, keeps only its message, and records the HTTP status only when
     /// the exception is a Graph ServiceException with a response code; other exceptions leave
-    /// GraphHttpErrorCode null.
+    /// GraphHttpErrorCode null. A cancelled request gives Cancelled.
     /// </summary>
     public static IResult Failure<E>(E failure) where E : Exception
     {
         Trace.WriteLine($"[DEBUG -> Exception converted to {nameof(Result)}.Failure] {failure}");
 
-        return new Result(StatusCode.Failure,
+        return new Result(failure is OperationCanceledException ? StatusCode.Cancelled : StatusCode.Failure,
                                    failure.Message,
                                    (failure as Microsoft.Graph.ServiceException)?.ResponseStatusCode is int i
                                    ? (HttpStatusCode)i
