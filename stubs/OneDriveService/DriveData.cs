@@ -23,6 +23,11 @@ public class DriveData
     /// <summary>Page size where the request gives no $top.</summary>
     public int PageSize { get; init; } = 200;
 
+    /// <summary>A 1x1 GIF of the given colour: the smallest image a client decodes.</summary>
+    public static byte[] Gif(byte red, byte green, byte blue)
+        => [(byte)'G', (byte)'I', (byte)'F', (byte)'8', (byte)'9', (byte)'a', 1, 0, 1, 0, 0x80, 0, 0, red, green, blue, 0, 0, 0,
+            (byte)',', 0, 0, 0, 0, 1, 0, 1, 0, 0, 2, 2, 0x44, 1, 0, (byte)';'];
+
     public static DriveData Sample()
     {
         var day = new DateTimeOffset(2024, 3, 5, 14, 7, 9, TimeSpan.Zero);
@@ -32,7 +37,7 @@ public class DriveData
             DriveId = "sample-drive",
             UserId = "sample-user",
             DisplayName = "Ada Lovelace King",
-            Photo = [0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3],
+            Photo = Gif(0x80, 0x40, 0x20),
             QuotaTotal = 5_368_709_120,
             QuotaUsed = 1_073_741_824,
             QuotaState = "normal",
@@ -41,11 +46,11 @@ public class DriveData
             Items =
             [
                 new("photos", "Photos", "/drive/root:", "https://drive.example.com/photos", ["folder"], day),
-                new("beach", "beach day.jpg", "/drive/root:/Photos", "https://drive.example.com/beach", photo, day, [1, 2, 3, 4]),
-                new("party", "beach party.mp4", "/drive/root:/Photos", "https://drive.example.com/party", ["file", "video"], day, [5, 6],
+                new("beach", "beach day.jpg", "/drive/root:/Photos", "https://drive.example.com/beach", photo, day, Gif(0xF0, 0xD0, 0x90)),
+                new("party", "beach party.mp4", "/drive/root:/Photos", "https://drive.example.com/party", ["file", "video"], day, Gif(0xE0, 0x30, 0x60),
                     OnClickTelemetryUrl: "//9662a29d-b27d-45b8-abec-bdaa8d41987e/Florence"),
-                new("peak", "peak.png", "/drive/root:/Photos/Trips", "https://drive.example.com/peak", photo, day, [7, 8, 9]),
-                new("notes", "beach notes.txt", "/drive/root:", "https://drive.example.com/notes", ["file"], day, [10]),
+                new("peak", "peak.png", "/drive/root:/Photos/Trips", "https://drive.example.com/peak", photo, day, Gif(0x60, 0x70, 0x80)),
+                new("notes", "beach notes.txt", "/drive/root:", "https://drive.example.com/notes", ["file"], day, Gif(0xFF, 0xFF, 0xFF)),
                 new("summer", "Summer", "/drive/root:", "https://drive.example.com/summer?v=1", ["bundle/album"], day,
                     CoverImageItemId: "beach", ChildIds: ["beach", "party"]),
                 new("trips", "Trips", "/drive/root:", "https://drive.example.com/trips", ["bundle/album"], day, CoverImageItemId: "peak", ChildIds: ["peak"]),

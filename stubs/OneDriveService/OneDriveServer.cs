@@ -72,15 +72,16 @@ public class OneDriveServer : IDisposable
 
     (int status, byte[] body, string contentType) Route(HttpListenerRequest request)
     {
-        string token = request.Headers["Authorization"]?.Split(' ').LastOrDefault();
-        if (token is null || !_data.AcceptedTokens.Contains(token))
-            return Error("InvalidAuthenticationToken", "Access token is empty or not valid.", 401);
-
         string[] rawUrl = request.RawUrl.Split('?', 2);
         string rawPath = rawUrl[0];
         var query = HttpUtility.ParseQueryString(rawUrl.Length > 1 ? rawUrl[1] : "");
         string[] s = rawPath[_basePath.Length..].Split('/', StringSplitOptions.RemoveEmptyEntries).Select(Uri.UnescapeDataString).ToArray();
         string next = $"{request.Url.GetLeftPart(UriPartial.Authority)}{rawPath}";
+
+        // The content URLs it hands out are download URLs, loaded as plain image URIs: no token.
+        string token = request.Headers["Authorization"]?.Split(' ').LastOrDefault();
+        if (s is not ["drives", _, "items", _, "content"] && (token is null || !_data.AcceptedTokens.Contains(token)))
+            return Error("InvalidAuthenticationToken", "Access token is empty or not valid.", 401);
 
         switch (s)
         {
@@ -93,15 +94,15 @@ public class OneDriveServer : IDisposable
                     ["quota"] = new JsonObject { ["total"] = _data.QuotaTotal, ["used"] = _data.QuotaUsed, ["remaining"] = _data.QuotaTotal - _data.QuotaUsed, ["state"] = _data.QuotaState },
                 }, query));
             case ["me", "photo", "$value"]:
-                return _data.Photo is null ? Error("ImageNotFound", "The user has no photo.", 404) : (200, _data.Photo, "image/jpeg");
+                return _data.Photo is null ? Error("ImageNotFound", "The user has no photo.", 404) : (200, _data.Photo, "image/gif");
             case ["me", "drive", "recommendedItemsConsumer"]:
-                return Page(_data.Recommendations.Select(r => (JsonNode)new JsonObject
+                return Page(_data.Recommendations.Select(r => (JsonNode)Select(Thumbnails(new JsonObject
                 {
                     ["id"] = r.Id,
                     ["name"] = r.Title,
                     ["webUrl"] = r.WebUrl,
                     ["recommendation"] = new JsonObject { ["title"] = r.Title, ["recommendationType"] = r.RecommendationType, ["count"] = r.ItemIds.Length },
-                }), query, next);
+                }, r.ItemIds.FirstOrDefault(), query, request), query)), query, next);
             case ["me", "drive", "recommendedItemsConsumer", var id, "children"]:
                 var rec = _data.Recommendations.FirstOrDefault(r => r.Id == id);
                 return rec is null ? NotFound() : Items(rec.ItemIds.Select(Find).Where(i => i is not null), query, next, request);
@@ -127,8 +128,6 @@ public class OneDriveServer : IDisposable
     (int, byte[], string) Items(IEnumerable<DriveEntry> items, NameValueCollection query, string next, HttpListenerRequest request, bool searched = false)
     {
         string filter = query["$filter"];
-        bool thumbnails = query["$expand"]?.Split(',').Contains("thumbnails") == true;
-        string root = request.Url.GetLeftPart(UriPartial.Authority) + _basePath;
         return Page(items.Where(i => filter is null || Matches(i, filter)).Select(i =>
         {
             var o = new JsonObject
@@ -145,12 +144,19 @@ public class OneDriveServer : IDisposable
                 Facet(o, "bundle")["childCount"] = i.ChildIds.Length;
             if (i.CoverImageItemId is not null)
                 Facet(o, "bundle/album")["coverImageItemId"] = i.CoverImageItemId;
-            if (thumbnails)
-                o["thumbnails"] = new JsonArray(new JsonObject { ["large"] = new JsonObject { ["url"] = $"{root}/drives/{_data.DriveId}/items/{i.CoverImageItemId ?? i.Id}/content" } });
+            Thumbnails(o, i.CoverImageItemId ?? i.Id, query, request);
             if (searched)
                 o["searchResult"] = i.OnClickTelemetryUrl is null ? new JsonObject() : new JsonObject { ["onClickTelemetryUrl"] = i.OnClickTelemetryUrl };
             return (JsonNode)Select(o, query);
         }), query, next);
+    }
+
+    /// <summary>With $expand=thumbnails, a large thumbnail: the given item's content URL.</summary>
+    JsonObject Thumbnails(JsonObject o, string itemId, NameValueCollection query, HttpListenerRequest request)
+    {
+        if (itemId is not null && query["$expand"]?.Split(',').Contains("thumbnails") == true)
+            o["thumbnails"] = new JsonArray(new JsonObject { ["large"] = new JsonObject { ["url"] = $"{request.Url.GetLeftPart(UriPartial.Authority)}{_basePath}/drives/{_data.DriveId}/items/{itemId}/content" } });
+        return o;
     }
 
     static JsonObject Facet(JsonObject o, string path)

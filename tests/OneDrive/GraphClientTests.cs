@@ -70,7 +70,7 @@ public sealed class GraphClientTests : IDisposable, IAccessTokenProvider
 
         Assert.Equal(sent, _sent);
 
-        Assert.Equal(new byte[] { 1, 2, 3, 4 }, Bytes(cover.ResultVal));
+        Assert.Equal(DriveData.Sample().Items.Single(i => i.Id == "beach").Content, Bytes(cover.ResultVal));
         Assert.False(none.Succeeded);
         Assert.Equal("CoverImageItemId is null", none.ErrorMessage);
     }
