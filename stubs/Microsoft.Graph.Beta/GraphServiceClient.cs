@@ -28,7 +28,8 @@ public class GraphServiceClient : IBaseClient, IDisposable
 
     public IRequestAdapter RequestAdapter { get; set; }
 
-    public BatchRequestBuilder Batch => new BatchRequestBuilder(RequestAdapter);
+    /// <summary>Only what IBaseClient (which PageIterator takes) requires: no caller batches.</summary>
+    BatchRequestBuilder IBaseClient.Batch => new BatchRequestBuilder(RequestAdapter);
 
     public Me.MeRequestBuilder Me => new Me.MeRequestBuilder(new Dictionary<string, object>(), RequestAdapter);
 
