@@ -2,6 +2,7 @@ using System.Net;
 using Microsoft.Graph.Beta.Models;
 using Microsoft.Kiota.Abstractions.Authentication;
 using OneDrive;
+using OneDrive.Common;
 using OneDriveService;
 
 namespace Tests.OneDrive;
@@ -88,6 +89,14 @@ public sealed class GraphClientTests : IDisposable, IAccessTokenProvider
         Assert.Equal("/beach notes.txt", page.PageResults[0].RootRelativePath);
         Assert.False(await page.GetNextPageAsync(default));
         Assert.Empty(page.PageResults);
+    }
+
+    [Fact]
+    public async Task SupersededSearchIsCancelledNotFailed()
+    {
+        var page = await _client.SearchItems("BEACH", null, new CancellationToken(true));
+
+        Assert.Equal(StatusCode.Cancelled, page.Status.Code);
     }
 
     [Fact]

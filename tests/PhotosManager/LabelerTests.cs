@@ -27,7 +27,7 @@ public sealed class LabelerTests
             ("get_Name", () => name));
     }
 
-    static GallerySortOptionsService SortedBy(Sort sort) => new(Fake.Of<IApplicationSettings>(("get_GallerySort", () => sort)), Fake.Of<INavigationService>());
+    static GallerySortOptionsService SortedBy(Sort sort) => new(Fake.Of<IApplicationSettings>(("get_GallerySort", () => sort)), new NavigationService(null));
 
     static UnifiedGalleryViewModel Gallery(FakeMediaItems items)
     {
