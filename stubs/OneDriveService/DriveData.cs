@@ -18,7 +18,7 @@ public class DriveData
     public string QuotaState { get; init; }
     public List<DriveEntry> Items { get; init; } = new();
     public List<Recommendation> Recommendations { get; init; } = new();
-    /// <summary>Tokens the service accepts; any other gets 401 InvalidAuthenticationToken.</summary>
+    /// <summary>Tokens the service accepts; any other gets 401 InvalidAuthenticationToken (items' content URLs ask none).</summary>
     public HashSet<string> AcceptedTokens { get; init; } = new();
     /// <summary>Page size where the request gives no $top.</summary>
     public int PageSize { get; init; } = 200;
