@@ -2,6 +2,7 @@ using System.Net;
 using Microsoft.Graph.Beta.Models;
 using Microsoft.Kiota.Abstractions.Authentication;
 using OneDrive;
+using OneDrive.Common;
 using OneDriveService;
 
 namespace Tests.OneDrive;
@@ -70,7 +71,7 @@ public sealed class GraphClientTests : IDisposable, IAccessTokenProvider
 
         Assert.Equal(sent, _sent);
 
-        Assert.Equal(new byte[] { 1, 2, 3, 4 }, Bytes(cover.ResultVal));
+        Assert.Equal(DriveData.Sample().Items.Single(i => i.Id == "beach").Content, Bytes(cover.ResultVal));
         Assert.False(none.Succeeded);
         Assert.Equal("CoverImageItemId is null", none.ErrorMessage);
     }
@@ -88,6 +89,14 @@ public sealed class GraphClientTests : IDisposable, IAccessTokenProvider
         Assert.Equal("/beach notes.txt", page.PageResults[0].RootRelativePath);
         Assert.False(await page.GetNextPageAsync(default));
         Assert.Empty(page.PageResults);
+    }
+
+    [Fact]
+    public async Task SupersededSearchIsCancelledNotFailed()
+    {
+        var page = await _client.SearchItems("BEACH", null, new CancellationToken(true));
+
+        Assert.Equal(StatusCode.Cancelled, page.Status.Code);
     }
 
     [Fact]
