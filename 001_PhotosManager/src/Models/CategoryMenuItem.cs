@@ -20,7 +20,7 @@ public class CategoryMenuItem : GalleryMenuItem
   /// </summary>
   /// <param name="category">The image category to associate with this menu item.</param>
   public CategoryMenuItem(ImageCategory category)
-    : base(GalleryType.CategoryCollection)
+    : base(GalleryType.Category)
   {
     // The category is fixed at construction, so the result of equality checks cannot change over
     // the item's lifetime.

@@ -19,7 +19,7 @@ public class MainGalleryMenuItem : GalleryMenuItem
     /// Builds the All Photos menu item.
     /// </summary>
     public MainGalleryMenuItem(
-        ) : base(GalleryType.Main)
+        ) : base(GalleryType.AllPhotos)
     {
         // Needs AddFolderToLibraryViewModel registered in the service container before
         // construction.

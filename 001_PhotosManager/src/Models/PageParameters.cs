@@ -12,7 +12,7 @@ namespace PhotosManager.Models
         IGalleryPageParameter
     {
         /// <inheritdoc />
-        public GalleryType GalleryType => GalleryType.Categories;
+        public GalleryType GalleryType => GalleryType.Category;
 
         /// <inheritdoc />
         public ulong PageId => 0u;
@@ -45,7 +45,7 @@ namespace PhotosManager.Models
         public ulong PageId => FolderKey;
 
         /// <inheritdoc />
-        public GalleryType GalleryType => GalleryType.Folders;
+        public GalleryType GalleryType => GalleryType.Folder;
     }
 
     /// <summary>
@@ -76,7 +76,7 @@ namespace PhotosManager.Models
         public ulong PageId => FolderKey ?? 0;
 
         /// <inheritdoc />
-        public GalleryType GalleryType => GalleryType.Imports;
+        public GalleryType GalleryType => GalleryType.Import;
 
         /// <inheritdoc />
         public GalleryAction GalleryAction => GalleryAction.None;

@@ -260,7 +260,7 @@ namespace PhotosManager.Services
                     case GalleryType.Library:
                     case GalleryType.Folder:
                         return _duplicateService.FindItemsFromAllSources(attributedMediaItems);
-                    case GalleryType.OneDrivePersonal:
+                    case GalleryType.OneDrive:
                         return _duplicateService.FindItemsFromOneDrive(attributedMediaItems, isItemKeysFromOneDrivePersonal);
                     case GalleryType.ICloud:
                         return _duplicateService.FindItemsFromICloud(attributedMediaItems);

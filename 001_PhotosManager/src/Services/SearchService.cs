@@ -313,10 +313,10 @@ namespace PhotosManager.Services
 
         public void ExitSearchPage()
         {
-            // If no non-search page has been recorded yet, this falls back to the timeline years
+            // If no non-search page has been recorded yet, this falls back to the All Photos
             // gallery.
             Type pageType = LastNonSearchPageType ?? typeof(UnifiedGalleryPage);
-            object parameter = LastNonSearchPageParameter ?? new GalleryPageParameter(GalleryType.TimelineYears, 0, false, true, GalleryAction.SmartSelect);
+            object parameter = LastNonSearchPageParameter ?? new GalleryPageParameter(GalleryType.AllPhotos, 0, false, true, GalleryAction.None);
 
             _navigationService.NavigateTo(pageType, parameter, true);
         }

@@ -214,7 +214,7 @@ namespace PhotosManager.ViewModels
         {
             // The subfolder option depends only on the gallery type, not on the page class, unlike
             // the other visibility checks.
-            return VisibilityConverter.Convert(pageInfo.PageGalleryType == GalleryType.ALBUM);
+            return VisibilityConverter.Convert(pageInfo.PageGalleryType == GalleryType.Folder);
         }
 
         public CommandBarOverflowButtonVisibility IsOverflowButtonVisible(IPageNavigationInfo pageInfo)
@@ -336,7 +336,7 @@ namespace PhotosManager.ViewModels
             {
                 return Visibility.Collapsed;
             }
-            return (pageInfo.Page is UnifiedGalleryPage && pageInfo.PageGalleryType == GalleryType.SEARCHRESULTS) ? VisibilityConverter.Convert(true) : VisibilityConverter.Convert(false);
+            return (pageInfo.Page is UnifiedGalleryPage && pageInfo.PageGalleryType == GalleryType.Search) ? VisibilityConverter.Convert(true) : VisibilityConverter.Convert(false);
         }
 
 

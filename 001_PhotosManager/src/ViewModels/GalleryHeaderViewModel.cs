@@ -162,7 +162,7 @@ public partial class GalleryHeaderViewModel : ViewModel, IRecipient<PageDisplayI
             case GalleryType.Category:
             case GalleryType.Favorites:
             case GalleryType.LocalOnly:
-            case GalleryType.OneDriveCloud:
+            case GalleryType.OneDrive:
             case GalleryType.Search:
             case GalleryType.ICloud:
                 return FormatSubtitle(mediaItemCounts, folderCount, typeFilter);
@@ -244,7 +244,7 @@ public partial class GalleryHeaderViewModel : ViewModel, IRecipient<PageDisplayI
             GalleryType.Favorites => _iconService.GetFavoritesHeaderIcon(),
             GalleryType.Folder => _iconService.GetFolderHeaderIcon(),
             GalleryType.ICloud => _iconService.GetICloudIcon(),
-            GalleryType.OneDriveCloud => _iconService.GetOneDriveIcon(),
+            GalleryType.OneDrive => _iconService.GetOneDriveIcon(),
             GalleryType.Search => _iconService.GetSearchHeaderIcon(),
             GalleryType.LocalOnly => _iconService.GetLocalOnlyHeaderIcon(),
             GalleryType.Category => GetCategoryHeaderIcon((pageNavigationInfo.PageParameter as CategoryGalleryPageParameter)?.Category),
@@ -447,7 +447,7 @@ public partial class GalleryHeaderViewModel : ViewModel, IRecipient<PageDisplayI
             {
                 isEmptyGalleryDueToOneDriveOrICloudNotInstalledOrSignedIn = true;
             }
-            else if (pageNavigationInfo.PageGalleryType == GalleryType.OneDriveCloud &&
+            else if (pageNavigationInfo.PageGalleryType == GalleryType.OneDrive &&
                 !isOneDriveSyncClientSignedIn)
             {
                 isEmptyGalleryDueToOneDriveOrICloudNotInstalledOrSignedIn = true;

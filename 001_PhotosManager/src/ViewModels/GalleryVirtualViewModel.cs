@@ -241,9 +241,9 @@ public partial class GalleryVirtualViewModel : ViewModel
 
     private bool CanExecuteViewInGallery()
     {
-        // In a single-window folder gallery the items are already shown in their folder, so this
+        // In a folder gallery the items are already shown in their folder, so this
         // command is disabled there.
-        bool isAllowed = _navigationService.CurrentPageNavigationInfo.PageGalleryType != GalleryType.FolderInSingleWindow;
+        bool isAllowed = _navigationService.CurrentPageNavigationInfo.PageGalleryType != GalleryType.Folder;
         if (!isAllowed)
         {
             return isAllowed;
@@ -1031,9 +1031,9 @@ public partial class GalleryVirtualViewModel : ViewModel
 
 
         string toolTipValue = mediaItem.Name;
-        // In a single-window folder view that includes subfolders, the tooltip shows the path
+        // In a folder gallery that includes subfolders, the tooltip shows the path
         // relative to the active folder instead of the bare name.
-        if (IsSubfolderFeatureEnabled && ApplicationSettings.IsShowFolderAndSubfoldersContentEnabled && _navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.FolderInSingleWindow)
+        if (IsSubfolderFeatureEnabled && ApplicationSettings.IsShowFolderAndSubfoldersContentEnabled && _navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.Folder)
         {
             IMediaItem foundMediaItem = Store.MediaCollection.getMediaItemByKey(mediaItem.Key);
             if (foundMediaItem != null)

@@ -66,9 +66,9 @@ public partial class GraphSignInViewModel : ViewModel
     {
         // The banner shows only when every condition holds at once: not a B2C authority, the sync
         // client signed in, no online account selected after a failed automatic sign-in, the
-        // People settings page current, a personal sync client active, and no earlier dismissal. A
+        // OneDrive gallery current, a personal sync client active, and no earlier dismissal. A
         // null active client counts as not personal.
-        bool signInBannerVisible = _authenticationProvider.Authority() != AccountAuthority.B2C && OneDriveObservable.IsClientSignedIn && GraphObservable.SelectedODAccount == LoggedOutUserAccount.Instance && GraphObservable.HasFailedAutomaticSignIn && _navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.PeopleSettings && (_activeOneDriveSyncClientTracker.ActiveOneDriveSyncClient?.IsPersonal ?? false) && !_applicationSettings.GraphSignInBannerHasBeenDismissed;
+        bool signInBannerVisible = _authenticationProvider.Authority() != AccountAuthority.B2C && OneDriveObservable.IsClientSignedIn && GraphObservable.SelectedODAccount == LoggedOutUserAccount.Instance && GraphObservable.HasFailedAutomaticSignIn && _navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.OneDrive && (_activeOneDriveSyncClientTracker.ActiveOneDriveSyncClient?.IsPersonal ?? false) && !_applicationSettings.GraphSignInBannerHasBeenDismissed;
 
         // Returning early on no change means the opened telemetry below is logged once per
         // transition to visible, not on every re-evaluation.

@@ -148,12 +148,12 @@ public partial class ImportEmptyGalleryViewModel : ObservableObject, IEventSubsc
         switch (e.PropertyName)
         {
             case nameof(IUIState.SelectedImportFolder):
-                // With no selected folder there is nothing to show, so the app leaves for the
-                // project gallery instead of updating the view.
+                // With no selected folder there is nothing to show, so the app goes back to
+                // the All Photos gallery instead of updating the view.
                 if (_uiState.SelectedImportFolder is null)
                 {
-                    _navigationService.NavigateTo(typeof(UnifiedGalleryPage), new GalleryPageParameter(GalleryType.Project,
-                        0, false, true, GalleryAction.PlaySingle), true);
+                    _navigationService.NavigateTo(typeof(UnifiedGalleryPage), new GalleryPageParameter(GalleryType.AllPhotos,
+                        0, false, true, GalleryAction.None), true);
 
                     return;
                 }

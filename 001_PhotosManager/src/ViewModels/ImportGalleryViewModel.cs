@@ -316,7 +316,7 @@ namespace PhotosManager.ViewModels
             if (FolderKey == 0 || !HasFolderKey(sender, FolderKey))
             {
                 _navigationService.NavigateTo(typeof(UnifiedGalleryPage),
-                    new GalleryPageParameter(GalleryType.All, 0, false, true, GalleryAction.None), true);
+                    new GalleryPageParameter(GalleryType.AllPhotos, 0, false, true, GalleryAction.None), true);
             }
             else
             {
@@ -435,7 +435,7 @@ namespace PhotosManager.ViewModels
                 if (UIState.SelectedImportFolder == null)
                 {
                     _navigationService.NavigateTo(typeof(UnifiedGalleryPage),
-                        new GalleryPageParameter(GalleryType.All, 0, false, true, GalleryAction.None), true);
+                        new GalleryPageParameter(GalleryType.AllPhotos, 0, false, true, GalleryAction.None), true);
                 }
                 else
                 {

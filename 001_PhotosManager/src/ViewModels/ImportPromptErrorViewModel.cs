@@ -66,8 +66,8 @@ public partial class ImportPromptErrorViewModel : ViewModel
     public void ExitImport()
     {
         _telemetryService.LogDialogClosed(CommandName.ImportErrorDialog, CloseAction.Cancelled);
-        // Leaving the import navigates to the file gallery with parameter 0.
-        _navigationService.NavigateTo(typeof(UnifiedGalleryPage), new GalleryPageParameter(GalleryType.File, 0), true);
+        // Leaving the import goes back to the All Photos gallery.
+        _navigationService.NavigateTo(typeof(UnifiedGalleryPage), new GalleryPageParameter(GalleryType.AllPhotos, 0), true);
     }
 
     [RelayCommand]

@@ -446,7 +446,7 @@ public partial class ToastNotificationViewModel :
                 this.InfoBarMessage = StringExtensions.Localized("MemoriesLoadingInfoBarMessage");
             }
         }
-        else if (this._navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.ICloudPhotos)
+        else if (this._navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.ICloud)
         {
             this.InfoBarActionButtonVisible = false;
             this.InfoBarProgressIsVisible = true;
@@ -455,7 +455,7 @@ public partial class ToastNotificationViewModel :
             // Opens only when a sync root exists and sync has not yet finished.
             this.InfoBarIsOpen = this._uiState.CloudPhotosSyncRoot is not null && !this._uiState.HasCloudSyncCompleted;
         }
-        else if (this._navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.SearchResults)
+        else if (this._navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.Search)
         {
             this.InfoBarActionButtonVisible = false;
             this.InfoBarProgressIsVisible = true;
@@ -467,7 +467,7 @@ public partial class ToastNotificationViewModel :
                 this.InfoBarMessage = StringExtensions.Localized("SearchPage_SearchLoadingMessage");
             }
         }
-        else if (this._navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.Categories)
+        else if (this._navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.Category)
         {
             this.UpdateImageCategorizationToast();
         }
@@ -572,7 +572,7 @@ public partial class ToastNotificationViewModel :
     private async Task InfoBarAction()
     {
         // The action button runs only on the Categories gallery, the only branch that shows it.
-        if (this._navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.Categories)
+        if (this._navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.Category)
         {
             if (this._imageCategorizationService.ModelInstallState == PackageInstallStatus.Installing)
             {

@@ -1419,7 +1419,7 @@ public partial class MenuItemsViewModel : ObservableObject
     {
         var navigatedPage = _navigationService.CurrentPageNavigationInfo.Page;
         if (navigatedPage is UnifiedGalleryPage &&
-            _navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.Indexer)
+            _navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.Search)
         {
             if (sender.SelectedItem == SelectedMenuItem)
             {

@@ -29,7 +29,7 @@ public partial class EmptyGalleryViewTemplateSelector : DataTemplateSelector
                 return AllPhotos;
             case GalleryType galleryType when galleryType is GalleryType.Category:
                 return Category;
-            case GalleryType galleryType when galleryType is GalleryType.Favorite:
+            case GalleryType galleryType when galleryType is GalleryType.Favorites:
                 return Favorite;
             case GalleryType galleryType when galleryType is GalleryType.Folder:
                 return Folder;

@@ -98,13 +98,13 @@ public sealed partial class OneDriveNotSignedInTeachingTip : TeachingTip, IConte
         }
 
         // The tip shows on a first eligible visit or after the four-month wait. In either case the
-        // user must not be signed in to the personal client and must be on the Photos gallery.
+        // user must not be signed in to the personal client and must be on the All Photos gallery.
         return (((!_applicationSettings.IsFirstRun && !_experimentationService.IsExperimentEnabled(RuntimeConfigId.OneDriveFreHashTear))
             && _applicationSettings.IsSCOOBEEnabled
             && !notificationLastShownDefined)
             || isWithin4Months)
             && !_oneDriveService.IsPersonalClientSignedIn
-            && _navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.Photos;
+            && _navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.AllPhotos;
     }
 
     /// <summary>
@@ -149,9 +149,9 @@ public sealed partial class OneDriveNotSignedInTeachingTip : TeachingTip, IConte
     /// <param name="e">The event arguments.</param>
     private void NavigationService_Navigated(object sender, Models.PageChangedEventArgs e)
     {
-        // Leaving the Photos gallery closes the tip, matching the page check in CanShow. Moving
-        // between Photos pages leaves it open.
-        if (_navigationService.CurrentPageNavigationInfo.PageGalleryType != GalleryType.Photos)
+        // Leaving the All Photos gallery closes the tip, matching the page check in CanShow.
+        // Navigating within it leaves it open.
+        if (_navigationService.CurrentPageNavigationInfo.PageGalleryType != GalleryType.AllPhotos)
         {
             IsOpen = false;
         }
