@@ -8,8 +8,6 @@ namespace Photos.Models
     public enum GalleryAction : int
     {
         None,
-        PlaySingle,
-        SmartSelect,
         ViewSinglePhoto,
     }
 }
