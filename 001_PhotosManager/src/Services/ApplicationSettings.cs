@@ -127,7 +127,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     }
 
     private Lazy<SortDirection> _galleryDirection = new(() =>
-        SettingsHelper.Value.ReadSettingOrDefault(GalleryDirectionKey, SortDirection.ThumbnailDate));
+        SettingsHelper.Value.ReadSettingOrDefault(GalleryDirectionKey, SortDirection.Descending));
 
     public SortDirection GalleryDirection
     {
@@ -142,7 +142,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     }
 
     private Lazy<Sort> _gallerySort = new(() =>
-        SettingsHelper.Value.ReadSettingOrDefault(GallerySortKey, Sort.Title));
+        SettingsHelper.Value.ReadSettingOrDefault(GallerySortKey, Sort.DateTaken));
 
     public Sort GallerySort
     {
@@ -156,7 +156,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     }
 
     private Lazy<SortDirection> _searchGalleryDirection = new(() =>
-        SettingsHelper.Value.ReadSettingOrDefault(SearchGalleryDirectionKey, SortDirection.ThumbnailDate));
+        SettingsHelper.Value.ReadSettingOrDefault(SearchGalleryDirectionKey, SortDirection.Descending));
 
     public SortDirection SearchGalleryDirection
     {
@@ -175,11 +175,11 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     public Sort SearchGallerySort
     {
         // Rank is only offered while the Windows indexer experiment is on. Otherwise a stored Rank
-        // reads as Title. The stored value itself is left as Rank, so it comes back once the
-        // experiment is enabled.
+        // reads as DateTaken, the gallery's default sort. The stored value itself is left as Rank,
+        // so it comes back once the experiment is enabled.
         get => _isWindowsIndexerSearchExperimentEnabled
             ? _searchGallerySort.Value
-            : _searchGallerySort.Value == Sort.Rank ? Sort.Title : _searchGallerySort.Value;
+            : _searchGallerySort.Value == Sort.Rank ? Sort.DateTaken : _searchGallerySort.Value;
 
         set
         {

@@ -317,7 +317,7 @@ public partial class UnifiedGalleryViewModel : ObservableObject, IEventSubscribe
             ulong maxDateVal = 0;
 
             // First and last displayed items bound the date range logged below. With an empty
-            // view, or under MediaUri sort, both values stay 0.
+            // view, or under the name sort, both values stay 0.
             IMediaItem firstItem = UIState.DisplayableMediaItems.FirstOrDefault() as IMediaItem;
 
             if (firstItem is not null)
@@ -328,15 +328,15 @@ public partial class UnifiedGalleryViewModel : ObservableObject, IEventSubscribe
                 {
                     switch (selectedSort)
                     {
-                        case Sort.MediaUri:
+                        case Sort.Name:
                             break;
-                        case Sort.Modified:
+                        case Sort.DateModified:
                             {
                                 minDateVal = (ulong)firstItem.DateModified.ToUnixTimeMilliseconds();
                                 maxDateVal = (ulong)lastItem.DateModified.ToUnixTimeMilliseconds();
                                 break;
                             }
-                        case Sort.Created:
+                        case Sort.DateCreated:
                             {
                                 minDateVal = (ulong)firstItem.DateCreated.ToUnixTimeMilliseconds();
                                 maxDateVal = (ulong)lastItem.DateCreated.ToUnixTimeMilliseconds();

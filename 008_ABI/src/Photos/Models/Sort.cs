@@ -9,17 +9,13 @@ namespace Photos.Models
     {
         NullValue,
         Album,
-        Created,
         Date,
         DateCreated,
         DateModified,
         DateTaken,
         Filesize,
-        MediaUri,
-        Modified,
         Name,
         Rank,
         Relevancy,
-        Title,
     }
 }

@@ -10,6 +10,5 @@ namespace Photos.Models
         NULLVALUE,
         Ascending,
         Descending,
-        ThumbnailDate,
     }
 }
