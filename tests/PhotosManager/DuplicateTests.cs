@@ -14,8 +14,8 @@ public class DuplicateTests
     readonly DuplicateService _duplicates = new(Fake.Of<IStore>(("get_MediaCollection", () => Fake.Of<IStore_MediaCollection>(
         ("getMediaItemByKey", (ulong key) => new Dictionary<ulong, IMediaItem>
         {
-            [1] = Item("a.jpg", Provider.Local), [2] = Item("a.jpg", Provider.ICloudPhotos), [3] = Item("b.jpg", Provider.Local),
-            [4] = Item("c.jpg", Provider.ICloudPhotos), [5] = Item("c.jpg", Provider.ICloudPhotos),
+            [1] = Item("a.jpg", Provider.Local), [2] = Item("a.jpg", Provider.ICloud), [3] = Item("b.jpg", Provider.Local),
+            [4] = Item("c.jpg", Provider.ICloud), [5] = Item("c.jpg", Provider.ICloud),
         }.GetValueOrDefault(key)),
         ("GetMediaItemDuplicates", (ulong key) => key switch { 1 => [1, 2, 9], 4 => new List<ulong> { 4, 5 }, _ => null })))), null);
 
@@ -25,7 +25,7 @@ public class DuplicateTests
         var items = _duplicates.GetAttributedMediaItems([1, 3, 7]);
 
         Assert.Equal(["a.jpg", "b.jpg", ""], items.Select(i => i.Name));
-        Assert.Equal([[(1ul, Provider.Local), (2ul, Provider.ICloudPhotos)], [(3ul, Provider.Local)], []],
+        Assert.Equal([[(1ul, Provider.Local), (2ul, Provider.ICloud)], [(3ul, Provider.Local)], []],
             items.Select(i => i.SourceStack.Select(s => (s.MediaItemKey, s.Provider)).ToList()));
         Assert.Equal([1ul, 2, 3], _duplicates.FindItemsFromAllSources(items));
         Assert.Equal([2ul], _duplicates.FindItemsFromICloud(items));
@@ -39,13 +39,13 @@ public class DuplicateTests
 
         Assert.Equal((true, false, true), (_duplicates.ContainsDuplicates(withICloudCopy),
             _duplicates.ContainsICloudDuplicates(withICloudCopy), _duplicates.ContainsICloudDuplicates(twiceInICloud)));
-        Assert.Equal([Provider.Local, Provider.ICloudPhotos], _duplicates.GetProviders(_duplicates.GetAttributedMediaItems([1, 3, 4])));
+        Assert.Equal([Provider.Local, Provider.ICloud], _duplicates.GetProviders(_duplicates.GetAttributedMediaItems([1, 3, 4])));
         Assert.Equal(
             [SourceType.Local, SourceType.OneDrive, SourceType.ICloud, SourceType.LocalOneDrive, SourceType.LocalICloud, SourceType.OneDriveICloud, SourceType.LocalOneDriveICloud, SourceType.Undefined, SourceType.Undefined],
             new Provider[][]
             {
-                [Provider.Local], [Provider.OneDrive], [Provider.ICloudPhotos], [Provider.OneDrive, Provider.Local], [Provider.Local, Provider.ICloudPhotos],
-                [Provider.ICloudPhotos, Provider.OneDrive], [Provider.ICloudPhotos, Provider.Local, Provider.OneDrive], [Provider.Local, Provider.Unknown], [],
+                [Provider.Local], [Provider.OneDrive], [Provider.ICloud], [Provider.OneDrive, Provider.Local], [Provider.Local, Provider.ICloud],
+                [Provider.ICloud, Provider.OneDrive], [Provider.ICloud, Provider.Local, Provider.OneDrive], [Provider.Local, Provider.Unknown], [],
             }.Select(p => _duplicates.GetSourceType(p)));
     }
 }

@@ -137,7 +137,7 @@ namespace PhotosManager.Extensions
         public static IList<IMediaFolder> FilterByOneDriveRootFolders(this IList<IMediaFolder> folderList)
         {
             return folderList
-                .Where(folder => folder.Provider == Provider.Local && folder.ParentKey == 0)
+                .Where(folder => folder.Provider == Provider.OneDrive && folder.ParentKey == 0)
                 .ToList();
         }
     }

@@ -3250,12 +3250,9 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Unknown", global::Photos.Models.Provider.Unknown);
                 userType.AddEnumValue("AIGenerated", global::Photos.Models.Provider.AIGenerated);
-                userType.AddEnumValue("Apple", global::Photos.Models.Provider.Apple);
                 userType.AddEnumValue("ICloud", global::Photos.Models.Provider.ICloud);
-                userType.AddEnumValue("ICloudPhotos", global::Photos.Models.Provider.ICloudPhotos);
                 userType.AddEnumValue("Local", global::Photos.Models.Provider.Local);
                 userType.AddEnumValue("OneDrive", global::Photos.Models.Provider.OneDrive);
-                userType.AddEnumValue("OneDrivePersonal", global::Photos.Models.Provider.OneDrivePersonal);
                 userType.AddEnumValue("SharePoint", global::Photos.Models.Provider.SharePoint);
                 userType.AddEnumValue("api", global::Photos.Models.Provider.api);
                 xamlType = userType;

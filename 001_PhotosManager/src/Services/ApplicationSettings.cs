@@ -101,7 +101,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
             : false;
 
         // This also goes through the setter. It saves the value and calls SetCloudSources for
-        // Provider.Apple during construction. Without the experiment and outside Windows 11, the
+        // Provider.ICloud during construction. Without the experiment and outside Windows 11, the
         // stored value becomes false.
         IsICloudPhotosEnabled = (_experimentationService.IsExperimentEnabled(RuntimeConfigId.ICloud_InWin10_IsEnabled) || _isOnWin11.Value) && _isICloudPhotosEnabled.Value;
 
@@ -306,7 +306,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
             SettingsHelper.Value.Save(ICloudPhotosKey, value);
             // Pushes the change to the media collection right after saving. The empty string is
             // passed as the account argument.
-            _store.MediaCollection.SetCloudSources(Provider.Apple, string.Empty, value);
+            _store.MediaCollection.SetCloudSources(Provider.ICloud, string.Empty, value);
             OnPropertyChanged(nameof(IsICloudPhotosEnabled));
         }
     }

@@ -109,7 +109,7 @@ namespace PhotosManager.Services
                             mediaItem.FileSize,
                             mediaItem.Extension,
                             mediaItem.IsImage,
-                            mediaItem.Provider == Provider.OneDrivePersonal));
+                            mediaItem.Provider == Provider.OneDrive));
                 });
 
                 var pageName = _navigationService.CurrentPageNavigationInfo.GetPageName();

@@ -83,7 +83,7 @@ public class DuplicateService : IDuplicateService
 	{
 		return attributedMediaItems.Any(item => 
 			item.SourceStack.Count(source => 
-				source.Provider == Provider.ICloudPhotos) > 1);
+				source.Provider == Provider.ICloud) > 1);
 	}
 
 	/// <summary>
@@ -101,7 +101,7 @@ public class DuplicateService : IDuplicateService
 	{
 		return attributedMediaItems
 			.SelectMany(item => item.SourceStack)
-			.Where(source => source.Provider == Provider.ICloudPhotos)
+			.Where(source => source.Provider == Provider.ICloud)
 			.Select(source => source.MediaItemKey)
 			.ToList();
 	}
@@ -140,7 +140,7 @@ public class DuplicateService : IDuplicateService
 			return providers[0] switch
 			{
 				Provider.OneDrive => SourceType.OneDrive,
-				Provider.ICloudPhotos => SourceType.ICloud,
+				Provider.ICloud => SourceType.ICloud,
 				_ => SourceType.Local
 			};
 		}
@@ -152,19 +152,19 @@ public class DuplicateService : IDuplicateService
 				return SourceType.LocalOneDrive;
 			}
 
-			if (providers.Contains(Provider.Local) && providers.Contains(Provider.ICloudPhotos))
+			if (providers.Contains(Provider.Local) && providers.Contains(Provider.ICloud))
 			{
 				return SourceType.LocalICloud;
 			}
 
-			if (providers.Contains(Provider.OneDrive) && providers.Contains(Provider.ICloudPhotos))
+			if (providers.Contains(Provider.OneDrive) && providers.Contains(Provider.ICloud))
 			{
 				return SourceType.OneDriveICloud;
 			}
 		}
 		else if (providers.Contains(Provider.Local) && 
 		         providers.Contains(Provider.OneDrive) && 
-		         providers.Contains(Provider.ICloudPhotos))
+		         providers.Contains(Provider.ICloud))
 		{
 			return SourceType.LocalOneDriveICloud;
 		}

@@ -9,12 +9,9 @@ namespace Photos.Models
     {
         Unknown,
         AIGenerated,
-        Apple,
         ICloud,
-        ICloudPhotos,
         Local,
         OneDrive,
-        OneDrivePersonal,
         SharePoint,
         api,
     }
