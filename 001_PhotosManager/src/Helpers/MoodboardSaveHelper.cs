@@ -159,7 +159,7 @@ namespace PhotosManager.Helpers
                 byteArrayBuffer = bytes.AsBuffer();
 
                 var correlationVector = Ioc.Default.GetRequiredService<AIService>().GetIncrementedCorrelationVector();
-                var provenanceApi = dynamicMediaItem.IsGenerateSimilar ? AIProvenanceSigningType.GenerateSimilar : AIProvenanceSigningType.Generate;
+                var provenanceApi = dynamicMediaItem.IsGenerateSimilar ? AIProvenanceSigningType.MoodboardWithStartingImage : AIProvenanceSigningType.Moodboard;
                 var promptGenerationId = dynamicMediaItem.PromptGenerationId;
                 var finalText = dynamicMediaItem.FinalText;
                 var aifVersion = dynamicMediaItem.AIFVersion;

@@ -100,7 +100,7 @@ public class DynamicMediaItem : ObservableObject, IMediaItem
         DateCreated = (DateTimeOffset)now;
         ItemDate = (DateTimeOffset)now;
         Provider = Provider.AIGenerated;
-        ThumbnailStatus = ThumbnailLoadStatus.Idle;
+        ThumbnailStatus = ThumbnailLoadStatus.Loading;
         // The image bytes are held in memory, so the item counts as hydrated at once, with zero
         // file size and no folder.
         IsHydrated = true;

@@ -360,7 +360,7 @@ namespace PhotosManager.Services
             {
                 // Provenance binding is requested only when source image bytes are present, i.e.
                 // for generate similar.
-                var prompt = await _aiService.ModeratePromptAsync(text, _bytes != null ? AIProvenanceSigningType.AddAIMediaBinding : AIProvenanceSigningType.None);
+                var prompt = await _aiService.ModeratePromptAsync(text, _bytes != null ? AIProvenanceSigningType.MoodboardWithStartingImage : AIProvenanceSigningType.Moodboard);
 
                 // A cancel during moderation leaves the board and status to whichever call
                 // cancelled it.

@@ -63,8 +63,9 @@ public partial class ImportPageHeaderViewModel : ObservableRecipient, IRecipient
 
     public Visibility IsMissingMediaFilesHelpTextVisible(ImportDeviceType importDeviceType)
     {
-        // The help text is shown only when importing from a device of type Device.
-        return VisibilityConverter.Convert(importDeviceType == ImportDeviceType.Device);
+        // The help text is shown only when importing from a generic device, one that is no
+        // camera, phone or video device.
+        return VisibilityConverter.Convert(importDeviceType == ImportDeviceType.Generic);
     }
 
     public void Subscribe()

@@ -137,8 +137,6 @@ namespace PhotosCore
         Failed = 0,
         Loading = 1,
         Succeeded = 2,
-        // Value not in the sources: next free one
-        Idle = 3,
     };
     /// <summary>
     /// None is 8, not 0, so default(ViewCollectionType) is AllPhotos. Test for None explicitly.
@@ -183,8 +181,6 @@ namespace PhotosCore
         Camera = 1,
         Phone = 2,
         Video = 3,
-        // Value not in the sources: next free one
-        Device = 4,
     };
     /// <summary>
     /// Running is 0, so a default-initialized value reads as Running, not NotRunning.

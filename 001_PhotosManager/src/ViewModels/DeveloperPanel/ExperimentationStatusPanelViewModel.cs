@@ -73,13 +73,13 @@ public partial class ExperimentationStatusPanelViewModel : ViewModel
         string currentRing = this.ExperimentationService.TryGetExpRing();
         switch (experiment)
         {
-            case RuntimeConfigId.EXP_PRODUCT_ExperimentationSettingDemoBoolParam1:
+            case RuntimeConfigId.RingTesterTeam:
                 return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.Team);
-            case RuntimeConfigId.EXP_PRODUCT_ExperimentationSettingDemoBoolParam2:
+            case RuntimeConfigId.RingTesterSelfhost:
                 return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.AppSelfhostExternal);
-            case RuntimeConfigId.EXP_PRODUCT_ExperimentationSettingDemoBoolParam3:
+            case RuntimeConfigId.RingTesterPreprod:
                 return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.AppProductionPreviewExternal);
-            case RuntimeConfigId.EXP_PRODUCT_ExperimentationSettingDemoBoolParam4:
+            case RuntimeConfigId.RingTesterPublic:
                 return currentRing == this.ExperimentationService.ExperimentRingEnumToString(ExperimentRing.GeneralPublic);
             // Any experiment not listed here never counts as part of the current ring.
             default:
