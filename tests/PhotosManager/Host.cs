@@ -49,6 +49,9 @@ static class Host
         }
 
         Ioc.Default.ConfigureServices(services.BuildServiceProvider());
+        // The one runtime class the tested jobs create (each gallery load resets the search); the
+        // others still need Windows.
+        WinRT.ActivationFactory.ActivationHandler = (runtimeClass, _) => runtimeClass == typeof(PhotosCore.Search.SearchParams).FullName ? Native.Factory(typeof(PhotosCore.Search.SearchParams)) : 0;
         return Ioc.Default;
     }
 }
@@ -112,7 +115,8 @@ public class Fake : DispatchProxy
 
 /// <summary>
 /// Native results the store hands back, made here as bare COM objects: each answers its default
-/// interface and, for an HResultObject, its code.
+/// interface and, for an HResultObject, its code. The runtime classes the code creates (new
+/// SearchParams()) activate through a factory that makes such objects.
 /// </summary>
 static unsafe class Native
 {
@@ -121,22 +125,32 @@ static unsafe class Native
     static readonly Guid IAgileObject = new("94EA2B94-E9CC-49E0-C0FF-EE64CA8F5B90");
     static readonly Guid IHResultObject = new("C45EE0DB-EF41-52C9-BECB-711D624B7B38");
     static readonly Guid IStorageFile = new("FA3F6186-4214-428C-A64C-14C9AC7315EA");
-    static readonly nint* Vtable = MakeVtable();
+    static readonly Guid IActivationFactory = new("00000035-0000-0000-C000-000000000046");
+    static readonly nint* Vtable = MakeVtable(false);
+    static readonly nint* FactoryVtable = MakeVtable(true);
 
     public static PhotosCore.HResultObject HResult(int code) => PhotosCore.HResultObject.FromAbi(Make(IHResultObject, code));
 
     public static Windows.Storage.StorageFile StorageFile() => Windows.Storage.StorageFile.FromAbi(Make(IStorageFile, 0));
 
-    static nint Make(Guid iid, int code)
+    /// <summary>The factory of a projected runtime class; its instances answer the class's default interface.</summary>
+    public static nint Factory(Type runtimeClass)
     {
-        var obj = (nint*)NativeMemory.AllocZeroed(4, (nuint)sizeof(nint));
-        obj[0] = (nint)Vtable;
+        var factory = Make(IActivationFactory, 0, FactoryVtable);
+        *(Guid*)((nint*)factory + 4) = runtimeClass.GetCustomAttribute<WinRT.ProjectedRuntimeClassAttribute>()!.DefaultInterface.GUID;
+        return factory;
+    }
+
+    static nint Make(Guid iid, int code, nint* vtable = null)
+    {
+        var obj = (nint*)NativeMemory.AllocZeroed(6, (nuint)sizeof(nint));
+        obj[0] = (nint)(vtable is null ? Vtable : vtable);
         obj[1] = code;
         *(Guid*)(obj + 2) = iid;
         return (nint)obj;
     }
 
-    static nint* MakeVtable()
+    static nint* MakeVtable(bool factory)
     {
         var vtable = (nint*)NativeMemory.AllocZeroed(8, (nuint)sizeof(nint));
         vtable[0] = (nint)(delegate* unmanaged<nint, Guid*, nint*, int>)&QueryInterface;
@@ -144,7 +158,7 @@ static unsafe class Native
         vtable[3] = (nint)(delegate* unmanaged<nint, int*, nint*, int>)&GetIids;
         vtable[4] = vtable[7] = (nint)(delegate* unmanaged<nint, nint*, int>)&NullString;
         vtable[5] = (nint)(delegate* unmanaged<nint, int*, int>)&BaseTrust;
-        vtable[6] = (nint)(delegate* unmanaged<nint, int*, int>)&Code;
+        vtable[6] = factory ? (nint)(delegate* unmanaged<nint, nint*, int>)&ActivateInstance : (nint)(delegate* unmanaged<nint, int*, int>)&Code;
         return vtable;
     }
 
@@ -178,6 +192,13 @@ static unsafe class Native
     static int BaseTrust(nint self, int* level)
     {
         *level = 0;
+        return 0;
+    }
+
+    [UnmanagedCallersOnly]
+    static int ActivateInstance(nint self, nint* instance)
+    {
+        *instance = Make(*(Guid*)((nint*)self + 4), 0);
         return 0;
     }
 
