@@ -101,7 +101,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
             : false;
 
         // This also goes through the setter. It saves the value and calls SetCloudSources for
-        // Provider.Apple during construction. Without the experiment and outside Windows 11, the
+        // Provider.ICloud during construction. Without the experiment and outside Windows 11, the
         // stored value becomes false.
         IsICloudPhotosEnabled = (_experimentationService.IsExperimentEnabled(RuntimeConfigId.ICloud_InWin10_IsEnabled) || _isOnWin11.Value) && _isICloudPhotosEnabled.Value;
 
@@ -127,7 +127,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     }
 
     private Lazy<SortDirection> _galleryDirection = new(() =>
-        SettingsHelper.Value.ReadSettingOrDefault(GalleryDirectionKey, SortDirection.ThumbnailDate));
+        SettingsHelper.Value.ReadSettingOrDefault(GalleryDirectionKey, SortDirection.Descending));
 
     public SortDirection GalleryDirection
     {
@@ -142,7 +142,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     }
 
     private Lazy<Sort> _gallerySort = new(() =>
-        SettingsHelper.Value.ReadSettingOrDefault(GallerySortKey, Sort.Title));
+        SettingsHelper.Value.ReadSettingOrDefault(GallerySortKey, Sort.DateTaken));
 
     public Sort GallerySort
     {
@@ -156,7 +156,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     }
 
     private Lazy<SortDirection> _searchGalleryDirection = new(() =>
-        SettingsHelper.Value.ReadSettingOrDefault(SearchGalleryDirectionKey, SortDirection.ThumbnailDate));
+        SettingsHelper.Value.ReadSettingOrDefault(SearchGalleryDirectionKey, SortDirection.Descending));
 
     public SortDirection SearchGalleryDirection
     {
@@ -175,11 +175,11 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     public Sort SearchGallerySort
     {
         // Rank is only offered while the Windows indexer experiment is on. Otherwise a stored Rank
-        // reads as Title. The stored value itself is left as Rank, so it comes back once the
-        // experiment is enabled.
+        // reads as DateTaken, the gallery's default sort. The stored value itself is left as Rank,
+        // so it comes back once the experiment is enabled.
         get => _isWindowsIndexerSearchExperimentEnabled
             ? _searchGallerySort.Value
-            : _searchGallerySort.Value == Sort.Rank ? Sort.Title : _searchGallerySort.Value;
+            : _searchGallerySort.Value == Sort.Rank ? Sort.DateTaken : _searchGallerySort.Value;
 
         set
         {
@@ -306,7 +306,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
             SettingsHelper.Value.Save(ICloudPhotosKey, value);
             // Pushes the change to the media collection right after saving. The empty string is
             // passed as the account argument.
-            _store.MediaCollection.SetCloudSources(Provider.Apple, string.Empty, value);
+            _store.MediaCollection.SetCloudSources(Provider.ICloud, string.Empty, value);
             OnPropertyChanged(nameof(IsICloudPhotosEnabled));
         }
     }

@@ -109,7 +109,7 @@ namespace PhotosManager.Services
                             mediaItem.FileSize,
                             mediaItem.Extension,
                             mediaItem.IsImage,
-                            mediaItem.Provider == Provider.OneDrivePersonal));
+                            mediaItem.Provider == Provider.OneDrive));
                 });
 
                 var pageName = _navigationService.CurrentPageNavigationInfo.GetPageName();
@@ -260,7 +260,7 @@ namespace PhotosManager.Services
                     case GalleryType.Library:
                     case GalleryType.Folder:
                         return _duplicateService.FindItemsFromAllSources(attributedMediaItems);
-                    case GalleryType.OneDrivePersonal:
+                    case GalleryType.OneDrive:
                         return _duplicateService.FindItemsFromOneDrive(attributedMediaItems, isItemKeysFromOneDrivePersonal);
                     case GalleryType.ICloud:
                         return _duplicateService.FindItemsFromICloud(attributedMediaItems);
