@@ -27,7 +27,7 @@ public class GalleryTests
             }),
             ("getMediaFolderByKey", (ulong key) => (IMediaFolder)null));
         var store = Fake.Of<IStore>(("get_MediaCollection", () => collection));
-        var sort = new GallerySortOptionsService(Fake.Of<IApplicationSettings>());
+        var sort = new GallerySortOptionsService(Fake.Of<IApplicationSettings>(), new NavigationService(null));
         var gallery = new UnifiedGalleryViewModel(store, Fake.Of<IUIState>(), null, null, Host.Get<IActiveFolderTracker>(), null, null, null, null, null, null, null, null, null,
             new SearchObservable(), null, null, null, Fake.Of<IExperimentationService>(), null, sort);
 

@@ -358,8 +358,8 @@ namespace PhotosManager.Services
 
             try
             {
-                // Provenance binding is requested only when source image bytes are present, i.e.
-                // for generate similar.
+                // The signing type says whether source image bytes are present, i.e. generate
+                // similar.
                 var prompt = await _aiService.ModeratePromptAsync(text, _bytes != null ? AIProvenanceSigningType.MoodboardWithStartingImage : AIProvenanceSigningType.Moodboard);
 
                 // A cancel during moderation leaves the board and status to whichever call

@@ -46,11 +46,6 @@ namespace Photos.AIServices
         Moodboard,
         MoodboardWithStartingImage,
         Stylizer,
-        // Values not in the sources: next free ones
-        AddAIMediaBinding = 3,
-        Generate = 4,
-        GenerateSimilar = 5,
-        None = 6,
     }
 }
 namespace Photos.AIServices
