@@ -110,103 +110,103 @@ namespace PhotosManager.Views.Controls
                 ((global::PhotosManager.Views.Controls.GalleryThumbnail)target).RightTapped += this.GalleryThumbnail_RightTapped;
                 ((global::PhotosManager.Views.Controls.GalleryThumbnail)target).ThumbnailLoadStatusChanged += this.GalleryTileImage_ThumbnailLoadStatusChanged;
                 break;
-            case 14:
+            case 15:
                 this.GalleryVirtualViewPageScroller = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.GalleryControls.MediaItemItemsRepeaterKeyboardNavigator>(target);
                 break;
-            case 15:
+            case 16:
                 this.GalleryVirtualViewItemsRepeater = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.ItemsRepeater>(target);
                 ((global::Microsoft.UI.Xaml.Controls.ItemsRepeater)this.GalleryVirtualViewItemsRepeater).BringIntoViewRequested += this.GalleryVirtualViewItemsRepeater_BringIntoViewRequested;
                 ((global::Microsoft.UI.Xaml.Controls.ItemsRepeater)this.GalleryVirtualViewItemsRepeater).ElementClearing += this.GalleryVirtualViewItemsRepeater_ElementClearing;
                 ((global::Microsoft.UI.Xaml.Controls.ItemsRepeater)this.GalleryVirtualViewItemsRepeater).ElementPrepared += this.GalleryVirtualViewItemsRepeater_ElementPrepared;
                 ((global::Microsoft.UI.Xaml.Controls.ItemsRepeater)this.GalleryVirtualViewItemsRepeater).GettingFocus += this.GalleryVirtualViewItemsRepeater_GettingFocus;
                 break;
-            case 16:
+            case 17:
                 this.VirtualAlgorithmLayout = global::WinRT.CastExtensions.As<global::PhotosManager.Layouts.VirtualAlgorithmLayout>(target);
                 break;
-            case 17:
+            case 18:
                 this.ContextMenuFlyout = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyout>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyout)this.ContextMenuFlyout).Closed += this.ContextMenuFlyout_Closed;
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyout)this.ContextMenuFlyout).Opened += this.ContextMenuFlyout_Opened;
                 break;
-            case 18:
+            case 19:
                 this.OpenFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.OpenFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 19:
+            case 20:
                 this.OpenInNewWindowFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.OpenInNewWindowFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 20:
+            case 21:
                 this.EditFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 break;
-            case 21:
+            case 22:
                 this.SlideShowFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.SlideShowFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 22:
+            case 23:
                 this.PrintFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.PrintFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 23:
+            case 24:
                 this.CopyFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.CopyFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 24:
+            case 25:
                 this.CopyAsPathFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.CopyAsPathFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 25:
+            case 26:
                 this.ShareFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.ShareFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 26:
+            case 27:
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)target).KeyDown += this.MenuFlyoutSubItem_KeyDown;
                 break;
-            case 27:
+            case 28:
                 this.ShareViaOneDriveItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.ShareViaOneDriveItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 28:
+            case 29:
                 this.ShareViaOtherAppsItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.ShareViaOtherAppsItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 29:
+            case 30:
                 this.BackupToOneDriveFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.BackupToOneDriveFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 31:
+            case 32:
                 this.MoveCopyToFlyoutSubItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)this.MoveCopyToFlyoutSubItem).KeyDown += this.MenuFlyoutSubItem_KeyDown;
                 break;
-            case 32:
+            case 33:
                 this.CopyToFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.CopyToFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 33:
+            case 34:
                 this.MoveToFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.MoveToFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 34:
+            case 35:
                 this.RenameFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.RenameFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 35:
+            case 36:
                 this.OpenInFileExplorerFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.OpenInFileExplorerFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 36:
+            case 37:
                 this.OpenInClipchampFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.OpenInClipchampFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 38:
+            case 39:
                 this.OpenInOneDriveFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.OpenInOneDriveFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 39:
+            case 40:
                 this.DeleteFlyoutItem = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                 ((global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem)this.DeleteFlyoutItem).KeyDown += this.FlyoutItem_KeyDown;
                 break;
-            case 40:
+            case 41:
                 ((global::Microsoft.UI.Xaml.Input.KeyboardAccelerator)target).Invoked += this.ItemsRepeater_MenuFlyout_Enter_Invoked;
                 break;
             }
@@ -690,11 +690,10 @@ namespace PhotosManager.Views.Controls
             private bool initialized = false;
             private const int NOT_PHASED = (1 << 31);
             private const int DATA_CHANGED = (1 << 30);
-            private global::PhotosManager.Views.Controls.GalleryControls.MediaItemItemsRepeaterKeyboardNavigator obj14;
-            private global::Microsoft.UI.Xaml.Controls.ItemsRepeater obj15;
-            private global::PhotosManager.Layouts.VirtualAlgorithmLayout obj16;
-            private global::Microsoft.UI.Xaml.Controls.MenuFlyout obj17;
-            private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj18;
+            private global::PhotosManager.Views.Controls.GalleryControls.MediaItemItemsRepeaterKeyboardNavigator obj15;
+            private global::Microsoft.UI.Xaml.Controls.ItemsRepeater obj16;
+            private global::PhotosManager.Layouts.VirtualAlgorithmLayout obj17;
+            private global::Microsoft.UI.Xaml.Controls.MenuFlyout obj18;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj19;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj20;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj21;
@@ -702,19 +701,20 @@ namespace PhotosManager.Views.Controls
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj23;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj24;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj25;
-            private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem obj26;
-            private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj27;
+            private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj26;
+            private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem obj27;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj28;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj29;
-            private global::Microsoft.UI.Xaml.Controls.IconSourceElement obj30;
-            private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj32;
+            private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj30;
+            private global::Microsoft.UI.Xaml.Controls.IconSourceElement obj31;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj33;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj34;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj35;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj36;
-            private global::Microsoft.UI.Xaml.Controls.IconSourceElement obj37;
-            private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj38;
+            private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj37;
+            private global::Microsoft.UI.Xaml.Controls.IconSourceElement obj38;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj39;
+            private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj40;
 
             // Delegates for each binding that requires one (Functions and two-way bindings).
             private delegate void InvokeFunctionDelegate(int phase);
@@ -734,21 +734,18 @@ namespace PhotosManager.Views.Controls
             {
                 switch(connectionId)
                 {
-                    case 14:
-                        this.obj14 = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.GalleryControls.MediaItemItemsRepeaterKeyboardNavigator>(target);
-                        break;
                     case 15:
-                        this.obj15 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.ItemsRepeater>(target);
+                        this.obj15 = global::WinRT.CastExtensions.As<global::PhotosManager.Views.Controls.GalleryControls.MediaItemItemsRepeaterKeyboardNavigator>(target);
                         break;
                     case 16:
-                        this.obj16 = global::WinRT.CastExtensions.As<global::PhotosManager.Layouts.VirtualAlgorithmLayout>(target);
-                        this.bindingsTracking.RegisterTwoWayListener_16(this.obj16);
+                        this.obj16 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.ItemsRepeater>(target);
                         break;
                     case 17:
-                        this.obj17 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyout>(target);
+                        this.obj17 = global::WinRT.CastExtensions.As<global::PhotosManager.Layouts.VirtualAlgorithmLayout>(target);
+                        this.bindingsTracking.RegisterTwoWayListener_16(this.obj17);
                         break;
                     case 18:
-                        this.obj18 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        this.obj18 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyout>(target);
                         break;
                     case 19:
                         this.obj19 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
@@ -772,10 +769,10 @@ namespace PhotosManager.Views.Controls
                         this.obj25 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                         break;
                     case 26:
-                        this.obj26 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem>(target);
+                        this.obj26 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                         break;
                     case 27:
-                        this.obj27 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        this.obj27 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem>(target);
                         break;
                     case 28:
                         this.obj28 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
@@ -784,10 +781,10 @@ namespace PhotosManager.Views.Controls
                         this.obj29 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                         break;
                     case 30:
-                        this.obj30 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.IconSourceElement>(target);
+                        this.obj30 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                         break;
-                    case 32:
-                        this.obj32 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                    case 31:
+                        this.obj31 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.IconSourceElement>(target);
                         break;
                     case 33:
                         this.obj33 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
@@ -802,13 +799,16 @@ namespace PhotosManager.Views.Controls
                         this.obj36 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                         break;
                     case 37:
-                        this.obj37 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.IconSourceElement>(target);
+                        this.obj37 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                         break;
                     case 38:
-                        this.obj38 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        this.obj38 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.IconSourceElement>(target);
                         break;
                     case 39:
                         this.obj39 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        break;
+                    case 40:
+                        this.obj40 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
                         break;
                     default: break;
                 }
@@ -923,7 +923,7 @@ namespace PhotosManager.Views.Controls
 
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_Name(this.obj17, result, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Automation_AutomationProperties_Name(this.obj18, result, null);
                 }
             }
             private void Invoke_PhotosManager_ViewModels_GalleryVirtualViewModel_M_GetOpenFileInOneUpViewText_1706142984(int phase)
@@ -938,7 +938,7 @@ namespace PhotosManager.Views.Controls
 
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj18, result, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj19, result, null);
                 }
             }
 
@@ -989,60 +989,60 @@ namespace PhotosManager.Views.Controls
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryControls_MediaItemItemsRepeaterKeyboardNavigator_ChildItemsRepeater(this.obj14, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryControls_MediaItemItemsRepeaterKeyboardNavigator_ChildItemsRepeater(this.obj15, obj, null);
                 }
             }
             private void Update_ItemGutter(double obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryControls_MediaItemItemsRepeaterKeyboardNavigator_ItemGutter(this.obj14, obj);
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_ItemGutter(this.obj16, obj);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryControls_MediaItemItemsRepeaterKeyboardNavigator_ItemGutter(this.obj15, obj);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_ItemGutter(this.obj17, obj);
                 }
             }
             private void Update_Items(global::System.Collections.Generic.IList<object> obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryControls_MediaItemItemsRepeaterKeyboardNavigator_Items(this.obj14, obj, null);
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ItemsRepeater_ItemsSource(this.obj15, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryControls_MediaItemItemsRepeaterKeyboardNavigator_Items(this.obj15, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ItemsRepeater_ItemsSource(this.obj16, obj, null);
                 }
             }
             private void Update_Scroller(global::PhotosManager.Helpers.GalleryScroller obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryControls_MediaItemItemsRepeaterKeyboardNavigator_Scroller(this.obj14, obj, null);
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_Scroller(this.obj16, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryControls_MediaItemItemsRepeaterKeyboardNavigator_Scroller(this.obj15, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_Scroller(this.obj17, obj, null);
                 }
             }
             private void Update_VisibleRange(global::Photos.Models.Range obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryControls_MediaItemItemsRepeaterKeyboardNavigator_VisibleRange(this.obj14, obj, null);
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_VisibleRange(this.obj16, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Views_Controls_GalleryControls_MediaItemItemsRepeaterKeyboardNavigator_VisibleRange(this.obj15, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_VisibleRange(this.obj17, obj, null);
                 }
             }
             private void Update_GalleryMargin(global::Microsoft.UI.Xaml.Thickness obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_GalleryMargin(this.obj16, obj);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_GalleryMargin(this.obj17, obj);
                 }
             }
             private void Update_ItemSizeRange(global::PhotosManager.Layouts.LayoutItemSizeTarget obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_ItemSizeRange(this.obj16, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_ItemSizeRange(this.obj17, obj, null);
                 }
             }
             private void Update_LayoutAlgorithm(global::PhotosManager.Layouts.IVirtualLayoutAlgorithm obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_LayoutAlgorithm(this.obj16, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Layouts_VirtualAlgorithmLayout_LayoutAlgorithm(this.obj17, obj, null);
                 }
             }
             private void Update_ViewModel(global::PhotosManager.ViewModels.GalleryVirtualViewModel obj, int phase)
@@ -1136,189 +1136,189 @@ namespace PhotosManager.Views.Controls
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj18, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj19, obj, null);
                 }
             }
             private void Update_ViewModel_OpenInNewWindowCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj19, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj20, obj, null);
                 }
             }
             private void Update_ViewModel_IsSingleWindowEnabled(bool obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj19, (obj ? global::Microsoft.UI.Xaml.Visibility.Visible : global::Microsoft.UI.Xaml.Visibility.Collapsed));
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj20, (obj ? global::Microsoft.UI.Xaml.Visibility.Visible : global::Microsoft.UI.Xaml.Visibility.Collapsed));
                 }
             }
             private void Update_ViewModel_EditCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand<global::System.Collections.Generic.ICollection<ulong>> obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Extensions_ControlExtensions_VisibilityBoundCommand(this.obj20, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_PhotosManager_Extensions_ControlExtensions_VisibilityBoundCommand(this.obj21, obj, null);
                 }
             }
             private void Update_ViewModel_ActionableItemKeys(global::System.Collections.Generic.ICollection<ulong> obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj20, obj, null);
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj32, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj21, obj, null);
                     global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj33, obj, null);
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj36, obj, null);
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj39, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj34, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj37, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj40, obj, null);
                 }
             }
             private void Update_ViewModel_StartSlideshowCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj21, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj22, obj, null);
                 }
             }
             private void Update_ViewModel_PrintCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj22, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj23, obj, null);
                 }
             }
             private void Update_ViewModel_CopyCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj23, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj24, obj, null);
                 }
             }
             private void Update_ViewModel_CopyAsPathCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj24, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj25, obj, null);
                 }
             }
             private void Update_ViewModel_ShareCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand<global::PhotosManager.Commands.ShareCommandParameter> obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj25, obj, null);
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj28, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj26, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj29, obj, null);
                 }
             }
             private void Update_ViewModel_ShareCommandParameter(global::PhotosManager.Commands.ShareCommandParameter obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj25, obj, null);
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj27, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj26, obj, null);
                     global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj28, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj29, obj, null);
                 }
             }
             private void Update_ViewModel_ShouldOnlyShowDefaultShareOption(bool obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj25, (obj ? global::Microsoft.UI.Xaml.Visibility.Visible : global::Microsoft.UI.Xaml.Visibility.Collapsed));
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj26, (obj ? global::Microsoft.UI.Xaml.Visibility.Visible : global::Microsoft.UI.Xaml.Visibility.Collapsed));
                 }
             }
             private void Update_ViewModel_CanShareViaOneDrive(bool obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj26, (obj ? global::Microsoft.UI.Xaml.Visibility.Visible : global::Microsoft.UI.Xaml.Visibility.Collapsed));
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj27, (obj ? global::Microsoft.UI.Xaml.Visibility.Visible : global::Microsoft.UI.Xaml.Visibility.Collapsed));
                 }
             }
             private void Update_ViewModel_ShareViaOneDriveCommand(global::CommunityToolkit.Mvvm.Input.IRelayCommand obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj27, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj28, obj, null);
                 }
             }
             private void Update_ViewModel_BackupToOneDriveCommand(global::CommunityToolkit.Mvvm.Input.IRelayCommand obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj29, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj30, obj, null);
                 }
             }
             private void Update_ViewModel_OneDriveIcon(global::Microsoft.UI.Xaml.Controls.IconSource obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_IconSourceElement_IconSource(this.obj30, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_IconSourceElement_IconSource(this.obj31, obj, null);
                 }
             }
             private void Update_ViewModel_CopyToFolderCommand(global::CommunityToolkit.Mvvm.Input.IRelayCommand<global::System.Collections.Generic.ICollection<ulong>> obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj32, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj33, obj, null);
                 }
             }
             private void Update_ViewModel_MoveToFolderCommand(global::CommunityToolkit.Mvvm.Input.IRelayCommand<global::System.Collections.Generic.ICollection<ulong>> obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj33, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj34, obj, null);
                 }
             }
             private void Update_ViewModel_RenameCommand(global::CommunityToolkit.Mvvm.Input.IRelayCommand obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj34, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj35, obj, null);
                 }
             }
             private void Update_ViewModel_OpenInFileExplorerCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj35, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj36, obj, null);
                 }
             }
             private void Update_ViewModel_OpenInClipchampCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand<global::System.Collections.Generic.ICollection<ulong>> obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj36, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj37, obj, null);
                 }
             }
             private void Update_ViewModel_ClipChampIcon(global::Microsoft.UI.Xaml.Controls.IconSource obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_IconSourceElement_IconSource(this.obj37, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_IconSourceElement_IconSource(this.obj38, obj, null);
                 }
             }
             private void Update_ViewModel_OpenInOneDriveCommand(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj38, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj39, obj, null);
                 }
             }
             private void Update_ViewModel_DeleteCommand(global::CommunityToolkit.Mvvm.Input.IRelayCommand<global::System.Collections.Generic.ICollection<ulong>> obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj39, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj40, obj, null);
                 }
             }
             private void Update_ContextMenuClipChampButtonLabel(string obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj36, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj37, obj, null);
                 }
             }
             private void Update_ContextMenuOpenInOneDriveButtonLabel(string obj, int phase)
             {
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj38, obj, null);
+                    global::PhotosManager.Views.Controls.GalleryVirtualView.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj39, obj, null);
                 }
             }
             private void Update_PhotosManager_Extensions_StringExtensions_M_Localized_3443220551(int phase)
@@ -1342,7 +1342,7 @@ namespace PhotosManager.Views.Controls
                 {
                     if (this.dataRoot != (global::Microsoft.UI.Xaml.Controls.UserControl) null)
                     {
-                        this.dataRoot.VisibleRange = this.obj16.VisibleRange;
+                        this.dataRoot.VisibleRange = this.obj17.VisibleRange;
                     }
                 }
             }
