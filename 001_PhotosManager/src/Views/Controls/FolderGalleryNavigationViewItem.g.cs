@@ -1191,6 +1191,14 @@ namespace PhotosManager.Views.Controls
                                 bindings.Update_Folder_IsRemovable(bindingsSource_.IsRemovable, DATA_CHANGED);
                                 bindings.Update_Folder_Name(bindingsSource_.Name, DATA_CHANGED);
                                 bindings.Update_Folder_Icon(bindingsSource_.Icon, DATA_CHANGED);
+                                bindings.Update_Folder_FolderCreateCommand(bindingsSource_.FolderCreateCommand, DATA_CHANGED);
+                                bindings.Update_Folder_ShareOneDriveFolderCommand(bindingsSource_.ShareOneDriveFolderCommand, DATA_CHANGED);
+                                bindings.Update_Folder_FolderRenameCommand(bindingsSource_.FolderRenameCommand, DATA_CHANGED);
+                                bindings.Update_Folder_FolderSlideshowCommand(bindingsSource_.FolderSlideshowCommand, DATA_CHANGED);
+                                bindings.Update_Folder_FolderOpenInFileExplorerCommand(bindingsSource_.FolderOpenInFileExplorerCommand, DATA_CHANGED);
+                                bindings.Update_Folder_ViewOnOneDriveWebCommand(bindingsSource_.ViewOnOneDriveWebCommand, DATA_CHANGED);
+                                bindings.Update_Folder_FolderRemoveCommand(bindingsSource_.FolderRemoveCommand, DATA_CHANGED);
+                                bindings.Update_Folder_FolderDeleteCommand(bindingsSource_.FolderDeleteCommand, DATA_CHANGED);
                             }
                         }
                         else
@@ -1223,6 +1231,30 @@ namespace PhotosManager.Views.Controls
                                     break;
                                 case "Icon":
                                     if (bindingsSource_ != null) { bindings.Update_Folder_Icon(bindingsSource_.Icon, DATA_CHANGED); }
+                                    break;
+                                case "FolderCreateCommand":
+                                    if (bindingsSource_ != null) { bindings.Update_Folder_FolderCreateCommand(bindingsSource_.FolderCreateCommand, DATA_CHANGED); }
+                                    break;
+                                case "ShareOneDriveFolderCommand":
+                                    if (bindingsSource_ != null) { bindings.Update_Folder_ShareOneDriveFolderCommand(bindingsSource_.ShareOneDriveFolderCommand, DATA_CHANGED); }
+                                    break;
+                                case "FolderRenameCommand":
+                                    if (bindingsSource_ != null) { bindings.Update_Folder_FolderRenameCommand(bindingsSource_.FolderRenameCommand, DATA_CHANGED); }
+                                    break;
+                                case "FolderSlideshowCommand":
+                                    if (bindingsSource_ != null) { bindings.Update_Folder_FolderSlideshowCommand(bindingsSource_.FolderSlideshowCommand, DATA_CHANGED); }
+                                    break;
+                                case "FolderOpenInFileExplorerCommand":
+                                    if (bindingsSource_ != null) { bindings.Update_Folder_FolderOpenInFileExplorerCommand(bindingsSource_.FolderOpenInFileExplorerCommand, DATA_CHANGED); }
+                                    break;
+                                case "ViewOnOneDriveWebCommand":
+                                    if (bindingsSource_ != null) { bindings.Update_Folder_ViewOnOneDriveWebCommand(bindingsSource_.ViewOnOneDriveWebCommand, DATA_CHANGED); }
+                                    break;
+                                case "FolderRemoveCommand":
+                                    if (bindingsSource_ != null) { bindings.Update_Folder_FolderRemoveCommand(bindingsSource_.FolderRemoveCommand, DATA_CHANGED); }
+                                    break;
+                                case "FolderDeleteCommand":
+                                    if (bindingsSource_ != null) { bindings.Update_Folder_FolderDeleteCommand(bindingsSource_.FolderDeleteCommand, DATA_CHANGED); }
                                     break;
                                 default:
                                     break;
