@@ -193,6 +193,11 @@ namespace PhotosManager.Views.Controls
                 if (value == null && targetNullValue != null) value = (global::System.Windows.Input.ICommand) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Windows.Input.ICommand), targetNullValue);
                 obj.Command = value;
             }
+            public static void Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj, global::System.String value, global::System.String targetNullValue)
+            {
+                if (value == null && targetNullValue != null) value = targetNullValue;
+                obj.Text = value ?? global::System.String.Empty;
+            }
             public static void Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj, global::System.Object value, global::System.String targetNullValue)
             {
                 if (value == null && targetNullValue != null) value = (global::System.Object) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Object), targetNullValue);
@@ -258,35 +263,44 @@ namespace PhotosManager.Views.Controls
             private global::Microsoft.UI.Xaml.Controls.NavigationViewItem obj1;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj3;
             private bool obj3LoadDeferredValue = false;
+            private global::System.String obj3TextDeferredValue = null;
             private global::System.Windows.Input.ICommand obj3CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj4;
             private bool obj4LoadDeferredValue = false;
+            private global::System.String obj4TextDeferredValue = null;
             private global::System.Windows.Input.ICommand obj4VisibilityBoundCommandDeferredValue = null;
             private object obj4CommandParameterDeferredValue = null;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj5;
             private bool obj5LoadDeferredValue = false;
+            private global::System.String obj5TextDeferredValue = null;
             private global::System.Windows.Input.ICommand obj5CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Visibility obj5VisibilityDeferredValue = global::Microsoft.UI.Xaml.Visibility.Visible;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj6;
             private bool obj6LoadDeferredValue = false;
+            private global::System.String obj6TextDeferredValue = null;
             private global::System.Windows.Input.ICommand obj6CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Visibility obj6VisibilityDeferredValue = global::Microsoft.UI.Xaml.Visibility.Visible;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj7;
             private bool obj7LoadDeferredValue = false;
+            private global::System.String obj7TextDeferredValue = null;
             private global::System.Windows.Input.ICommand obj7CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj8;
             private bool obj8LoadDeferredValue = false;
+            private global::System.String obj8TextDeferredValue = null;
             private global::System.Windows.Input.ICommand obj8CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj9;
             private bool obj9LoadDeferredValue = false;
+            private global::System.String obj9TextDeferredValue = null;
             private global::System.Windows.Input.ICommand obj9CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Visibility obj9VisibilityDeferredValue = global::Microsoft.UI.Xaml.Visibility.Visible;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj10;
             private bool obj10LoadDeferredValue = false;
+            private global::System.String obj10TextDeferredValue = null;
             private global::System.Windows.Input.ICommand obj10CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Visibility obj10VisibilityDeferredValue = global::Microsoft.UI.Xaml.Visibility.Visible;
             private global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem obj11;
             private bool obj11LoadDeferredValue = false;
+            private global::System.String obj11TextDeferredValue = null;
             private global::System.Windows.Input.ICommand obj11CommandDeferredValue = null;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj12;
             private global::Microsoft.UI.Xaml.Controls.IconSourceElement obj13;
@@ -350,43 +364,52 @@ namespace PhotosManager.Views.Controls
                         break;
                     case 3:
                         this.obj3 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj3, this.obj3TextDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj3, this.obj3CommandDeferredValue, null);
                         break;
                     case 4:
                         this.obj4 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj4, this.obj4TextDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_PhotosManager_Extensions_ControlExtensions_VisibilityBoundCommand(this.obj4, this.obj4VisibilityBoundCommandDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_CommandParameter(this.obj4, this.obj4CommandParameterDeferredValue, null);
                         break;
                     case 5:
                         this.obj5 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj5, this.obj5TextDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj5, this.obj5CommandDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj5, this.obj5VisibilityDeferredValue);
                         break;
                     case 6:
                         this.obj6 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj6, this.obj6TextDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj6, this.obj6CommandDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj6, this.obj6VisibilityDeferredValue);
                         break;
                     case 7:
                         this.obj7 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj7, this.obj7TextDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj7, this.obj7CommandDeferredValue, null);
                         break;
                     case 8:
                         this.obj8 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj8, this.obj8TextDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj8, this.obj8CommandDeferredValue, null);
                         break;
                     case 9:
                         this.obj9 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj9, this.obj9TextDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj9, this.obj9CommandDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj9, this.obj9VisibilityDeferredValue);
                         break;
                     case 10:
                         this.obj10 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj10, this.obj10TextDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj10, this.obj10CommandDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj10, this.obj10VisibilityDeferredValue);
                         break;
                     case 11:
                         this.obj11 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem>(target);
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj11, this.obj11TextDeferredValue, null);
                         global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Command(this.obj11, this.obj11CommandDeferredValue, null);
                         break;
                     case 12:
@@ -435,6 +458,7 @@ namespace PhotosManager.Views.Controls
                     case 3:
                         if (this.obj3 != null)
                         {
+                            this.obj3TextDeferredValue = this.obj3.Text;
                             this.obj3CommandDeferredValue = this.obj3.Command;
                             this.obj3 = null;
                         }
@@ -442,6 +466,7 @@ namespace PhotosManager.Views.Controls
                     case 4:
                         if (this.obj4 != null)
                         {
+                            this.obj4TextDeferredValue = this.obj4.Text;
                             this.obj4VisibilityBoundCommandDeferredValue = global::PhotosManager.Extensions.ControlExtensions.GetVisibilityBoundCommand(this.obj4);
                             this.obj4CommandParameterDeferredValue = this.obj4.CommandParameter;
                             this.obj4 = null;
@@ -450,6 +475,7 @@ namespace PhotosManager.Views.Controls
                     case 5:
                         if (this.obj5 != null)
                         {
+                            this.obj5TextDeferredValue = this.obj5.Text;
                             this.obj5CommandDeferredValue = this.obj5.Command;
                             this.obj5VisibilityDeferredValue = this.obj5.Visibility;
                             this.obj5 = null;
@@ -458,6 +484,7 @@ namespace PhotosManager.Views.Controls
                     case 6:
                         if (this.obj6 != null)
                         {
+                            this.obj6TextDeferredValue = this.obj6.Text;
                             this.obj6CommandDeferredValue = this.obj6.Command;
                             this.obj6VisibilityDeferredValue = this.obj6.Visibility;
                             this.obj6 = null;
@@ -466,6 +493,7 @@ namespace PhotosManager.Views.Controls
                     case 7:
                         if (this.obj7 != null)
                         {
+                            this.obj7TextDeferredValue = this.obj7.Text;
                             this.obj7CommandDeferredValue = this.obj7.Command;
                             this.obj7 = null;
                         }
@@ -473,6 +501,7 @@ namespace PhotosManager.Views.Controls
                     case 8:
                         if (this.obj8 != null)
                         {
+                            this.obj8TextDeferredValue = this.obj8.Text;
                             this.obj8CommandDeferredValue = this.obj8.Command;
                             this.obj8 = null;
                         }
@@ -480,6 +509,7 @@ namespace PhotosManager.Views.Controls
                     case 9:
                         if (this.obj9 != null)
                         {
+                            this.obj9TextDeferredValue = this.obj9.Text;
                             this.obj9CommandDeferredValue = this.obj9.Command;
                             this.obj9VisibilityDeferredValue = this.obj9.Visibility;
                             this.obj9 = null;
@@ -488,6 +518,7 @@ namespace PhotosManager.Views.Controls
                     case 10:
                         if (this.obj10 != null)
                         {
+                            this.obj10TextDeferredValue = this.obj10.Text;
                             this.obj10CommandDeferredValue = this.obj10.Command;
                             this.obj10VisibilityDeferredValue = this.obj10.Visibility;
                             this.obj10 = null;
@@ -496,6 +527,7 @@ namespace PhotosManager.Views.Controls
                     case 11:
                         if (this.obj11 != null)
                         {
+                            this.obj11TextDeferredValue = this.obj11.Text;
                             this.obj11CommandDeferredValue = this.obj11.Command;
                             this.obj11 = null;
                         }
@@ -651,6 +683,169 @@ namespace PhotosManager.Views.Controls
                 }
             }
 
+            private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_1914363399(int phase)
+            {
+
+                // Call the function.
+                var result = global::PhotosManager.Extensions.StringExtensions.Localized("FolderNavigationItem_ContextMenu_CreateFolder_Text");
+
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    if (this.obj3 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj3, result, null);
+                    }
+                    else
+                    {
+                        this.obj3TextDeferredValue = result;
+                    }
+                }
+            }
+            private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_655705332(int phase)
+            {
+
+                // Call the function.
+                var result = global::PhotosManager.Extensions.StringExtensions.Localized("FolderNavigationItem_ContextMenu_Paste_Text");
+
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    if (this.obj4 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj4, result, null);
+                    }
+                    else
+                    {
+                        this.obj4TextDeferredValue = result;
+                    }
+                }
+            }
+            private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_544637262(int phase)
+            {
+
+                // Call the function.
+                var result = global::PhotosManager.Extensions.StringExtensions.Localized("FolderNavigationItem_ContextMenu_ShareLink_Text");
+
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    if (this.obj5 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj5, result, null);
+                    }
+                    else
+                    {
+                        this.obj5TextDeferredValue = result;
+                    }
+                }
+            }
+            private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_1299706771(int phase)
+            {
+
+                // Call the function.
+                var result = global::PhotosManager.Extensions.StringExtensions.Localized("FolderNavigationItem_ContextMenu_Rename_Text");
+
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    if (this.obj6 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj6, result, null);
+                    }
+                    else
+                    {
+                        this.obj6TextDeferredValue = result;
+                    }
+                }
+            }
+            private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_774697125(int phase)
+            {
+
+                // Call the function.
+                var result = global::PhotosManager.Extensions.StringExtensions.Localized("FolderNavigationItem_ContextMenu_StartSlideshow_Text");
+
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    if (this.obj7 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj7, result, null);
+                    }
+                    else
+                    {
+                        this.obj7TextDeferredValue = result;
+                    }
+                }
+            }
+            private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_1751841351(int phase)
+            {
+
+                // Call the function.
+                var result = global::PhotosManager.Extensions.StringExtensions.Localized("FolderNavigationItem_ContextMenu_OpenInFileExplorer_Text");
+
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    if (this.obj8 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj8, result, null);
+                    }
+                    else
+                    {
+                        this.obj8TextDeferredValue = result;
+                    }
+                }
+            }
+            private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_2069593702(int phase)
+            {
+
+                // Call the function.
+                var result = global::PhotosManager.Extensions.StringExtensions.Localized("FolderNavigationItem_ContextMenu_OpenInOneDriveWeb_Text");
+
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    if (this.obj9 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj9, result, null);
+                    }
+                    else
+                    {
+                        this.obj9TextDeferredValue = result;
+                    }
+                }
+            }
+            private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_1134300685(int phase)
+            {
+
+                // Call the function.
+                var result = global::PhotosManager.Extensions.StringExtensions.Localized("FolderNavigationItem_ContextMenu_Remove_Text");
+
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    if (this.obj10 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj10, result, null);
+                    }
+                    else
+                    {
+                        this.obj10TextDeferredValue = result;
+                    }
+                }
+            }
+            private void Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_306028870(int phase)
+            {
+
+                // Call the function.
+                var result = global::PhotosManager.Extensions.StringExtensions.Localized("FolderNavigationItem_ContextMenu_Delete_Text");
+
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    if (this.obj11 != null)
+                    {
+                        global::PhotosManager.Views.Controls.FolderGalleryNavigationViewItem.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_MenuFlyoutItem_Text(this.obj11, result, null);
+                    }
+                    else
+                    {
+                        this.obj11TextDeferredValue = result;
+                    }
+                }
+            }
+
             private void CompleteUpdate(int phase)
             {
                 System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate> invokeFuncs = PendingFunctionBindings;
@@ -680,6 +875,15 @@ namespace PhotosManager.Views.Controls
                     }
                 }
                 this.Update_PhotosManager_Extensions_StringExtensions_M_Localized_115656304(phase);
+                this.Update_PhotosManager_Extensions_StringExtensions_M_Localized_1914363399(phase);
+                this.Update_PhotosManager_Extensions_StringExtensions_M_Localized_655705332(phase);
+                this.Update_PhotosManager_Extensions_StringExtensions_M_Localized_544637262(phase);
+                this.Update_PhotosManager_Extensions_StringExtensions_M_Localized_1299706771(phase);
+                this.Update_PhotosManager_Extensions_StringExtensions_M_Localized_774697125(phase);
+                this.Update_PhotosManager_Extensions_StringExtensions_M_Localized_1751841351(phase);
+                this.Update_PhotosManager_Extensions_StringExtensions_M_Localized_2069593702(phase);
+                this.Update_PhotosManager_Extensions_StringExtensions_M_Localized_1134300685(phase);
+                this.Update_PhotosManager_Extensions_StringExtensions_M_Localized_306028870(phase);
                 this.CompleteUpdate(phase);
             }
 
@@ -1050,6 +1254,69 @@ namespace PhotosManager.Views.Controls
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
                     PendingFunctionBindings["PhotosManager_Extensions_StringExtensions_M_Localized_115656304"] = Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_115656304;
+                }
+            }
+            private void Update_PhotosManager_Extensions_StringExtensions_M_Localized_1914363399(int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    PendingFunctionBindings["PhotosManager_Extensions_StringExtensions_M_Localized_1914363399"] = Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_1914363399;
+                }
+            }
+            private void Update_PhotosManager_Extensions_StringExtensions_M_Localized_655705332(int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    PendingFunctionBindings["PhotosManager_Extensions_StringExtensions_M_Localized_655705332"] = Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_655705332;
+                }
+            }
+            private void Update_PhotosManager_Extensions_StringExtensions_M_Localized_544637262(int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    PendingFunctionBindings["PhotosManager_Extensions_StringExtensions_M_Localized_544637262"] = Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_544637262;
+                }
+            }
+            private void Update_PhotosManager_Extensions_StringExtensions_M_Localized_1299706771(int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    PendingFunctionBindings["PhotosManager_Extensions_StringExtensions_M_Localized_1299706771"] = Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_1299706771;
+                }
+            }
+            private void Update_PhotosManager_Extensions_StringExtensions_M_Localized_774697125(int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    PendingFunctionBindings["PhotosManager_Extensions_StringExtensions_M_Localized_774697125"] = Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_774697125;
+                }
+            }
+            private void Update_PhotosManager_Extensions_StringExtensions_M_Localized_1751841351(int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    PendingFunctionBindings["PhotosManager_Extensions_StringExtensions_M_Localized_1751841351"] = Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_1751841351;
+                }
+            }
+            private void Update_PhotosManager_Extensions_StringExtensions_M_Localized_2069593702(int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    PendingFunctionBindings["PhotosManager_Extensions_StringExtensions_M_Localized_2069593702"] = Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_2069593702;
+                }
+            }
+            private void Update_PhotosManager_Extensions_StringExtensions_M_Localized_1134300685(int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    PendingFunctionBindings["PhotosManager_Extensions_StringExtensions_M_Localized_1134300685"] = Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_1134300685;
+                }
+            }
+            private void Update_PhotosManager_Extensions_StringExtensions_M_Localized_306028870(int phase)
+            {
+                if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
+                {
+                    PendingFunctionBindings["PhotosManager_Extensions_StringExtensions_M_Localized_306028870"] = Invoke_PhotosManager_Extensions_StringExtensions_M_Localized_306028870;
                 }
             }
 
