@@ -74,6 +74,22 @@ public sealed partial class SettingsPage : Page
         // The page's x:Bind bindings; ConnectBinding hands each built control to them.
         GetBindingConnector(1, this);
 
+        // The two x:Load elements connect only when their load state says to load them, as FindName
+        // would realize them: Connect restores the values the bindings kept for them meanwhile, and
+        // an element never connected leaves UnloadObject nothing to unload.
+        Loading += (_, _) =>
+        {
+            if (ViewModel.ShouldShowPhotosLegacyCTAContent)
+            {
+                ConnectBinding(40, PhotosLegacyLearnMoreCTA);
+            }
+
+            if (ShowImageCreatorSuppressDialogSetting)
+            {
+                ConnectBinding(64, Settings_ExitMoodboardDialog);
+            }
+        };
+
         SettingsHeader = ConnectBinding(2, new SimplePageHeader());
 
         // About
@@ -219,9 +235,7 @@ public sealed partial class SettingsPage : Page
 
     /// <summary>
     /// Hands a built control to the page's bindings under the connection id SettingsPage_obj1_Bindings
-    /// gives it, as the markup loader would, and returns the same control. PhotosLegacyLearnMoreCTA
-    /// (40) and Settings_ExitMoodboardDialog (64) are not handed over: their bindings load and
-    /// unload them as x:Load elements, which controls built here are not.
+    /// gives it, as the markup loader would, and returns the same control.
     /// </summary>
     private T ConnectBinding<T>(int connectionId, T element)
     {
