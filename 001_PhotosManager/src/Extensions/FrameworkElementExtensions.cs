@@ -15,10 +15,11 @@ public static class FrameworkElementExtensions
     }
 
     /// <summary>
-    /// The nearest ancestor of type T with the given x:Name, or null.
+    /// The element itself or its nearest ancestor of type T with the given x:Name, or null (the FRE
+    /// dialog's Next button hands it the dialog itself).
     /// </summary>
     public static T FindParent<T>(this DependencyObject child, string name) where T : FrameworkElement
     {
-        return child.FindAscendant<T, string>(name, (element, elementName) => element.Name == elementName);
+        return child.FindAscendantOrSelf<T>(element => element.Name == name);
     }
 }

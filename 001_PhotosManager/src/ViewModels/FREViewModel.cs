@@ -205,9 +205,9 @@ namespace PhotosManager.ViewModels
 
         private void CloseFREFromGoToPhotosButton(DependencyObject child, bool isFromDeleteButton = false)
         {
-            // The dialog itself (the Next button passes it), or the one found by walking up from the
-            // element to a parent with this name; if none is found, nothing is closed or logged.
-            var contentDialog = child as ContentDialog ?? child.FindParent<ContentDialog>("FREDialogBox");
+            // Finds the dialog by walking up from the button to a parent with this name; if none
+            // is found, nothing is closed or logged.
+            var contentDialog = child.FindParent<ContentDialog>("FREDialogBox");
 
             if (contentDialog != null)
             {
