@@ -108,6 +108,30 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
             var newItem = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)item;
             collection.Add(newItem);
         }
+        private object get_1158_ScopedModal_UnderlayContent(object instance)
+        {
+            return ((global::PhotosManager.Views.Controls.ScopedModal)instance).UnderlayContent;
+        }
+        private void set_1158_ScopedModal_UnderlayContent(object instance, object Value)
+        {
+            ((global::PhotosManager.Views.Controls.ScopedModal)instance).UnderlayContent = (global::System.Object)Value;
+        }
+        private object get_1159_SearchBoxSuggestionHeaderTemplateSelector_DefaultTemplate(object instance)
+        {
+            return ((global::PhotosManager.Selectors.SearchBoxSuggestionHeaderTemplateSelector)instance).DefaultTemplate;
+        }
+        private void set_1159_SearchBoxSuggestionHeaderTemplateSelector_DefaultTemplate(object instance, object Value)
+        {
+            ((global::PhotosManager.Selectors.SearchBoxSuggestionHeaderTemplateSelector)instance).DefaultTemplate = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+        private object get_1160_SearchBoxSuggestionHeaderTemplateSelector_ProgressRingTemplate(object instance)
+        {
+            return ((global::PhotosManager.Selectors.SearchBoxSuggestionHeaderTemplateSelector)instance).ProgressRingTemplate;
+        }
+        private void set_1160_SearchBoxSuggestionHeaderTemplateSelector_ProgressRingTemplate(object instance, object Value)
+        {
+            ((global::PhotosManager.Selectors.SearchBoxSuggestionHeaderTemplateSelector)instance).ProgressRingTemplate = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
 
         private global::Microsoft.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
         {
@@ -1311,6 +1335,7 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.UserControl"));
                 userType.Activator = Activate_174_ScopedModal;
                 userType.StaticInitializer = StaticInitializer_174_ScopedModal;
+                userType.AddMemberName("UnderlayContent");
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
@@ -1659,6 +1684,8 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
             case 268:   //  PhotosManager.Selectors.SearchBoxSuggestionHeaderTemplateSelector
                 userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.DataTemplateSelector"));
                 userType.Activator = Activate_268_SearchBoxSuggestionHeaderTemplateSelector;
+                userType.AddMemberName("DefaultTemplate");
+                userType.AddMemberName("ProgressRingTemplate");
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
@@ -3982,6 +4009,25 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "MediaCollectionLoadViewModel", "PhotosManager.ViewModels.MediaCollectionLoadViewModel");
                 xamlMember.Getter = get_351_SearchBoxControl_MediaCollectionLoadViewModel;
                 xamlMember.SetIsReadOnly();
+                break;
+            case "PhotosManager.Views.Controls.ScopedModal.UnderlayContent":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.ScopedModal");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "UnderlayContent", "Object");
+                xamlMember.SetIsDependencyProperty();
+                xamlMember.Getter = get_1158_ScopedModal_UnderlayContent;
+                xamlMember.Setter = set_1158_ScopedModal_UnderlayContent;
+                break;
+            case "PhotosManager.Selectors.SearchBoxSuggestionHeaderTemplateSelector.DefaultTemplate":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Selectors.SearchBoxSuggestionHeaderTemplateSelector");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "DefaultTemplate", "Microsoft.UI.Xaml.DataTemplate");
+                xamlMember.Getter = get_1159_SearchBoxSuggestionHeaderTemplateSelector_DefaultTemplate;
+                xamlMember.Setter = set_1159_SearchBoxSuggestionHeaderTemplateSelector_DefaultTemplate;
+                break;
+            case "PhotosManager.Selectors.SearchBoxSuggestionHeaderTemplateSelector.ProgressRingTemplate":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Selectors.SearchBoxSuggestionHeaderTemplateSelector");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ProgressRingTemplate", "Microsoft.UI.Xaml.DataTemplate");
+                xamlMember.Getter = get_1160_SearchBoxSuggestionHeaderTemplateSelector_ProgressRingTemplate;
+                xamlMember.Setter = set_1160_SearchBoxSuggestionHeaderTemplateSelector_ProgressRingTemplate;
                 break;
             case "PhotosManager.Selectors.NotificationTemplateSelector.NotificationTemplate":
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Selectors.NotificationTemplateSelector");
