@@ -170,22 +170,22 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     }
 
     private Lazy<Sort> _searchGallerySort = new(() =>
-        SettingsHelper.Value.ReadSettingOrDefault(SearchGallerySortKey, Sort.Rank));
+        SettingsHelper.Value.ReadSettingOrDefault(SearchGallerySortKey, Sort.Relevancy));
 
     public Sort SearchGallerySort
     {
-        // Rank is only offered while the Windows indexer experiment is on. Otherwise a stored Rank
-        // reads as DateTaken, the gallery's default sort. The stored value itself is left as Rank,
-        // so it comes back once the experiment is enabled.
+        // Relevancy is only offered while the Windows indexer experiment is on. Otherwise a stored
+        // Relevancy reads as DateTaken, the gallery's default sort. The stored value itself is left
+        // as Relevancy, so it comes back once the experiment is enabled.
         get => _isWindowsIndexerSearchExperimentEnabled
             ? _searchGallerySort.Value
-            : _searchGallerySort.Value == Sort.Rank ? Sort.DateTaken : _searchGallerySort.Value;
+            : _searchGallerySort.Value == Sort.Relevancy ? Sort.DateTaken : _searchGallerySort.Value;
 
         set
         {
             _searchGallerySort = new(() => value);
             SettingsHelper.Value.Save(SearchGallerySortKey, value);
-            // The setter stores whatever is given, including Rank while the experiment is off.
+            // The setter stores whatever is given, including Relevancy while the experiment is off.
             OnPropertyChanged(SearchGallerySortKey);
         }
     }

@@ -15,7 +15,6 @@ namespace Photos.Models
         DateTaken,
         Filesize,
         Name,
-        Rank,
         Relevancy,
     }
 }
