@@ -1236,7 +1236,6 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 userType.AddEnumValue("Folder", global::Photos.Models.GalleryType.Folder);
                 userType.AddEnumValue("ICloud", global::Photos.Models.GalleryType.ICloud);
                 userType.AddEnumValue("Import", global::Photos.Models.GalleryType.Import);
-                userType.AddEnumValue("Library", global::Photos.Models.GalleryType.Library);
                 userType.AddEnumValue("LocalLibrary", global::Photos.Models.GalleryType.LocalLibrary);
                 userType.AddEnumValue("LocalOnly", global::Photos.Models.GalleryType.LocalOnly);
                 userType.AddEnumValue("OneDrive", global::Photos.Models.GalleryType.OneDrive);

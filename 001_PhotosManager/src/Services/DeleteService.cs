@@ -257,7 +257,7 @@ namespace PhotosManager.Services
             {
                 switch (galleryType.Value)
                 {
-                    case GalleryType.Library:
+                    case GalleryType.LocalLibrary:
                     case GalleryType.Folder:
                         return _duplicateService.FindItemsFromAllSources(attributedMediaItems);
                     case GalleryType.OneDrive:

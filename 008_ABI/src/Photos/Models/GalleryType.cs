@@ -14,7 +14,6 @@ namespace Photos.Models
         Folder,
         ICloud,
         Import,
-        Library,
         LocalLibrary,
         LocalOnly,
         OneDrive,
