@@ -63,14 +63,14 @@ namespace PhotosManager.ViewModels
         [RelayCommand(CanExecute = nameof(CanSignInOrConsent))]
         private async Task SignInAsync()
         {
-            // Only the Allowed state triggers an interactive sign-in with the Consent scope.
-            if (this._authenticationProvider.State().Equals(ProviderState.Allowed))
+            // Only a signed-out user is taken through an interactive sign-in with the Consent scope.
+            if (this._authenticationProvider.State().Equals(ProviderState.SignedOut))
             {
                 try
                 {
                     await this._authenticationProvider.SignInAsync(ProviderScope.Consent);
 
-                    if (this._authenticationProvider.State().Equals(ProviderState.Registered))
+                    if (this._authenticationProvider.State().Equals(ProviderState.SignedIn))
                     {
                         this._applicationSettings.HasConsentedToUseMSAForMoodboard = true;
                     }
@@ -82,14 +82,14 @@ namespace PhotosManager.ViewModels
             }
             else                
             {
-                // Any state other than Allowed (and not Loading, which the command's CanExecute
+                // Any state other than SignedOut (and not Loading, which the command's CanExecute
                 // rules out) records consent without prompting a sign-in.
                 this._applicationSettings.HasConsentedToUseMSAForMoodboard = true;
             }
 
             // Checked after both branches, so telemetry fires only when the provider ends up
-            // Registered, whether sign-in just succeeded or the user was already registered.
-            if (this._authenticationProvider.State().Equals(ProviderState.Registered))
+            // SignedIn, whether sign-in just succeeded or the user was already signed in.
+            if (this._authenticationProvider.State().Equals(ProviderState.SignedIn))
             {
                 this._applicationSettings.HasConsentedToUseMSAForMoodboard = true;
                 this._telemetryService.LogHasGenAiSignedInUser(true);

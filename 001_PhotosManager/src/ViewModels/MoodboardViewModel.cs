@@ -513,7 +513,7 @@ namespace PhotosManager.ViewModels
 
         private void HandleMoodboardSignInModal(ProviderState providerState)
         {
-            if (providerState == ProviderState.SignedOut || providerState == ProviderState.Unknown)
+            if (providerState == ProviderState.SignedOut || providerState == ProviderState.Loading)
             {
                 _scopingModalService.ShowModal(_signInModal);
             }

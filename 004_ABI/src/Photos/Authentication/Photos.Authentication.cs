@@ -149,11 +149,8 @@ namespace Photos.Authentication
         SignedIn = 2,
         // Value not in the sources: C# default numbering
         RequiresAttention = 3,
-        // Values not in the sources: next free ones
-        Allowed = 4,
-        LoggingOut = 5,
-        Registered = 6,
-        Unknown = 7,
+        // Value not in the sources: next free one
+        LoggingOut = 4,
     }
 }
 namespace Photos.Authentication
