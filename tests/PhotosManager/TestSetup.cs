@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
@@ -13,5 +14,17 @@ sealed class KeyLocalizer : ILocalizer
 static class TestSetup
 {
     [ModuleInitializer]
-    internal static void Init() => StringExtensions.Localizer = new KeyLocalizer();
+    internal static void Init()
+    {
+        StringExtensions.Localizer = new KeyLocalizer();
+
+        // CsWinRT's module joins COM's multithreaded apartment at the first activation of a runtime
+        // class. Here there is no COM library: its constructor throws, and the half-made module's
+        // finalizer throws again on the finalizer thread, which ends the test run whenever a GC
+        // comes first. A module that joined nothing stands in; activations fail as before.
+        var module = Type.GetType("WinRT.WinRTModule, WinRT.Runtime")!;
+        var instance = RuntimeHelpers.GetUninitializedObject(module);
+        GC.SuppressFinalize(instance);
+        module.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, instance);
+    }
 }
