@@ -113,8 +113,9 @@ namespace PhotosManager.Views.Pages {
             // Hiding the content before clearing keeps the emptied gallery from being seen during
             // the transition away.
             ViewModel.IsContentVisible = false;
-            // Clear the gallery view with no style, so that we can skip the strange animation.
-            ViewModel.ClearCollection(null);
+            // Clear the gallery view for the destination's gallery type: leaving for the search
+            // results keeps the query they read, any other destination drops the search state.
+            ViewModel.ClearCollection((e.Parameter as IGalleryPageParameter)?.GalleryType);
 
             // Stops any running update so it does not touch the view after leaving the page;
             // UpdateGalleryAsync replaces the disposed source before its next use.
