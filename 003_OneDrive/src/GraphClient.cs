@@ -393,12 +393,14 @@ namespace OneDrive
                     var requestInformation = Client.Me.ToGetRequestInformation();
                     // The recommendation id is formatted straight into the path without escaping,
                     // so an id must already be a valid path segment.
-                    requestInformation.URI = new Uri(string.Format(RecommendedItemsConsumerGetItemTemplate, Client.RequestAdapter.BaseUrl, rec.Id));
-                    // Filter and expand go in through QueryParameters rather than the URI query,
-                    // so they are added when the request is sent; only image files with a file
-                    // facet are returned.
-                    requestInformation.QueryParameters.Add(RestPathFragment.filter, RestPathFragment.recommendedItemsGetItemFilter);
-                    requestInformation.QueryParameters.Add(RestPathFragment.expand, RestPathFragment.thumbnails);
+                    var urlBuilder = new UriBuilder(string.Format(RecommendedItemsConsumerGetItemTemplate, Client.RequestAdapter.BaseUrl, rec.Id));
+                    var query = System.Web.HttpUtility.ParseQueryString(urlBuilder.Query);
+                    // Filter and expand go into the URI's query, as a raw URI takes no
+                    // QueryParameters; only image files with a file facet are returned.
+                    query[RestPathFragment.filter] = RestPathFragment.recommendedItemsGetItemFilter;
+                    query[RestPathFragment.expand] = RestPathFragment.thumbnails;
+                    urlBuilder.Query = query.ToString();
+                    requestInformation.URI = urlBuilder.Uri;
                     requestInformation.Headers.AddAll(ClientCommonHeaders());
                     // The request is sent with eventual consistency on top of the common
                     // Accept-Language and Date headers.
