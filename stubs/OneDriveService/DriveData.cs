@@ -56,7 +56,7 @@ public class DriveData
                 new("trips", "Trips", "/drive/root:", "https://drive.example.com/trips", ["bundle/album"], day, CoverImageItemId: "peak", ChildIds: ["peak"]),
                 new("lost", "Lost", "/drive/root:", "https://drive.example.com/lost", ["bundle/album"], day, CoverImageItemId: "gone", ChildIds: []),
             ],
-            Recommendations = [new("onthisday", "On this day", "onThisDay", "https://drive.example.com/onthisday", ["beach", "peak", "notes"])],
+            Recommendations = [new("onthisday", "On this day", "onThisDay", "https://drive.example.com/onthisday", ["beach", "notes", "peak"])],
         };
     }
 }

@@ -135,6 +135,7 @@ public sealed class GraphClientTests : IDisposable, IAccessTokenProvider
         Assert.Equal("https://drive.example.com/onthisday?ocid=cmmft286do0&sc=windowsPhotosApp", onThisDay.WebUrl);
         Assert.Equal(["beach day.jpg", "peak.png"], items.ResultVal.Select(i => i.Name));
         Assert.All(items.ResultVal, i => Assert.EndsWith("?ocid=cmmft286do0&sc=windowsPhotosApp", i.WebUrl));
+        Assert.All(items.ResultVal, i => Assert.EndsWith($"/items/{i.Id}/content", Assert.Single(i.Thumbnails).Large.Url));
     }
 
     [Fact]
