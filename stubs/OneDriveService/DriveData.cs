@@ -5,7 +5,8 @@ namespace OneDriveService;
 public record DriveEntry(string Id, string Name, string ParentPath, string WebUrl, string[] Facets, DateTimeOffset Created,
     byte[] Content = null, string CoverImageItemId = null, string[] ChildIds = null, string OnClickTelemetryUrl = null);
 
-public record Recommendation(string Id, string Title, string RecommendationType, string WebUrl, string[] ItemIds);
+public record Recommendation(string Id, string Title, string RecommendationType, string WebUrl, string[] ItemIds,
+    string Subtitle = null, string Location = null, DateTimeOffset? StartDate = null, DateTimeOffset? EndDate = null);
 
 public class DriveData
 {
@@ -56,7 +57,8 @@ public class DriveData
                 new("trips", "Trips", "/drive/root:", "https://drive.example.com/trips", ["bundle/album"], day, CoverImageItemId: "peak", ChildIds: ["peak"]),
                 new("lost", "Lost", "/drive/root:", "https://drive.example.com/lost", ["bundle/album"], day, CoverImageItemId: "gone", ChildIds: []),
             ],
-            Recommendations = [new("onthisday", "On this day", "onThisDay", "https://drive.example.com/onthisday", ["beach", "notes", "peak"])],
+            Recommendations = [new("onthisday", "On this day", "onThisDay", "https://drive.example.com/onthisday", ["beach", "notes", "peak"],
+                "5 March 2024", "Brighton", day, day.AddHours(4))],
         };
     }
 }

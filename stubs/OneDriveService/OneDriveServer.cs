@@ -101,7 +101,8 @@ public class OneDriveServer : IDisposable
                     ["id"] = r.Id,
                     ["name"] = r.Title,
                     ["webUrl"] = r.WebUrl,
-                    ["recommendation"] = new JsonObject { ["title"] = r.Title, ["recommendationType"] = r.RecommendationType, ["count"] = r.ItemIds.Length },
+                    ["recommendation"] = new JsonObject { ["title"] = r.Title, ["subtitle"] = r.Subtitle, ["recommendationType"] = r.RecommendationType, ["count"] = r.ItemIds.Length,
+                        ["location"] = r.Location, ["startDate"] = r.StartDate?.ToString("o"), ["endDate"] = r.EndDate?.ToString("o") },
                 }, r.ItemIds.FirstOrDefault(), query, request), query)), query, next);
             case ["me", "drive", "recommendedItemsConsumer", var id, "children"]:
                 var rec = _data.Recommendations.FirstOrDefault(r => r.Id == id);
