@@ -132,6 +132,9 @@ public sealed class GraphClientTests : IDisposable, IAccessTokenProvider
         var items = await _client.GetRecommendedItems(onThisDay);
 
         Assert.Equal(("On this day", "onThisDay"), (onThisDay.Recommendation.Title, onThisDay.Recommendation.RecommendationType));
+        var sample = Assert.Single(DriveData.Sample().Recommendations);
+        Assert.Equal((sample.Subtitle, sample.Location, sample.StartDate, sample.EndDate),
+            (onThisDay.Recommendation.Subtitle, onThisDay.Recommendation.Location, onThisDay.Recommendation.StartDate, onThisDay.Recommendation.EndDate));
         Assert.Equal("https://drive.example.com/onthisday?ocid=cmmft286do0&sc=windowsPhotosApp", onThisDay.WebUrl);
         Assert.Equal(["beach day.jpg", "peak.png"], items.ResultVal.Select(i => i.Name));
         Assert.All(items.ResultVal, i => Assert.EndsWith("?ocid=cmmft286do0&sc=windowsPhotosApp", i.WebUrl));
