@@ -103,21 +103,25 @@ public sealed partial class SettingsPage : Page
 
         var aboutDetails = AddChildren(
             new StackPanel(),
-            ConnectBinding(12, CreateSettingsLink(AboutHelpLink_Click)),
+            ConnectBinding(12, CreateSettingsLink(AboutHelpLink_Click, ConnectBinding(13, new ToolTip()))),
             ConnectBinding(11, CreateSettingsLink()),
             AboutPhotosLearnMoreHyperlink,
             AboutPhotosLogoIcon,
-            ConnectBinding(19, CreateSettingsLink()),
-            ConnectBinding(20, CreateSettingsLink(ConsumerHealthPolicyLink_Click)),
-            ConnectBinding(21, CreateSettingsLink()),
-            ConnectBinding(22, CreateSettingsLink(ServicesAgreementLink_Click)),
-            CreateSettingsLink(ThirdPartyNotice_Click),
-            ThirdPartyOSSTextBlock,
-            SettingsPhotosPackagesHeader,
-            SettingsPhotosPackagesList,
+            ConnectBinding(18, new SettingsCard
+            {
+                Content = AddChildren(
+                    new StackPanel(),
+                    ConnectBinding(19, CreateSettingsLink(toolTip: ConnectBinding(28, new ToolTip()))),
+                    ConnectBinding(20, CreateSettingsLink(ConsumerHealthPolicyLink_Click, ConnectBinding(25, new ToolTip()))),
+                    ConnectBinding(21, CreateSettingsLink(toolTip: ConnectBinding(27, new ToolTip()))),
+                    ConnectBinding(22, CreateSettingsLink(ServicesAgreementLink_Click, ConnectBinding(26, new ToolTip()))),
+                    CreateSettingsLink(ThirdPartyNotice_Click),
+                    ThirdPartyOSSTextBlock),
+            }),
+            ConnectBinding(17, new SettingsCard { Header = SettingsPhotosPackagesHeader, Content = SettingsPhotosPackagesList }),
             SettingsAboutSessionId);
 
-        AboutPhotosExpander = ConnectBinding(10, new SettingsExpander());
+        AboutPhotosExpander = ConnectBinding(10, new SettingsExpander { Content = ConnectBinding(14, new TextBlock()) });
         AboutPhotosExpander.Items.Add(aboutDetails);
 
         // Privacy and security
@@ -154,7 +158,7 @@ public sealed partial class SettingsPage : Page
         Settings_ExitMoodboardDialog = new SettingsCard { Content = ExitMoodboardDialogToggleSwitch };
 
         Settings_HeicButton = ConnectBinding(76, new Button());
-        Settings_HeicCodecMissing = ConnectBinding(66, new SettingsCard { Content = Settings_HeicButton });
+        Settings_HeicCodecMissing = ConnectBinding(66, new SettingsCard { HeaderIcon = ConnectBinding(75, new FontIcon()), Content = Settings_HeicButton });
 
         SmallMediaFitViewItem = ConnectBinding(73, HookSettingsInput(new RadioMenuFlyoutItem()));
         SmallMediaViewActualSizeItem = ConnectBinding(74, HookSettingsInput(new RadioMenuFlyoutItem()));
@@ -197,38 +201,57 @@ public sealed partial class SettingsPage : Page
                 SettingsOneDrive,
                 OneDriveAccountsPanel,
                 OneDriveLearnMoreHyperlink,
-                ConnectBinding(53, CreateSettingsLink(OneDriveManageDataSettingsLink_Click)),
-                SettingsAccount),
+                ConnectBinding(53, CreateSettingsLink(OneDriveManageDataSettingsLink_Click, ConnectBinding(54, new ToolTip()))),
+                SettingsAccount,
+                ConnectBinding(56, new SettingsCard
+                {
+                    HeaderIcon = ConnectBinding(57, new IconSourceElement()),
+                    Content = ConnectBinding(58, HookSettingsInput(new Button())),
+                })),
             CreateSettingsGroup(
                 new StackPanel(),
                 SettingsPrivacyAndSecurity,
                 WindowsLearnMoreHyperlink,
                 WindowsManageDataSettingsButton,
-                ConnectBinding(35, CreateSettingsLink(ManagePrivacyLink_Click))),
+                ConnectBinding(35, CreateSettingsLink(ManagePrivacyLink_Click, ConnectBinding(36, new ToolTip())))),
             CreateSettingsGroup(
                 new StackPanel(),
                 SettingsPhotosLegacy,
-                PhotosLegacyLearnMoreHyperlink,
-                PhotosLegacyLearnMoreCTA,
-                PhotosLegacyButton,
+                ConnectBinding(38, new SettingsCard
+                {
+                    Description = AddChildren(new StackPanel(), PhotosLegacyLearnMoreHyperlink, PhotosLegacyLearnMoreCTA),
+                    Content = PhotosLegacyButton,
+                })),
+            CreateSettingsGroup(
+                ConnectBinding(6, new StackPanel()),
                 SettingsDesigner,
-                DesignerSettingsTextBlock,
+                ConnectBinding(43, new SettingsCard { Description = DesignerSettingsTextBlock })),
+            CreateSettingsGroup(
+                new StackPanel(),
                 SettingsClipChamp,
-                ClipchampLearnMoreHyperlink,
-                ClipchampButton),
+                ConnectBinding(46, new SettingsCard
+                {
+                    Description = ClipchampLearnMoreHyperlink,
+                    HeaderIcon = ConnectBinding(48, new IconSourceElement()),
+                    Content = ClipchampButton,
+                })),
             CreateSettingsGroup(
                 new StackPanel(),
                 SettingsPersonalization,
                 Settings_ExitMoodboardDialog,
                 Settings_HeicCodecMissing,
-                ConnectBinding(70, HookSettingsInput(new ToggleSwitch())),
-                SmallMediaDefaultViewDropDown,
-                MouseWheelDropdownButtons,
-                DeleteDialogToggleSwitch,
-                CloudPhotosSwitch,
-                ConnectBinding(85, HookSettingsInput(new ToggleSwitch())),
+                ConnectBinding(68, new SettingsCard
+                {
+                    Description = ConnectBinding(69, new TextBlockWithHyperlink()),
+                    Content = ConnectBinding(70, HookSettingsInput(new ToggleSwitch())),
+                }),
+                ConnectBinding(67, new SettingsCard { Content = SmallMediaDefaultViewDropDown }),
+                ConnectBinding(65, new SettingsCard { Content = MouseWheelDropdownButtons }),
+                ConnectBinding(63, new SettingsCard { Content = DeleteDialogToggleSwitch }),
+                ConnectBinding(62, new SettingsCard { Content = CloudPhotosSwitch }),
+                ConnectBinding(61, new SettingsCard { Content = ConnectBinding(85, HookSettingsInput(new ToggleSwitch())) }),
                 ConnectBinding(86, HookSettingsInput(new ToggleSwitch())),
-                ThemeDropdownButtons));
+                ConnectBinding(60, new SettingsCard { Content = ThemeDropdownButtons })));
 
         Content = new ScrollViewer { Content = root };
     }
@@ -267,16 +290,21 @@ public sealed partial class SettingsPage : Page
     }
 
     /// <summary>
-    /// The click handler is optional. Links created without one still get the shared key and tap
-    /// handlers.
+    /// The click handler and the tooltip are optional. Links created without a handler still get the
+    /// shared key and tap handlers.
     /// </summary>
-    private HyperlinkButton CreateSettingsLink(RoutedEventHandler? click = null)
+    private HyperlinkButton CreateSettingsLink(RoutedEventHandler? click = null, ToolTip? toolTip = null)
     {
         var link = HookSettingsInput(new HyperlinkButton());
 
         if (click != null)
         {
             link.Click += click;
+        }
+
+        if (toolTip != null)
+        {
+            ToolTipService.SetToolTip(link, toolTip);
         }
 
         return link;
