@@ -76,7 +76,9 @@ public sealed partial class SettingsPage : Page
 
         // The two x:Load elements connect only when their load state says to load them, as FindName
         // would realize them: Connect restores the values the bindings kept for them meanwhile, and
-        // an element never connected leaves UnloadObject nothing to unload.
+        // an element never connected leaves UnloadObject nothing to unload. The Moodboard exit card
+        // is realized with its icon (81) and toggle (82), and only then enters its group, after the
+        // group's title.
         Loading += (_, _) =>
         {
             if (ViewModel.ShouldShowPhotosLegacyCTAContent)
@@ -87,6 +89,9 @@ public sealed partial class SettingsPage : Page
             if (ShowImageCreatorSuppressDialogSetting)
             {
                 ConnectBinding(64, Settings_ExitMoodboardDialog);
+                ConnectBinding(81, Settings_ExitMoodboardDialog.HeaderIcon);
+                ConnectBinding(82, ExitMoodboardDialogToggleSwitch);
+                ((Panel)SettingsPersonalization.Parent).Children.Insert(1, Settings_ExitMoodboardDialog);
             }
         };
 
@@ -154,8 +159,8 @@ public sealed partial class SettingsPage : Page
         // Personalization
         SettingsPersonalization = new TextBlock();
 
-        ExitMoodboardDialogToggleSwitch = ConnectBinding(82, HookSettingsInput(new ToggleSwitch()));
-        Settings_ExitMoodboardDialog = new SettingsCard { Content = ExitMoodboardDialogToggleSwitch };
+        ExitMoodboardDialogToggleSwitch = HookSettingsInput(new ToggleSwitch());
+        Settings_ExitMoodboardDialog = new SettingsCard { HeaderIcon = new IconSourceElement(), Content = ExitMoodboardDialogToggleSwitch };
 
         Settings_HeicButton = ConnectBinding(76, new Button());
         Settings_HeicCodecMissing = ConnectBinding(66, new SettingsCard { HeaderIcon = ConnectBinding(75, new FontIcon()), Content = Settings_HeicButton });
@@ -238,7 +243,6 @@ public sealed partial class SettingsPage : Page
             CreateSettingsGroup(
                 new StackPanel(),
                 SettingsPersonalization,
-                Settings_ExitMoodboardDialog,
                 Settings_HeicCodecMissing,
                 ConnectBinding(68, new SettingsCard
                 {
