@@ -132,6 +132,70 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
         {
             ((global::PhotosManager.Selectors.SearchBoxSuggestionHeaderTemplateSelector)instance).ProgressRingTemplate = (global::Microsoft.UI.Xaml.DataTemplate)Value;
         }
+        private object get_1161_EmptyGalleryViewTemplateSelector_Category(object instance)
+        {
+            return ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).Category;
+        }
+        private void set_1161_EmptyGalleryViewTemplateSelector_Category(object instance, object Value)
+        {
+            ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).Category = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+        private object get_1162_EmptyGalleryViewTemplateSelector_Folder(object instance)
+        {
+            return ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).Folder;
+        }
+        private void set_1162_EmptyGalleryViewTemplateSelector_Folder(object instance, object Value)
+        {
+            ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).Folder = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+        private object get_1163_EmptyGalleryViewTemplateSelector_ICloud(object instance)
+        {
+            return ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).ICloud;
+        }
+        private void set_1163_EmptyGalleryViewTemplateSelector_ICloud(object instance, object Value)
+        {
+            ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).ICloud = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+        private object get_1164_EmptyGalleryViewTemplateSelector_Import(object instance)
+        {
+            return ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).Import;
+        }
+        private void set_1164_EmptyGalleryViewTemplateSelector_Import(object instance, object Value)
+        {
+            ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).Import = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+        private object get_1165_EmptyGalleryViewTemplateSelector_OneDrive(object instance)
+        {
+            return ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).OneDrive;
+        }
+        private void set_1165_EmptyGalleryViewTemplateSelector_OneDrive(object instance, object Value)
+        {
+            ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).OneDrive = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+        private object get_1166_EmptyGalleryViewTemplateSelector_Search(object instance)
+        {
+            return ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).Search;
+        }
+        private void set_1166_EmptyGalleryViewTemplateSelector_Search(object instance, object Value)
+        {
+            ((global::PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector)instance).Search = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+        private object get_1167_LoadingGalleryViewTemplateSelector_Default(object instance)
+        {
+            return ((global::PhotosManager.Views.Controls.LoadingGalleryViewTemplateSelector)instance).Default;
+        }
+        private void set_1167_LoadingGalleryViewTemplateSelector_Default(object instance, object Value)
+        {
+            ((global::PhotosManager.Views.Controls.LoadingGalleryViewTemplateSelector)instance).Default = (global::Microsoft.UI.Xaml.DataTemplate)Value;
+        }
+        private object get_1168_MenuFlyoutSeparatorText_Text(object instance)
+        {
+            return ((global::PhotosManager.Views.Controls.MenuFlyoutSeparatorText)instance).Text;
+        }
+        private void set_1168_MenuFlyoutSeparatorText_Text(object instance, object Value)
+        {
+            ((global::PhotosManager.Views.Controls.MenuFlyoutSeparatorText)instance).Text = (global::System.String)Value;
+        }
 
         private global::Microsoft.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
         {
@@ -1229,6 +1293,7 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.DataTemplateSelector"));
                 userType.Activator = Activate_159_LoadingGalleryViewTemplateSelector;
                 userType.StaticInitializer = StaticInitializer_159_LoadingGalleryViewTemplateSelector;
+                userType.AddMemberName("Default");
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
@@ -1468,6 +1533,12 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
             case 200:   //  PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector
                 userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.DataTemplateSelector"));
                 userType.Activator = Activate_200_EmptyGalleryViewTemplateSelector;
+                userType.AddMemberName("Category");
+                userType.AddMemberName("Folder");
+                userType.AddMemberName("ICloud");
+                userType.AddMemberName("Import");
+                userType.AddMemberName("OneDrive");
+                userType.AddMemberName("Search");
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
@@ -2168,6 +2239,7 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
             case 407:   //  PhotosManager.Views.Controls.MenuFlyoutSeparatorText
                 userType = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator"));
                 userType.Activator = Activate_407_MenuFlyoutSeparatorText;
+                userType.AddMemberName("Text");
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
@@ -4027,6 +4099,55 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
                 xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ProgressRingTemplate", "Microsoft.UI.Xaml.DataTemplate");
                 xamlMember.Getter = get_1160_SearchBoxSuggestionHeaderTemplateSelector_ProgressRingTemplate;
                 xamlMember.Setter = set_1160_SearchBoxSuggestionHeaderTemplateSelector_ProgressRingTemplate;
+                break;
+            case "PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector.Category":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Category", "Microsoft.UI.Xaml.DataTemplate");
+                xamlMember.Getter = get_1161_EmptyGalleryViewTemplateSelector_Category;
+                xamlMember.Setter = set_1161_EmptyGalleryViewTemplateSelector_Category;
+                break;
+            case "PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector.Folder":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Folder", "Microsoft.UI.Xaml.DataTemplate");
+                xamlMember.Getter = get_1162_EmptyGalleryViewTemplateSelector_Folder;
+                xamlMember.Setter = set_1162_EmptyGalleryViewTemplateSelector_Folder;
+                break;
+            case "PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector.ICloud":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "ICloud", "Microsoft.UI.Xaml.DataTemplate");
+                xamlMember.Getter = get_1163_EmptyGalleryViewTemplateSelector_ICloud;
+                xamlMember.Setter = set_1163_EmptyGalleryViewTemplateSelector_ICloud;
+                break;
+            case "PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector.Import":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Import", "Microsoft.UI.Xaml.DataTemplate");
+                xamlMember.Getter = get_1164_EmptyGalleryViewTemplateSelector_Import;
+                xamlMember.Setter = set_1164_EmptyGalleryViewTemplateSelector_Import;
+                break;
+            case "PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector.OneDrive":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "OneDrive", "Microsoft.UI.Xaml.DataTemplate");
+                xamlMember.Getter = get_1165_EmptyGalleryViewTemplateSelector_OneDrive;
+                xamlMember.Setter = set_1165_EmptyGalleryViewTemplateSelector_OneDrive;
+                break;
+            case "PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector.Search":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.EmptyGalleryViewTemplateSelector");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Search", "Microsoft.UI.Xaml.DataTemplate");
+                xamlMember.Getter = get_1166_EmptyGalleryViewTemplateSelector_Search;
+                xamlMember.Setter = set_1166_EmptyGalleryViewTemplateSelector_Search;
+                break;
+            case "PhotosManager.Views.Controls.LoadingGalleryViewTemplateSelector.Default":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.LoadingGalleryViewTemplateSelector");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Default", "Microsoft.UI.Xaml.DataTemplate");
+                xamlMember.Getter = get_1167_LoadingGalleryViewTemplateSelector_Default;
+                xamlMember.Setter = set_1167_LoadingGalleryViewTemplateSelector_Default;
+                break;
+            case "PhotosManager.Views.Controls.MenuFlyoutSeparatorText.Text":
+                userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Views.Controls.MenuFlyoutSeparatorText");
+                xamlMember = new global::PhotosManager.PhotosManager_XamlTypeInfo.XamlMember(this, "Text", "String");
+                xamlMember.SetIsDependencyProperty();
+                xamlMember.Getter = get_1168_MenuFlyoutSeparatorText_Text;
+                xamlMember.Setter = set_1168_MenuFlyoutSeparatorText_Text;
                 break;
             case "PhotosManager.Selectors.NotificationTemplateSelector.NotificationTemplate":
                 userType = (global::PhotosManager.PhotosManager_XamlTypeInfo.XamlUserType)GetXamlTypeByName("PhotosManager.Selectors.NotificationTemplateSelector");
