@@ -4,6 +4,7 @@ using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Media;
 using Photos.Models;
 using PhotosManager.Services;
 using SharedServices;
@@ -33,7 +34,7 @@ public sealed class HostApplication : Application, IXamlMetadataProvider
 
     /// <summary>
     /// The host's resources, which the component's views take: WinUI's control templates, and the
-    /// keyed converters, style and margins that its views and view models look up in the application's resources.
+    /// keyed converters, style, margins and icon font that its views and view models look up in the application's resources.
     /// </summary>
     public HostApplication()
     {
@@ -46,6 +47,11 @@ public sealed class HostApplication : Application, IXamlMetadataProvider
         Resources["NavigationViewFrameMarginWhenResizerVisible"] = new Thickness(0);
         Resources["NavigationViewFrameMarginWhenResizerNotVisible"] = new Thickness(0);
         Resources["PageContentMargin"] = new Thickness(0);
+
+        // The app's icon font, which IconService, CollectionTitleBar and FolderEmptyGalleryView read
+        // as a FontFamily. A stand-in: the app's font is not in the sources, so WinUI's symbol font
+        // takes its place (the app's glyph codes draw whatever that font holds at them).
+        Resources["PhotosUWPFontFamily"] = new FontFamily("Segoe Fluent Icons,Segoe MDL2 Assets");
 
         // A round accent button that shows the back arrow.
         Resources["CircleAccentBackButtonStyle"] = new Style(typeof(Button))
