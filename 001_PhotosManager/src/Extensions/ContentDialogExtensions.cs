@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using System;
 using System.Windows.Input;
 
 namespace PhotosManager.Extensions
@@ -18,6 +19,18 @@ namespace PhotosManager.Extensions
             typeof(ContentDialogExtensions),
             new PropertyMetadata(null, OnSecondaryButtonCommandChanged));
 
+        private static readonly DependencyProperty PrimaryCanExecuteHandlerProperty = DependencyProperty.RegisterAttached(
+            "PrimaryCanExecuteHandler",
+            typeof(EventHandler),
+            typeof(ContentDialogExtensions),
+            new PropertyMetadata(null));
+
+        private static readonly DependencyProperty SecondaryCanExecuteHandlerProperty = DependencyProperty.RegisterAttached(
+            "SecondaryCanExecuteHandler",
+            typeof(EventHandler),
+            typeof(ContentDialogExtensions),
+            new PropertyMetadata(null));
+
         public static ICommand GetPrimaryButtonCommand(ContentDialog element) => (ICommand)element.GetValue(PrimaryButtonCommandProperty);
 
         public static void SetPrimaryButtonCommand(ContentDialog element, ICommand value) => element.SetValue(PrimaryButtonCommandProperty, value);
@@ -28,13 +41,18 @@ namespace PhotosManager.Extensions
 
         /// <summary>
         /// Mirrors the command onto the dialog and keeps the button's enabled state in step with
-        /// CanExecute. The handler is never removed, so replacing the command leaves earlier
-        /// commands still updating the button.
+        /// CanExecute. The handler is removed when the command is replaced, so only the current
+        /// command updates the button.
         /// </summary>
         private static void OnPrimaryButtonCommandChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             var contentDialog = (ContentDialog)d;
             var command = (ICommand)e.NewValue;
+            if (e.OldValue is ICommand oldCommand && contentDialog.GetValue(PrimaryCanExecuteHandlerProperty) is EventHandler oldHandler)
+            {
+                oldCommand.CanExecuteChanged -= oldHandler;
+                contentDialog.ClearValue(PrimaryCanExecuteHandlerProperty);
+            }
             if (command is null)
             {
                 contentDialog.PrimaryButtonCommand = null;
@@ -44,10 +62,12 @@ namespace PhotosManager.Extensions
             contentDialog.PrimaryButtonCommand = command;
             contentDialog.IsPrimaryButtonEnabled = command.CanExecute(null);
 
-            command.CanExecuteChanged += (s, args) =>
+            EventHandler handler = (s, args) =>
             {
                 contentDialog.IsPrimaryButtonEnabled = command.CanExecute(null);
             };
+            command.CanExecuteChanged += handler;
+            contentDialog.SetValue(PrimaryCanExecuteHandlerProperty, handler);
         }
 
         /// <summary>
@@ -57,6 +77,11 @@ namespace PhotosManager.Extensions
         {
             var contentDialog = (ContentDialog)d;
             var command = (ICommand)e.NewValue;
+            if (e.OldValue is ICommand oldCommand && contentDialog.GetValue(SecondaryCanExecuteHandlerProperty) is EventHandler oldHandler)
+            {
+                oldCommand.CanExecuteChanged -= oldHandler;
+                contentDialog.ClearValue(SecondaryCanExecuteHandlerProperty);
+            }
             if (command is null)
             {
                 contentDialog.SecondaryButtonCommand = null;
@@ -66,10 +91,12 @@ namespace PhotosManager.Extensions
             contentDialog.SecondaryButtonCommand = command;
             contentDialog.IsSecondaryButtonEnabled = command.CanExecute(null);
 
-            command.CanExecuteChanged += (s, args) =>
+            EventHandler handler = (s, args) =>
             {
                 contentDialog.IsSecondaryButtonEnabled = command.CanExecute(null);
             };
+            command.CanExecuteChanged += handler;
+            contentDialog.SetValue(SecondaryCanExecuteHandlerProperty, handler);
         }
     }
 }
