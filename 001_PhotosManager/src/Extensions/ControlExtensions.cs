@@ -20,13 +20,12 @@ public static class ControlExtensions
         DependencyProperty.RegisterAttached("VisibilityBoundCommand", typeof(ICommand), typeof(ControlExtensions), new PropertyMetadata(null, OnVisibilityBoundCommandPropertyChanged));
 
     /// <summary>
-    /// Keyed weakly by control and by command, so these entries never keep a discarded control or
-    /// command alive. Only one registration per control or per command is remembered; a later
-    /// AddOrUpdate replaces the earlier one.
+    /// Keyed weakly by control, so these entries never keep a discarded control alive. Only one
+    /// registration per control is remembered; a later AddOrUpdate replaces the earlier one.
     /// </summary>
     private static readonly ConditionalWeakTable<DependencyObject, object> CommandParameterChangedCallbackTokens = new();
     private static readonly ConditionalWeakTable<DependencyObject, RoutedEventHandler> ClickedEventHandlers = new();
-    private static readonly ConditionalWeakTable<ICommand, EventHandler> CanExecuteChangedEventHandlers = new();
+    private static readonly ConditionalWeakTable<DependencyObject, EventHandler> CanExecuteChangedEventHandlers = new();
 
     /// <summary>
     /// Gets the dependency property for VisibilityBoundCommand.
@@ -100,9 +99,8 @@ public static class ControlExtensions
 
         // Keep the callback token and handlers so they can be unregistered later
         CommandParameterChangedCallbackTokens.AddOrUpdate(control, commandParameterChangedCallbackToken);
-        // Keyed by command, so one command shared by two controls keeps only the handler of the
-        // control registered last.
-        CanExecuteChangedEventHandlers.AddOrUpdate(newCommand, canExecuteChanged);
+        // Keyed by control, so one command shared by two controls keeps the handler of each control.
+        CanExecuteChangedEventHandlers.AddOrUpdate(control, canExecuteChanged);
         ClickedEventHandlers.AddOrUpdate(control, clicked);
     }
 
@@ -118,7 +116,7 @@ public static class ControlExtensions
             control.UnregisterToClickEvent(eh);
         }
 
-        if (CanExecuteChangedEventHandlers.TryGetValue(oldCommand, out var ce))
+        if (CanExecuteChangedEventHandlers.TryGetValue(control, out var ce))
         {
             oldCommand.CanExecuteChanged -= ce;
         }
@@ -127,7 +125,7 @@ public static class ControlExtensions
         // reused on the next registration.
         CommandParameterChangedCallbackTokens.Remove(control);
         ClickedEventHandlers.Remove(control);
-        CanExecuteChangedEventHandlers.Remove(oldCommand);
+        CanExecuteChangedEventHandlers.Remove(control);
     }
 
     /// <summary>
