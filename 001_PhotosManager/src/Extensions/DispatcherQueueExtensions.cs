@@ -23,11 +23,18 @@ public static class DispatcherQueueExtensions
         // Execute some async code on the dispatcher queue. 
         bool enqueued = dispatcherQueue.TryEnqueue(async () =>
         {
-            // We are now on the DispatcherQueue, so execute the async function (dispatching isn't needed)
-            await asyncFunc();
+            try
+            {
+                // We are now on the DispatcherQueue, so execute the async function (dispatching isn't needed)
+                await asyncFunc();
 
-            // Indicate the lambda, and by extension the wrapping dispatcher queue handler, has completed.
-            lambdaCompleted.SetResult();
+                // Indicate the lambda, and by extension the wrapping dispatcher queue handler, has completed.
+                lambdaCompleted.SetResult();
+            }
+            catch (Exception ex)
+            {
+                lambdaCompleted.SetException(ex);
+            }
         });
 
         // If the lambda was successfully enqueued to the dispatcher queue, wait for its completion.
@@ -53,11 +60,18 @@ public static class DispatcherQueueExtensions
         // Execute some sync code on the dispatcher queue. 
         bool enqueued = dispatcherQueue.TryEnqueue(() =>
         {
-            // We are now on the DispatcherQueue, so execute the sync function (dispatching isn't needed)
-            syncFunc();
+            try
+            {
+                // We are now on the DispatcherQueue, so execute the sync function (dispatching isn't needed)
+                syncFunc();
 
-            // Indicate the lambda, and by extension the wrapping dispatcher queue handler, has completed.
-            lambdaCompleted.SetResult();
+                // Indicate the lambda, and by extension the wrapping dispatcher queue handler, has completed.
+                lambdaCompleted.SetResult();
+            }
+            catch (Exception ex)
+            {
+                lambdaCompleted.SetException(ex);
+            }
         });
 
         // If the lambda was successfully enqueued to the dispatcher queue, wait for its completion.
