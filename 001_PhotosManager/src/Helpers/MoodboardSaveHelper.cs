@@ -327,6 +327,7 @@ namespace PhotosManager.Helpers
                     200,
                     dynamicMediaItem.ImageBytes?.ToArray());
                 await encoder.FlushAsync();
+                stream.Seek(0);
 
                 byte[] encodedBytes = new byte[stream.Size];
                 await stream.AsStream().ReadExactlyAsync(encodedBytes, 0, encodedBytes.Length);
