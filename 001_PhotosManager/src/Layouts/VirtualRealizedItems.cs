@@ -344,7 +344,7 @@ public class VirtualRealizedRects : VirtualRealizedItems<RealizedItemData>
     {
         if (Count > 0 && index > this.First().Index)
         {
-            this.RemoveItemsOutsideOfRange(index, this.Last().Index);
+            this.RemoveItemsOutsideOfRange(Math.Min(index, this.Last().Index + 1), this.Last().Index);
         }
     }
 
