@@ -130,7 +130,7 @@ internal class VirtualRiverLayoutAlgorithm : IVirtualLayoutAlgorithm
         // estimate of 50 gives index 20. Clamped so an empty or short list still yields a valid
         // index, though it gives -1 when itemCount is 0.
         var anchorIndex = (int)Math.Floor(top / GetEstimatedImageHeight(availableSize.Width));
-        return Math.Clamp(anchorIndex, 0, itemCount - 1);
+        return itemCount == 0 ? -1 : Math.Clamp(anchorIndex, 0, itemCount - 1);
     }
 
     public Rect GetExtent(
