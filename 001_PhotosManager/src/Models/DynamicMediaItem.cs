@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using CommunityToolkit.Mvvm.ComponentModel;
 
 using Photos.Models;
@@ -20,6 +21,20 @@ public class DynamicMediaItem : ObservableObject, IMediaItem
     private BitmapImage? _thumbnailImage;
     private IBuffer? _imageBytes;
     private StorageFile? _savedFile;
+    private static long s_lastKey;
+
+    private static ulong NextKey()
+    {
+        long ticks = DateTime.Now.Ticks;
+        long last, next;
+        do
+        {
+            last = Interlocked.Read(ref s_lastKey);
+            next = Math.Max(ticks, last + 1);
+        }
+        while (Interlocked.CompareExchange(ref s_lastKey, next, last) != last);
+        return (ulong)next;
+    }
 
     public ulong Key { get; }
     public string KeyAsString => Key.ToString();
@@ -87,9 +102,9 @@ public class DynamicMediaItem : ObservableObject, IMediaItem
         Name = name;
         Extension = extension;
         NameWithExtension = name + extension;
-        // The key is taken from the local clock ticks, so two items created within one tick
-        // receive the same key.
-        Key = (ulong)DateTime.Now.Ticks;
+        // The key is taken from the local clock ticks, raised past the last key handed out so
+        // two items created within one tick still receive distinct keys.
+        Key = NextKey();
         FolderKey = (ulong)0;
         FileAttributes = (uint)0;
         DuplicateCount = (uint)0;
