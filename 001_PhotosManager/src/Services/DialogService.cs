@@ -45,13 +45,33 @@ namespace PhotosManager.Services
         private async Task ShowDialogAsync(ContentDialog dialog)
         {
             var xamlRoot = _windowCoordinator.CollectionCoreApplicationView?.Window?.Content?.XamlRoot;
-            // Without a window root the dialog is not shown and no Closed handler is attached, so
-            // it stays at the head of the queue and blocks every dialog queued after it.
+            // Without a window root the dialog is not shown; it is removed from the head of the
+            // queue with no result so the dialogs queued after it can still be shown.
             if (xamlRoot != null)
             {
                 dialog.XamlRoot = xamlRoot;
                 dialog.Closed += OnDialogClosed;
                 _ = await dialog.ShowAsync();
+            }
+            else
+            {
+                TaskCompletionSource<ContentDialogResult> tcs = null;
+                lock (_mutex)
+                {
+                    DialogQueue.Dequeue();
+
+                    if (_taskCompletionSources.TryGetValue(dialog, out tcs))
+                    {
+                        _taskCompletionSources.Remove(dialog);
+                    }
+
+                    if (DialogQueue.Count > 0)
+                    {
+                        _ = ShowDialogAsync(DialogQueue.Peek());
+                    }
+                }
+
+                tcs?.SetResult(ContentDialogResult.None);
             }
         }
 
