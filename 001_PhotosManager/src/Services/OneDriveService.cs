@@ -33,6 +33,7 @@ namespace PhotosManager.Services
         private const string OCIDODFolderShare = "cmm1ghxrcrw";
         private const string OCIDForSCOOBEDimeLaunch = "cmmviz2ukkr";
         private readonly DispatcherTimer _updateOneDriveServiceTimer = new DispatcherTimer();
+        private readonly Microsoft.UI.Dispatching.DispatcherQueue _dispatcherQueue = Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread();
 
         private readonly IStore _store;
         private readonly IUIState _uiState;
@@ -318,12 +319,12 @@ namespace PhotosManager.Services
                     if (rootFolders.Count > 0)
                     {
                         // Takes a snapshot and clears the pending list before switching to the UI
-                        // thread. A second LibraryFolders change during the await then finds the
-                        // list empty, so it cannot queue the dialog twice.
+                        // thread. A second LibraryFolders change before the queued call runs then
+                        // finds the list empty, so it cannot queue the dialog twice.
                         ImmutableList<string> mediaItemPathsCopy = _mediaItemPathsPendingBackup.ToImmutableList();
                         _mediaItemPathsPendingBackup.Clear();
 
-                        await CoreApplication.MainView.CoreWindow.Dispatcher.RunAsync(CoreDispatcherPriority.Normal,
+                        _dispatcherQueue.TryEnqueue(Microsoft.UI.Dispatching.DispatcherQueuePriority.Normal,
                             () =>
                             {
                                 BackupToOneDriveDialog backupToOneDriveDialog = new(mediaItemPathsCopy);
