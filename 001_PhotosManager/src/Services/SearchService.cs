@@ -38,6 +38,7 @@ namespace PhotosManager.Services
         private readonly OnlineSearchIndexRefresher _onlineSearchIndexRefresher;
         private readonly AuthenticationProvider _authenticationProvider;
         private bool _isSearchInProgress;
+        private bool _hasCurrentOnlineSearchResult;
         private int _searchResultPageSize = 100;
         private OneDriveUI.OneDrive.ResponsePaginator _currentSearchPaginator = OneDriveUI.OneDrive.ResponsePaginator.EmptyPaginator;
 
@@ -148,6 +149,7 @@ namespace PhotosManager.Services
             // requested online search from one that ended up local.
             bool wasOnlineSearchSource = isOnlineSearchSource;
             OneDriveCommon.IResult<List<OneDrive.ResultItem>>? onlineSearchResult = null;
+            _hasCurrentOnlineSearchResult = false;
             if (queryInfo != null)
             {
                 // The online search is started without being awaited, so it overlaps the date
@@ -182,7 +184,7 @@ namespace PhotosManager.Services
 
                     // SearchOneDrivePersonalOnline returns no value, so the online outcome is read
                     // back from the paginator's current page instead.
-                    onlineSearchResult = _currentSearchPaginator.CurrentPageResult.Result;
+                    onlineSearchResult = _hasCurrentOnlineSearchResult ? _currentSearchPaginator.CurrentPageResult.Result : null;
 
                     if (onlineSearchResult != null && onlineSearchResult.Succeeded && onlineSearchResult.ResultVal != null)
                     {
@@ -380,6 +382,13 @@ namespace PhotosManager.Services
 
         private async Task ExecutePageLoadingAsyncImpl((int First, int Last, int Count) rangeTuple, CancellationToken cancellationToken)
         {
+            // Until this search's online query succeeds, the paginator's pages belong to an
+            // earlier search.
+            if (!_hasCurrentOnlineSearchResult)
+            {
+                return;
+            }
+
             // The total count is passed as a callback, so the paginator reads the current value
             // rather than a copy.
             await _currentSearchPaginator.ExecutePageLoading(() =>
@@ -420,6 +429,7 @@ namespace PhotosManager.Services
                         //If exception occurs, search result will remain null.
                         await _currentSearchPaginator.SearchForMediaItems(
                             (p) => ResolveAbsolutePaths(odpersonalSyncRoot.Path, p), OneDriveGraphObservable.SelectedODAccount, queryInfo.SearchText, queryParams, cancelToken);
+                        _hasCurrentOnlineSearchResult = true;
                     }
                     catch (Exception e)
                     {
