@@ -496,10 +496,10 @@ public class SelectionService : ISelectionService
     {
         if (IsSelectionInverted)
         {
-            // An exclusion is recorded only for a key the store still knows, so no stale key can
+            // An exclusion is recorded only for a key that is still shown, so no stale key can
             // enter the set and undercount the selection.
             IMediaItem? item = _store.MediaCollection.getMediaItemByKey(key);
-            if (item is not null)
+            if (item is not null && _uiState.DisplayableMediaItems.IndexOf(item) != -1)
             {
                 SelectionKeys.Add(key);
             }
