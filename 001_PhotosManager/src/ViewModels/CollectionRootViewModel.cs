@@ -43,6 +43,7 @@ namespace PhotosManager.ViewModels
         private readonly IOneDriveService _oneDriveService;
         private readonly FullScreenService _fullScreenService;
         private readonly GraphService _graphService;
+        private CancellationTokenSource _geolocationConsentWatcherCts;
 
         [ObservableProperty]
         public partial double MaxNavigationViewWidth { get; set; }
@@ -85,6 +86,10 @@ namespace PhotosManager.ViewModels
         public override void Subscribe()
         {
             base.Subscribe();
+            if (this._geolocationConsentWatcherCts?.IsCancellationRequested ?? false)
+            {
+                this.StartGeolocationConsentWatcher();
+            }
             this._applicationSettings.PropertyChanged += this.ApplicationSettings_PropertyChanged;
             this.NavigationService.NavigationFailed += this.NavigationService_NavigatedFailed;
             this._oneDriveService.OneDriveObservable.PropertyChanged += this.OneDriveObservable_PropertyChanged;
@@ -97,6 +102,7 @@ namespace PhotosManager.ViewModels
         public override void Unsubscribe()
         {
             base.Unsubscribe();
+            this._geolocationConsentWatcherCts?.Cancel();
             this._applicationSettings.PropertyChanged -= this.ApplicationSettings_PropertyChanged;
             this.NavigationService.NavigationFailed -= this.NavigationService_NavigatedFailed;
             this._oneDriveService.OneDriveObservable.PropertyChanged -= this.OneDriveObservable_PropertyChanged;
@@ -198,15 +204,25 @@ namespace PhotosManager.ViewModels
 
         private void StartGeolocationConsentWatcher()
         {
-            // This background loop runs for the life of the process and has no cancellation. It
+            // This background loop runs until Unsubscribe cancels it and restarts on Subscribe. It
             // re-sends the consent state every 30 seconds, as well as on settings changes.
+            this._geolocationConsentWatcherCts?.Cancel();
+            CancellationTokenSource cts = new CancellationTokenSource();
+            this._geolocationConsentWatcherCts = cts;
+            CancellationToken token = cts.Token;
             Task.Run(async () =>
             {
-                while (true)
+                while (!token.IsCancellationRequested)
                 {
                     this.SendGeolocationConsentSignalToStore();
-                    // Thread.Sleep blocks a thread-pool thread, not the UI thread.
-                    Thread.Sleep(TimeSpan.FromSeconds(30));
+                    try
+                    {
+                        await Task.Delay(TimeSpan.FromSeconds(30), token);
+                    }
+                    catch (OperationCanceledException)
+                    {
+                        break;
+                    }
                 }
             });
         }
