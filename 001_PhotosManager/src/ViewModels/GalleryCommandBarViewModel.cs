@@ -497,8 +497,7 @@ namespace PhotosManager.ViewModels
         private void ShareViaOneDrive()
         {
             // Runs only after CanExecuteShareViaOneDrive has confirmed exactly one selected item.
-            // If the selection can change without a CanExecute re-query, First() would throw on an
-            // empty selection.
+            // Each selection change re-queries it, so First() never meets an empty selection.
             _oneDriveService.ShareViaOneDrive(SelectionService.GetSelected().First());
         }
 
@@ -609,8 +608,8 @@ namespace PhotosManager.ViewModels
 
         /// <summary>
         /// Keeps the count, the flag, and both localized texts in step with the selection service.
-        /// It also re-queries backup availability, because that depends on which items are
-        /// selected.
+        /// It also re-queries backup and share-via-OneDrive availability, because they depend on
+        /// which items are selected.
         /// </summary>
         private void SelectionService_SelectionChanged(ISelectionService sender, SelectionChangedEventArgs args)
         {
@@ -624,6 +623,7 @@ namespace PhotosManager.ViewModels
             // plural one.
             SelectionClearButtonFriendlyName = SelectionCount > 1 ? string.Format("CommandBar_SelectionClearButton_FriendlyName_Plural".Localized(), SelectionCount) : string.Format("CommandBar_SelectionClearButton_FriendlyName_Singular".Localized(), SelectionCount);
             BackupToOneDriveCommand.NotifyCanExecuteChanged();
+            ShareViaOneDriveCommand.NotifyCanExecuteChanged();
 
             // ActionableItemKeys is a computed getter with no backing field, so bindings learn of
             // changes only through this explicit notification.
