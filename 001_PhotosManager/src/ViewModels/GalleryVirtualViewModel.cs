@@ -131,6 +131,7 @@ public partial class GalleryVirtualViewModel : ViewModel
             BackupToOneDriveCommand,
             ShareViaOneDriveCommand,
             OpenInFileExplorerCommand,
+            OpenInOneDriveCommand,
             OpenInNewWindowCommand,
             OpenFileInOneUpViewCommand,
             ViewInGalleryCommand,
@@ -155,6 +156,7 @@ public partial class GalleryVirtualViewModel : ViewModel
         {
             case nameof(UIState.OneDriveRoots):
                 BackupToOneDriveCommand.NotifyCanExecuteChanged();
+                OpenInOneDriveCommand.NotifyCanExecuteChanged();
                 break;
             case nameof(UIState.DisplayableMediaItemCounts):
                 StartSlideshowCommand.NotifyCanExecuteChanged();
