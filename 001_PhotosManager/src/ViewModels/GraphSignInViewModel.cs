@@ -45,6 +45,7 @@ public partial class GraphSignInViewModel : ViewModel
     {
         base.Subscribe();
         GraphObservable.PropertyChanged += GraphObservable_PropertyChanged;
+        OneDriveObservable.PropertyChanged += OneDriveObservable_PropertyChanged;
         _navigationService.Navigated += NavigationService_Navigated;
         _activeOneDriveSyncClientTracker.PropertyChanged += OnActiveOneDriveSyncClientChanged;
         _authenticationProvider.ProviderStateChanged += OnAuthenticationProviderStateChanged;
@@ -57,6 +58,7 @@ public partial class GraphSignInViewModel : ViewModel
     {
         base.Unsubscribe();
         GraphObservable.PropertyChanged -= GraphObservable_PropertyChanged;
+        OneDriveObservable.PropertyChanged -= OneDriveObservable_PropertyChanged;
         _navigationService.Navigated -= NavigationService_Navigated;
         _activeOneDriveSyncClientTracker.PropertyChanged -= OnActiveOneDriveSyncClientChanged;
         _authenticationProvider.ProviderStateChanged -= OnAuthenticationProviderStateChanged;
@@ -106,8 +108,7 @@ public partial class GraphSignInViewModel : ViewModel
     }
 
     /// <summary>
-    /// No handler is attached in Subscribe, so client state changes reach the banner only through
-    /// the other events.
+    /// Attached in Subscribe, so client state changes re-evaluate the banner.
     /// </summary>
     private void OneDriveObservable_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
     {
