@@ -402,7 +402,8 @@ public partial class MenuItemsViewModel : ObservableObject
 
      /// <summary>
      /// When an import folder becomes selected while a selection is pending, the pending state is
-     /// replaced by a new instance with the same item and flag.
+     /// replaced by a new instance with the same item and flag. An import item still at Id 0 takes
+     /// the selected folder's key, so the deferred selection can find its device entry.
      /// </summary>
      private void UIState_PropertyChanged(object? sender, PropertyChangedEventArgs e)
     {
@@ -412,6 +413,10 @@ public partial class MenuItemsViewModel : ObservableObject
             {
                 // Copies the item and flag before the pending state is replaced.
                 var hold = DeferredNavigationViewSelectionState.MenuItem;
+                if (hold.PageType == typeof(ImportGalleryPage) && hold.Id == 0)
+                {
+                    hold.Id = _uiState.SelectedImportFolder.Key;
+                }
                 var isUserNavigationViewSelection = DeferredNavigationViewSelectionState.IsUserNavigationViewSelection;
                 DeferredNavigationViewSelectionState = new NavigationViewSelectionState(hold, isUserNavigationViewSelection);
             }
@@ -806,8 +811,9 @@ public partial class MenuItemsViewModel : ObservableObject
      }
 
      /// <summary>
-     /// The entry is removed from its recorded parent. Top-level folders have no recorded parent
-     /// and fall back to the root. Returns false when the entry is not under this root.
+     /// The entry is removed from its recorded parent. Top-level folders record their root as
+     /// parent; an entry with none falls back to the root. Returns false when the entry is not
+     /// under this root.
      /// </summary>
      private bool TryRemoveFolderMenuItem(MenuItem rootMenuItem, MenuItem menuItemToRemove, ulong key, ulong parentKey)
      {
@@ -970,14 +976,16 @@ public partial class MenuItemsViewModel : ObservableObject
 
     private LocalOnlyMenuItem CreateLocalOnlyMenuItem()
     {
-        return new LocalOnlyMenuItem()
+        var localOnlyMenuItem = new LocalOnlyMenuItem()
         {
             Name = StringExtensions.Localized("ThisPCPageName"),
             Icon = _iconService.GetThisPCIcon(),
             PageType = typeof(UnifiedGalleryPage),
-            IsExpanded = true,
-            SubMenuItems = CreateLocalFolderMenuItems()
+            IsExpanded = true
         };
+        LocalOnlyRootMenuItem = localOnlyMenuItem;
+        localOnlyMenuItem.SubMenuItems = CreateLocalFolderMenuItems();
+        return localOnlyMenuItem;
     }
 
     private ObservableCollection<MenuItem> CreateOneDriveFolderMenuItems(OneDriveGalleryMenuItem oneDriveRootSyncMenuItem)
