@@ -419,19 +419,19 @@ namespace PhotosManager.ViewModels
             switch (e.Action)
             {
                 case NotifyCollectionChangedAction.Add:
-                    // Each source index is shifted by one before it is applied to the displayed
+                    // Each source index is shifted by two before it is applied to the displayed
                     // list. The displayed list also holds the two fixed tiles, so the two lists
                     // never line up index for index.
-                    RecommendationItems.Insert(e.NewStartingIndex + 1, new RecommendationItem(OneDriveGraphObservable.Recommendations[e.NewStartingIndex]));
+                    RecommendationItems.Insert(e.NewStartingIndex + 2, new RecommendationItem(OneDriveGraphObservable.Recommendations[e.NewStartingIndex]));
                     break;
                 case NotifyCollectionChangedAction.Move:
-                    RecommendationItems.Move(e.OldStartingIndex + 1, e.NewStartingIndex + 1);
+                    RecommendationItems.Move(e.OldStartingIndex + 2, e.NewStartingIndex + 2);
                     break;
                 case NotifyCollectionChangedAction.Remove:
-                    RecommendationItems.RemoveAt(e.OldStartingIndex + 1);
+                    RecommendationItems.RemoveAt(e.OldStartingIndex + 2);
                     break;
                 case NotifyCollectionChangedAction.Replace:
-                    RecommendationItems[e.OldStartingIndex + 1] = new RecommendationItem(OneDriveGraphObservable.Recommendations[e.OldStartingIndex]);
+                    RecommendationItems[e.OldStartingIndex + 2] = new RecommendationItem(OneDriveGraphObservable.Recommendations[e.OldStartingIndex]);
                     break;
                 case NotifyCollectionChangedAction.Reset:
                     // A reset of the source collection leaves only the two fixed tiles. Clearing
