@@ -73,7 +73,7 @@ public sealed partial class CollectionTitleBar : UserControl, ITitleBar
 
     public Thickness SearchBoxSmallMargin { get; }
 
-    public static readonly DependencyProperty ImportLabelPositionProperty = DependencyProperty.Register(nameof(ImportLabelPosition), typeof(CommandBarLabelPosition), typeof(CollectionTitleBar), new PropertyMetadata(null));
+    public static readonly DependencyProperty ImportLabelPositionProperty = DependencyProperty.Register(nameof(ImportLabelPosition), typeof(CommandBarLabelPosition), typeof(CollectionTitleBar), new PropertyMetadata(CommandBarLabelPosition.Default));
 
     public CommandBarLabelPosition ImportLabelPosition
     {
