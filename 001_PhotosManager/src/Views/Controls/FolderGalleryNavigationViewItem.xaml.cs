@@ -247,6 +247,8 @@ public sealed partial class FolderGalleryNavigationViewItem : NavigationViewItem
         // Complete() when all operations related to acquiring deferal are completed.
         var deferral = args.GetDeferral();
 
+        try
+        {
         if (args.IsInternalEvent())
         {
             var originalMediaItemNames = args.GetMediaItemNames();
@@ -274,11 +276,18 @@ public sealed partial class FolderGalleryNavigationViewItem : NavigationViewItem
             var externalItems = await args.DataView.GetStorageItemsAsync();
             await CopyExternalDropFilesAsync(externalItems, mediaFolderDestination);
         }
-
+        }
+        catch (Exception e)
+        {
+            _telemetryService.PrintAndSendExceptionTelemetry(e, nameof(SubFolderMenuItem_Drop));
+        }
+        finally
+        {
         // Completing the deferral ends the drop for the source; expansion state is cleared
         // afterwards so a pending timer cannot expand a folder once the drop is done.
         deferral.Complete();
         CleanupFolderExpansion();
+        }
     }
 
     /// <summary>
