@@ -95,7 +95,7 @@ public sealed partial class MediaItemItemsRepeaterKeyboardNavigator: IEventSubsc
         set => SetValue(ItemGutterProperty, value);
     }
 
-    public static readonly DependencyProperty ItemGutterProperty = DependencyProperty.Register(nameof(ItemGutter), typeof(double), typeof(MediaItemItemsRepeaterKeyboardNavigator), new PropertyMetadata(0));
+    public static readonly DependencyProperty ItemGutterProperty = DependencyProperty.Register(nameof(ItemGutter), typeof(double), typeof(MediaItemItemsRepeaterKeyboardNavigator), new PropertyMetadata(0.0));
 
     private struct KeyboardAction
     {
