@@ -329,6 +329,7 @@ public sealed partial class GalleryDragUI : UserControl
             // The PNG must be fully written to the stream before the BitmapImage reads from it.
             await encoder.FlushAsync();
         }
+        stream.Seek(0);
         await bitmapImage.SetSourceAsync(stream);
         return bitmapImage;
     }
