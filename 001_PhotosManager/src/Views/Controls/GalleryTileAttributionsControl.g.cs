@@ -57,7 +57,15 @@ namespace PhotosManager.Views.Controls
                     nameof (Item),
                     typeof (global::PhotosCore.IMediaItemBase),
                     typeof (global::PhotosManager.Views.Controls.GalleryTileAttributionsControl),
-                    new global::Microsoft.UI.Xaml.PropertyMetadata(default(global::PhotosCore.IMediaItemBase))
+                    new global::Microsoft.UI.Xaml.PropertyMetadata(default(global::PhotosCore.IMediaItemBase), OnItemChanged)
                 );
+
+        private static void OnItemChanged(global::Microsoft.UI.Xaml.DependencyObject d, global::Microsoft.UI.Xaml.DependencyPropertyChangedEventArgs e)
+        {
+            if (d is GalleryTileAttributionsControl control)
+            {
+                control.ViewModel.Item = (global::PhotosCore.IMediaItemBase) e.NewValue;
+            }
+        }
     }
 }
