@@ -10,7 +10,7 @@ namespace PhotosManager.Views.Controls
         public static readonly global::Microsoft.UI.Xaml.DependencyProperty IconProperty =
                 global::Microsoft.UI.Xaml.DependencyProperty.Register(
                     "Icon", typeof(global::Microsoft.UI.Xaml.Controls.IconSource),
-                    typeof(global::PhotosManager.Views.Controls.GalleryTileAttributionsControl),
+                    typeof(global::PhotosManager.Views.Controls.GalleryTileIconCard),
                     new global::Microsoft.UI.Xaml.PropertyMetadata(default(global::Microsoft.UI.Xaml.Controls.IconSource))
                 );
 
