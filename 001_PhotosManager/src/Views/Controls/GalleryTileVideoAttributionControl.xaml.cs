@@ -21,7 +21,7 @@ public sealed partial class GalleryTileVideoAttributionControl : UserControl
     public static readonly DependencyProperty ItemProperty =
         DependencyProperty.Register(nameof(Item),
             typeof(IMediaItemBase),
-            typeof(GalleryTileAttributionsControl),
+            typeof(GalleryTileVideoAttributionControl),
             new PropertyMetadata(null));
 
     public IMediaItemBase Item
