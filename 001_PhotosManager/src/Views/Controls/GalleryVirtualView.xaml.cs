@@ -62,7 +62,7 @@ namespace PhotosManager.Views.Controls
         private bool _flyoutReopening;
 
         public static readonly DependencyProperty ItemGutterProperty =
-            DependencyProperty.Register(nameof(ItemGutter), typeof(double), typeof(GalleryVirtualView), new PropertyMetadata(null));
+            DependencyProperty.Register(nameof(ItemGutter), typeof(double), typeof(GalleryVirtualView), new PropertyMetadata(0d));
 
         public static readonly DependencyProperty GalleryMarginProperty =
             DependencyProperty.Register(nameof(GalleryMargin), typeof(Thickness), typeof(GalleryVirtualView), new PropertyMetadata(new Thickness(0, 0, 16, 0)));
@@ -307,10 +307,10 @@ namespace PhotosManager.Views.Controls
                 if (e.IsMenuKeyCombination())
                 {
                     // The "view in gallery" entry is rebuilt for this tile before showing. The
-                    // flag is set because the menu may already be open. The menu opens at the
+                    // flag is set only when the menu is already open. The menu opens at the
                     // tile's center, since a keyboard open has no pointer position.
                     GenerateViewInGalleryFlyoutItemByMediaItem(item);
-                    _flyoutReopening = true;
+                    _flyoutReopening = ContextMenuFlyout.IsOpen;
                     ContextMenuFlyout.ShowAt(container, container.GetBoundingRect().RelativeCenter());
                 }
             }
