@@ -60,7 +60,7 @@ public sealed partial class OneDriveQuotaView : UserControl
     #region IsMiniQuotaVisible dependency property
 
     public static readonly DependencyProperty IsMiniQuotaVisibleProperty =
-        DependencyProperty.Register(nameof(IsMiniQuotaVisible), typeof(bool), typeof(OneDriveQuotaView), new PropertyMetadata(null));
+        DependencyProperty.Register(nameof(IsMiniQuotaVisible), typeof(bool), typeof(OneDriveQuotaView), new PropertyMetadata(false));
 
     /// <summary>
     /// Getter setter of the IsMiniQuotaVisible dependency property that controls whether the mini quota view is displayed instead of the large one
