@@ -210,7 +210,9 @@ namespace PhotosManager.Views.Controls
 
         private void CtrlF_Invoked(KeyboardAccelerator sender, KeyboardAcceleratorInvokedEventArgs e)
         {
+            _shouldFocusBeOnSearch = true;
             SearchBox?.Focus(FocusState.Programmatic);
+            _shouldFocusBeOnSearch = false;
             e.Handled = true;
         }
 
