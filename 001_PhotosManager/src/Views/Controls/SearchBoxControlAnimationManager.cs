@@ -106,15 +106,18 @@ namespace PhotosManager.Views.Controls
 
         void UISettings_ColorValuesChanged(UISettings sender, object args)
         {
-            // ColorValuesChanged also fires for accent and other color changes. The icon is
-            // rebuilt only when the high-contrast flag actually flips.
-            if (IsHighContrast == _accessibilitySettings.HighContrast)
+            _searchBox.DispatcherQueue.TryEnqueue(() =>
             {
-                return;
-            }
+                // ColorValuesChanged also fires for accent and other color changes. The icon is
+                // rebuilt only when the high-contrast flag actually flips.
+                if (IsHighContrast == _accessibilitySettings.HighContrast)
+                {
+                    return;
+                }
 
-            IsHighContrast = _accessibilitySettings.HighContrast;
-            TryUpdateSearchIconAnimationBasedOnTheme();
+                IsHighContrast = _accessibilitySettings.HighContrast;
+                TryUpdateSearchIconAnimationBasedOnTheme();
+            });
         }
 
         private void SearchBox_GettingFocus(UIElement sender, Microsoft.UI.Xaml.Input.GettingFocusEventArgs e)
