@@ -494,9 +494,6 @@ public partial class CollectionRootPage : Page
             && focusedElement is UIElement element
             && element.FindAscendantOrSelf<OneDriveQuotaView>() != null)
         {
-        }
-        else
-        {
             var toggleButton = XamlTreeHelper.FindDescendantOfType<Button>(sender, button => button.Name == _togglePaneButtonName);
             if (toggleButton == null)
             {
