@@ -118,9 +118,10 @@ namespace PhotosManager.Views.Pages {
             ViewModel.ClearCollection((e.Parameter as IGalleryPageParameter)?.GalleryType);
 
             // Stops any running update so it does not touch the view after leaving the page;
-            // UpdateGalleryAsync replaces the disposed source before its next use.
+            // a fresh source replaces the disposed one before its next use.
             UpdateGalleryCancellationTokenSource.Cancel();
             UpdateGalleryCancellationTokenSource.Dispose();
+            UpdateGalleryCancellationTokenSource = new CancellationTokenSource();
         }
 
         /// <inheritdoc/>
