@@ -13,9 +13,8 @@ namespace OneDriveUI.Models
             DriveItem = driveItem;
             Id = DriveItem?.Id?.ToString();
             Name = DriveItem?.Name;
-            // new Uri of an empty string throws UriFormatException, so a drive item with no WebUrl
-            // fails construction.
-            OneDriveUrl = new Uri(DriveItem?.WebUrl ?? string.Empty);
+            // A drive item with no WebUrl gets no link.
+            OneDriveUrl = string.IsNullOrEmpty(DriveItem?.WebUrl) ? null : new Uri(DriveItem.WebUrl);
             CreatedDateTime = DriveItem?.CreatedDateTime?.DateTime;
             // Items without a bundle, or with no child count, report zero.
             ChildCount = DriveItem?.Bundle?.ChildCount ?? 0;
