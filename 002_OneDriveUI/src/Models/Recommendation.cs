@@ -21,9 +21,8 @@ namespace OneDriveUI.Models
 
             PreviewThumbnail = null != previewSource ? new BitmapImage(new Uri(previewSource)) : new BitmapImage();
 
-            // An empty string throws UriFormatException, so a recommendation with no WebUrl cannot
-            // be built.
-            PreviewWebUrl = new Uri(recItem.WebUrl ?? string.Empty);
+            // A recommendation with no WebUrl gets no preview link.
+            PreviewWebUrl = string.IsNullOrEmpty(recItem.WebUrl) ? null : new Uri(recItem.WebUrl);
 
             Location = recItem.Recommendation?.Location;
             Title = recItem.Recommendation?.Title;
