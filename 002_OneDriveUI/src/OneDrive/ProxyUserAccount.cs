@@ -86,7 +86,15 @@ namespace OneDriveUI.OneDrive
             switch (_authenticationProvider!.State())
             {
                 case Photos.Authentication.ProviderState.SignedIn:
-                    await QuietTokenRefreshAsync();
+                    try
+                    {
+                        await QuietTokenRefreshAsync();
+                    }
+                    catch (Exception)
+                    {
+                        // A failed silent refresh leaves the account as it was; the next state
+                        // change or explicit refresh tries again.
+                    }
                     break;
 
                 case Photos.Authentication.ProviderState.RequiresAttention:
