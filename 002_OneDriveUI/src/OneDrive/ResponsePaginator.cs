@@ -130,6 +130,8 @@ namespace OneDriveUI.OneDrive
             if (CurrentPageResult.NextPageAction != null && !cancellationToken.IsCancellationRequested)
             {
                 _searchStartAction();
+                try
+                {
                 // The new page replaces the current one even if cancelled, so its next-page link
                 // carries the cursor.
                 CurrentPageResult = await CurrentPageResult.NextPageAction.GetAsync(cancellationToken);
@@ -147,8 +149,12 @@ namespace OneDriveUI.OneDrive
                     }
                 }
 
+                }
+                finally
+                {
                 // Called even when cancelled, so every start callback is paired with an end.
                 _searchEndAction();
+                }
 
                 // True while the service offers another page; that drives the loading loops.
                 return CurrentPageResult.NextPageAction != null;
