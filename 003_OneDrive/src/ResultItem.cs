@@ -22,6 +22,7 @@ public class ResultItem
         Id = driveItem.Id?.ToString();
         Name = driveItem.Name;
         ParentReference = driveItem.ParentReference;
+        Photo = driveItem.Photo;
         // Throws if WebUrl is present but not a valid absolute URI.
         WebUrl = driveItem.WebUrl != null ? new Uri(driveItem.WebUrl) : null;
         CreatedDateTime = driveItem.CreatedDateTime?.DateTime;

@@ -58,6 +58,7 @@ namespace Microsoft.Graph.Beta.Models
     public class DriveItem : BaseItem
     {
         public Bundle Bundle { get => BackingStore.Get<Bundle>("bundle"); set => BackingStore.Set("bundle", value); }
+        public Photo Photo { get => BackingStore.Get<Photo>("photo"); set => BackingStore.Set("photo", value); }
         public SearchResult SearchResult { get => BackingStore.Get<SearchResult>("searchResult"); set => BackingStore.Set("searchResult", value); }
         public List<ThumbnailSet> Thumbnails { get => BackingStore.Get<List<ThumbnailSet>>("thumbnails"); set => BackingStore.Set("thumbnails", value); }
 
@@ -68,6 +69,7 @@ namespace Microsoft.Graph.Beta.Models
             => new Dictionary<string, Action<IParseNode>>(base.GetFieldDeserializers())
             {
                 { "bundle", n => Bundle = n.GetObjectValue(_ => new Bundle()) },
+                { "photo", n => Photo = n.GetObjectValue(_ => new Photo()) },
                 { "searchResult", n => SearchResult = n.GetObjectValue(_ => new SearchResult()) },
                 { "thumbnails", n => Thumbnails = n.GetCollectionOfObjectValues(_ => new ThumbnailSet())?.ToList() },
             };
@@ -165,7 +167,7 @@ namespace Microsoft.Graph.Beta.Models
             => new Dictionary<string, Action<IParseNode>> { { "url", n => Url = n.GetStringValue() } };
     }
 
-    /// <summary>The photo facet; no field of it is read here.</summary>
+    /// <summary>The photo facet; no field of it is read here, only the facet is carried.</summary>
     public class Photo : BackedModel
     {
     }
