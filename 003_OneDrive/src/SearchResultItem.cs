@@ -13,9 +13,8 @@ public class SearchResultItem
         // backslashes from Path.Combine on Windows remain.
         RootRelativePath = System.IO.Path.Combine(driveItem?.ParentReference?.Path ?? string.Empty,
                                                                   driveItem?.Name ?? string.Empty).Split(':').LastOrDefault();
-        // A missing WebUrl becomes an empty string, which makes the Uri constructor throw, so
-        // items without a web URL cannot be wrapped.
-        OneDriveUrl = new Uri(DriveItem?.WebUrl ?? string.Empty);
+        // An item without a web URL gets no link.
+        OneDriveUrl = string.IsNullOrEmpty(DriveItem?.WebUrl) ? null : new Uri(DriveItem.WebUrl);
         CreatedDateTime = DriveItem?.CreatedDateTime?.DateTime;
     }
 
