@@ -76,6 +76,19 @@ public sealed class OneDriveUITests : IDisposable, IAccessTokenProvider
     }
 
     [Fact]
+    public async Task PaginatorEndsThePageLoadItStartedWhenTheFetchFails()
+    {
+        int starts = 0, ends = 0;
+        var paginator = new ResponsePaginator(new FirstPage(GraphService.ToGraphRequests(_client)), () => starts++, () => ends++, _ => { });
+        await paginator.SearchItems(items => items, LoggedOutUserAccount.Instance, "beach", new IItemRequests.ItemQueryParameters { Top = 2 });
+
+        _server.Dispose(); // the connection drops before the next page
+        await paginator.ExecutePageLoading(() => (0, 1, 2), () => 2u, default);
+
+        Assert.Equal((1, 1), (starts, ends));
+    }
+
+    [Fact]
     public async Task GraphRequestsSendEveryFamilyThroughTheOneClient()
     {
         var requests = GraphService.ToGraphRequests(_client);
