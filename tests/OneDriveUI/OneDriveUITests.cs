@@ -89,6 +89,20 @@ public sealed class OneDriveUITests : IDisposable, IAccessTokenProvider
     }
 
     [Fact]
+    public async Task AlbumWithNoWebAddressLoadsWithoutALink()
+    {
+        var drive = DriveData.Sample();
+        drive.Items.Add(new("draft", "Draft", "/drive/root:", null, ["bundle/album"], default, ChildIds: []));
+        using var server = new OneDriveServer(drive);
+        using var client = Client(new BaseBearerTokenAuthenticationProvider(this), r => Task.FromResult(r));
+        client.Client.RequestAdapter.BaseUrl = server.Start("http://127.0.0.1:0/");
+
+        var albums = (await GraphService.ToGraphRequests(client).AlbumRequests.GetAlbumsAsync()).ResultVal.Select(a => new Album(a)).ToList();
+
+        Assert.Null(albums.Single(a => a.Name == "Draft").OneDriveUrl);
+    }
+
+    [Fact]
     public async Task GraphRequestsSendEveryFamilyThroughTheOneClient()
     {
         var requests = GraphService.ToGraphRequests(_client);
