@@ -356,7 +356,7 @@ public class VirtualRealizedRects : VirtualRealizedItems<RealizedItemData>
     {
         if (Count > 0 && index < this.Last().Index)
         {
-            this.RemoveItemsOutsideOfRange(this.First().Index, index);
+            this.RemoveItemsOutsideOfRange(this.First().Index, Math.Max(index, this.First().Index - 1));
         }
     }
 
