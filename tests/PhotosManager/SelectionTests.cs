@@ -16,6 +16,7 @@ public sealed class SelectionTests
     const EntryPoint Gallery = EntryPoint.ViewInPreview;
 
     readonly FakeMediaItems _items = new();
+    readonly List<IMediaItem> _hidden = [];
     readonly SelectionService _selection;
     readonly UserSelectionCommandFactory _commands;
     readonly List<string> _spoken = [];
@@ -27,7 +28,7 @@ public sealed class SelectionTests
             _items.Add(Item(key));
         var counts = Fake.Of<IMediaItemCounts>(("get_TotalCount", () => (uint)_items.Count));
         var uiState = Fake.Of<IUIState>(("get_DisplayableMediaItems", () => _items), ("get_DisplayableMediaItemCounts", () => counts));
-        var mediaCollection = Fake.Of<IStore_MediaCollection>(("getMediaItemByKey", (ulong key) => _items.Cast<IMediaItem>().FirstOrDefault(i => i.Key == key)));
+        var mediaCollection = Fake.Of<IStore_MediaCollection>(("getMediaItemByKey", (ulong key) => _items.Cast<IMediaItem>().Concat(_hidden).FirstOrDefault(i => i.Key == key)));
         var store = Fake.Of<IStore>(("get_MediaCollection", () => mediaCollection));
         var telemetry = Fake.Of<ITelemetryService>();
         var screenReader = new ScreenReaderService();
@@ -77,6 +78,19 @@ public sealed class SelectionTests
         Assert.Equal(3, _selection.GetSelectedCount());
         Assert.Equal([(SelectionEventType.SelectAll, 5), (SelectionEventType.Deselect, 4), (SelectionEventType.Deselect, 3)], _changes);
         Assert.Equal("CommandBar_Selection_AllSelected_Plural", Assert.Single(_spoken));
+    }
+
+    [Fact]
+    public void AfterSelectAllAnItemFilteredOutOfTheGalleryButStillInTheLibraryLowersTheCountByOne()
+    {
+        _commands.CreateUserSelectAllCommand(Gallery).Execute(null);
+        var filteredOut = (IMediaItem)_items[1];
+        _hidden.Add(filteredOut);
+        _items.Remove(filteredOut);
+
+        Assert.Equal<ulong>([1, 3, 4, 5], _selection.GetSelected());
+        Assert.Equal(4, _selection.GetSelectedCount());
+        Assert.Equal([(SelectionEventType.SelectAll, 5), (SelectionEventType.Deselect, 4)], _changes);
     }
 
     [Fact]
