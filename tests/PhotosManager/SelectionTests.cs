@@ -4,12 +4,14 @@ using PhotosManager.Commands;
 using PhotosManager.Interfaces;
 using PhotosManager.Models.Observables;
 using PhotosManager.Services;
+using PhotosManager.ViewModels;
 
 namespace Tests.PhotosManager;
 
 /// <summary>
 /// Selecting gallery items: the user's selection commands over the selection service, with its
-/// counts, mode, events and screen-reader announcements, as the shown items change.
+/// counts, mode, events and screen-reader announcements, as the shown items change, and the
+/// command bar's share button that follows it.
 /// </summary>
 public sealed class SelectionTests
 {
@@ -105,5 +107,25 @@ public sealed class SelectionTests
         Assert.Equal(5ul, anchor);
         Assert.Equal([(SelectionEventType.Select, 1), (SelectionEventType.Select, 2), (SelectionEventType.Deselect, 1), (SelectionEventType.Deselect, 0)], _changes);
         Assert.Equal(SelectionMode.None, _selection.Observable.SelectionMode);
+    }
+
+    [Fact]
+    public void CommandBarOffersOneDriveShareOnlyWhileOneOneDriveItemIsSelected()
+    {
+        var oneDrive = Fake.Of<IOneDriveService>(("IsItemKeyFromOneDrive", (ulong key) => key == 2));
+        var commandBar = new GalleryCommandBarViewModel(Fake.Of<IStore>(), Fake.Of<IUIState>(), null, _selection, Fake.Of<ITelemetryService>(), null, new NavigationService(Fake.Of<ITelemetryService>()), null, null, null, null,
+            Fake.Of<ICommandService>(), oneDrive, Fake.Of<ICommandFactory>(), null, Host.Get<SearchObservable>(), null, Fake.Of<Photos.Experimentation.IExperimentationService>());
+        commandBar.Subscribe();
+        // The button reads CanExecute again each time the command raises CanExecuteChanged.
+        var share = commandBar.ShareViaOneDriveCommand;
+        List<bool> enabled = [share.CanExecute(null)];
+        share.CanExecuteChanged += (_, _) => enabled.Add(share.CanExecute(null));
+
+        _selection.Select(2);
+        _selection.Select(3);
+        _commands.CreateUserDeselectAllCommand(Gallery).Execute(null);
+        commandBar.Unsubscribe();
+
+        Assert.Equal([false, true, false, false], enabled);
     }
 }
