@@ -59,7 +59,7 @@ public sealed partial class OneDriveQuotaStorageBar :
     }
 
     public static readonly DependencyProperty AdditionalStorageFilledPercentageProperty =
-        DependencyProperty.Register("AdditionalStorageFilledPercentage", typeof(double), typeof(OneDriveQuotaStorageBar), new PropertyMetadata(null));
+        DependencyProperty.Register("AdditionalStorageFilledPercentage", typeof(double), typeof(OneDriveQuotaStorageBar), new PropertyMetadata(0d));
     public double AdditionalStorageFilledPercentage
     {
         get
@@ -76,7 +76,7 @@ public sealed partial class OneDriveQuotaStorageBar :
         }
     }
     public static readonly DependencyProperty AdditionalStorageGrantedInGbProperty =
-        DependencyProperty.Register("AdditionalStorageGrantedInGb", typeof(double), typeof(OneDriveQuotaStorageBar), new PropertyMetadata(null));
+        DependencyProperty.Register("AdditionalStorageGrantedInGb", typeof(double), typeof(OneDriveQuotaStorageBar), new PropertyMetadata(0d));
     public double AdditionalStorageGrantedInGb
     {
         get
