@@ -76,6 +76,33 @@ public sealed class OneDriveUITests : IDisposable, IAccessTokenProvider
     }
 
     [Fact]
+    public async Task PaginatorEndsThePageLoadItStartedWhenTheFetchFails()
+    {
+        int starts = 0, ends = 0;
+        var paginator = new ResponsePaginator(new FirstPage(GraphService.ToGraphRequests(_client)), () => starts++, () => ends++, _ => { });
+        await paginator.SearchItems(items => items, LoggedOutUserAccount.Instance, "beach", new IItemRequests.ItemQueryParameters { Top = 2 });
+
+        _server.Dispose(); // the connection drops before the next page
+        await paginator.ExecutePageLoading(() => (0, 1, 2), () => 2u, default);
+
+        Assert.Equal((1, 1), (starts, ends));
+    }
+
+    [Fact]
+    public async Task AlbumWithNoWebAddressLoadsWithoutALink()
+    {
+        var drive = DriveData.Sample();
+        drive.Items.Add(new("draft", "Draft", "/drive/root:", null, ["bundle/album"], default, ChildIds: []));
+        using var server = new OneDriveServer(drive);
+        using var client = Client(new BaseBearerTokenAuthenticationProvider(this), r => Task.FromResult(r));
+        client.Client.RequestAdapter.BaseUrl = server.Start("http://127.0.0.1:0/");
+
+        var albums = (await GraphService.ToGraphRequests(client).AlbumRequests.GetAlbumsAsync()).ResultVal.Select(a => new Album(a)).ToList();
+
+        Assert.Null(albums.Single(a => a.Name == "Draft").OneDriveUrl);
+    }
+
+    [Fact]
     public async Task GraphRequestsSendEveryFamilyThroughTheOneClient()
     {
         var requests = GraphService.ToGraphRequests(_client);

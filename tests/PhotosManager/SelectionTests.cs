@@ -4,18 +4,21 @@ using PhotosManager.Commands;
 using PhotosManager.Interfaces;
 using PhotosManager.Models.Observables;
 using PhotosManager.Services;
+using PhotosManager.ViewModels;
 
 namespace Tests.PhotosManager;
 
 /// <summary>
 /// Selecting gallery items: the user's selection commands over the selection service, with its
-/// counts, mode, events and screen-reader announcements, as the shown items change.
+/// counts, mode, events and screen-reader announcements, as the shown items change, and the
+/// command bar's share button that follows it.
 /// </summary>
 public sealed class SelectionTests
 {
     const EntryPoint Gallery = EntryPoint.ViewInPreview;
 
     readonly FakeMediaItems _items = new();
+    readonly List<IMediaItem> _hidden = [];
     readonly SelectionService _selection;
     readonly UserSelectionCommandFactory _commands;
     readonly List<string> _spoken = [];
@@ -27,7 +30,7 @@ public sealed class SelectionTests
             _items.Add(Item(key));
         var counts = Fake.Of<IMediaItemCounts>(("get_TotalCount", () => (uint)_items.Count));
         var uiState = Fake.Of<IUIState>(("get_DisplayableMediaItems", () => _items), ("get_DisplayableMediaItemCounts", () => counts));
-        var mediaCollection = Fake.Of<IStore_MediaCollection>(("getMediaItemByKey", (ulong key) => _items.Cast<IMediaItem>().FirstOrDefault(i => i.Key == key)));
+        var mediaCollection = Fake.Of<IStore_MediaCollection>(("getMediaItemByKey", (ulong key) => _items.Cast<IMediaItem>().Concat(_hidden).FirstOrDefault(i => i.Key == key)));
         var store = Fake.Of<IStore>(("get_MediaCollection", () => mediaCollection));
         var telemetry = Fake.Of<ITelemetryService>();
         var screenReader = new ScreenReaderService();
@@ -80,6 +83,19 @@ public sealed class SelectionTests
     }
 
     [Fact]
+    public void AfterSelectAllAnItemFilteredOutOfTheGalleryButStillInTheLibraryLowersTheCountByOne()
+    {
+        _commands.CreateUserSelectAllCommand(Gallery).Execute(null);
+        var filteredOut = (IMediaItem)_items[1];
+        _hidden.Add(filteredOut);
+        _items.Remove(filteredOut);
+
+        Assert.Equal<ulong>([1, 3, 4, 5], _selection.GetSelected());
+        Assert.Equal(4, _selection.GetSelectedCount());
+        Assert.Equal([(SelectionEventType.SelectAll, 5), (SelectionEventType.Deselect, 4)], _changes);
+    }
+
+    [Fact]
     public void ItemsLeavingTheGalleryLeaveTheSelectionAndPassTheAnchorOn()
     {
         _selection.Select(2);
@@ -91,5 +107,25 @@ public sealed class SelectionTests
         Assert.Equal(5ul, anchor);
         Assert.Equal([(SelectionEventType.Select, 1), (SelectionEventType.Select, 2), (SelectionEventType.Deselect, 1), (SelectionEventType.Deselect, 0)], _changes);
         Assert.Equal(SelectionMode.None, _selection.Observable.SelectionMode);
+    }
+
+    [Fact]
+    public void CommandBarOffersOneDriveShareOnlyWhileOneOneDriveItemIsSelected()
+    {
+        var oneDrive = Fake.Of<IOneDriveService>(("IsItemKeyFromOneDrive", (ulong key) => key == 2));
+        var commandBar = new GalleryCommandBarViewModel(Fake.Of<IStore>(), Fake.Of<IUIState>(), null, _selection, Fake.Of<ITelemetryService>(), null, new NavigationService(Fake.Of<ITelemetryService>()), null, null, null, null,
+            Fake.Of<ICommandService>(), oneDrive, Fake.Of<ICommandFactory>(), null, Host.Get<SearchObservable>(), null, Fake.Of<Photos.Experimentation.IExperimentationService>());
+        commandBar.Subscribe();
+        // The button reads CanExecute again each time the command raises CanExecuteChanged.
+        var share = commandBar.ShareViaOneDriveCommand;
+        List<bool> enabled = [share.CanExecute(null)];
+        share.CanExecuteChanged += (_, _) => enabled.Add(share.CanExecute(null));
+
+        _selection.Select(2);
+        _selection.Select(3);
+        _commands.CreateUserDeselectAllCommand(Gallery).Execute(null);
+        commandBar.Unsubscribe();
+
+        Assert.Equal([false, true, false, false], enabled);
     }
 }

@@ -344,7 +344,7 @@ public class VirtualRealizedRects : VirtualRealizedItems<RealizedItemData>
     {
         if (Count > 0 && index > this.First().Index)
         {
-            this.RemoveItemsOutsideOfRange(index, this.Last().Index);
+            this.RemoveItemsOutsideOfRange(Math.Min(index, this.Last().Index + 1), this.Last().Index);
         }
     }
 
@@ -356,7 +356,7 @@ public class VirtualRealizedRects : VirtualRealizedItems<RealizedItemData>
     {
         if (Count > 0 && index < this.Last().Index)
         {
-            this.RemoveItemsOutsideOfRange(this.First().Index, index);
+            this.RemoveItemsOutsideOfRange(this.First().Index, Math.Max(index, this.First().Index - 1));
         }
     }
 
