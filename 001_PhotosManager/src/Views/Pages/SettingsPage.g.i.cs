@@ -31,7 +31,7 @@ namespace PhotosManager.Views.Pages
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void Connect(int connectionId, object target)
         {
-            // The page builds its tree in code (InitializeComponent in SettingsPage.2.xaml.cs), so no markup connects its elements here.
+            // The page builds its tree in code (InitializeComponent in SettingsPage.Elements.xaml.cs), so no markup connects its elements here.
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2509")]
