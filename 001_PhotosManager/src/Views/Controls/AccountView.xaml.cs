@@ -8,12 +8,11 @@ namespace PhotosManager.Views.Controls
     public sealed partial class AccountView : UserControl
     {
         /// <summary>
-        /// The registered name is OneDriveUserAccount, so bindings target that name even though the
-        /// field is called ItemProperty.
+        /// The registered name is OneDriveUserAccount, so bindings target that name.
         /// </summary>
-        public static readonly DependencyProperty ItemProperty =
+        public static readonly DependencyProperty OneDriveUserAccountProperty =
             DependencyProperty.Register(nameof(OneDriveUserAccount), typeof(IUserAccount), typeof(AccountView), new PropertyMetadata(null));
-        public IUserAccount OneDriveUserAccount { get { return (IUserAccount)GetValue(ItemProperty); } set { SetValue(ItemProperty, value); } }
+        public IUserAccount OneDriveUserAccount { get { return (IUserAccount)GetValue(OneDriveUserAccountProperty); } set { SetValue(OneDriveUserAccountProperty, value); } }
         
         public AccountView()
         {
