@@ -18,8 +18,8 @@ public sealed partial class ICloudEmptyGalleryView
         // The view model is resolved from the shared container, so the same instance may outlive
         // this view; x:Bind reads ViewModel, so it must be set before bindings update.
         DataContext = ViewModel = Ioc.Default.GetRequiredService<ICloudEmptyGalleryViewModel>();
-        Loaded += ICloudEmptyGalleryViewModel_Loaded;
-        Unloaded += ICloudEmptyGalleryViewModel_Unloaded;
+        Loaded += ICloudEmptyGalleryView_Loaded;
+        Unloaded += ICloudEmptyGalleryView_Unloaded;
     }
 
     public ICloudEmptyGalleryViewModel ViewModel { get; private set; }
@@ -28,12 +28,12 @@ public sealed partial class ICloudEmptyGalleryView
     /// Subscribing on Loaded and unsubscribing on Unloaded keeps the view model from holding this
     /// view alive after it leaves the tree.
     /// </summary>
-    private void ICloudEmptyGalleryViewModel_Loaded(object sender, RoutedEventArgs e)
+    private void ICloudEmptyGalleryView_Loaded(object sender, RoutedEventArgs e)
     {
         ViewModel.Subscribe();
     }
 
-    private void ICloudEmptyGalleryViewModel_Unloaded(object sender, RoutedEventArgs e)
+    private void ICloudEmptyGalleryView_Unloaded(object sender, RoutedEventArgs e)
     {
         ViewModel.Unsubscribe();
     }
