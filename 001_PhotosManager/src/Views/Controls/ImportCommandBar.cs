@@ -18,18 +18,18 @@ public sealed partial class ImportCommandBar : UserControl
 		// Subscribe and Unsubscribe are paired with Loaded and Unloaded so the view model only
 		// listens while the bar is in the tree, and it can subscribe again if the bar is loaded
 		// again.
-		Loaded += GalleryCommandBar_Loaded;
-		Unloaded += GalleryCommandBar_Unloaded;
+		Loaded += ImportCommandBar_Loaded;
+		Unloaded += ImportCommandBar_Unloaded;
 	}
 
 	public ImportCommandBarViewModel ViewModel { get; }
 
-	private void GalleryCommandBar_Loaded(object sender, RoutedEventArgs e)
+	private void ImportCommandBar_Loaded(object sender, RoutedEventArgs e)
 	{
 		ViewModel.Subscribe();
 	}
 
-	private void GalleryCommandBar_Unloaded(object sender, RoutedEventArgs e)
+	private void ImportCommandBar_Unloaded(object sender, RoutedEventArgs e)
 	{
 		ViewModel.Unsubscribe();
 	}
