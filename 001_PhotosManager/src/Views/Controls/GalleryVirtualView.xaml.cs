@@ -155,8 +155,8 @@ namespace PhotosManager.Views.Controls
             GalleryVirtualViewItemsRepeater.ItemTemplate = factory;
             Items = new List<object>();
 
-            Loaded += GalleryVirtualRiverView_Loaded;
-            Unloaded += GalleryVirtualRiverView_Unloaded;
+            Loaded += GalleryVirtualView_Loaded;
+            Unloaded += GalleryVirtualView_Unloaded;
         }
 
         public GalleryVirtualViewModel ViewModel { get; }
@@ -236,38 +236,38 @@ namespace PhotosManager.Views.Controls
 
         private static void OnLayoutAlgorithmChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var galleryVirtualRiverView = (GalleryVirtualView)d;
+            var galleryVirtualView = (GalleryVirtualView)d;
             // When the layout algorithm changes, the view is repositioned to the item that was the
             // layout's anchor, so the user keeps their place. This is skipped when there are no
             // items or no anchor yet.
-            var currentAnchorIndex = galleryVirtualRiverView.VirtualAlgorithmLayout.CurrentAnchorIndex;
+            var currentAnchorIndex = galleryVirtualView.VirtualAlgorithmLayout.CurrentAnchorIndex;
 
-            if (!galleryVirtualRiverView.IsItemsCollectionEmpty() && currentAnchorIndex != null)
+            if (!galleryVirtualView.IsItemsCollectionEmpty() && currentAnchorIndex != null)
             {
-                galleryVirtualRiverView.VirtualAlgorithmLayout.SetPositionByIndex((int)currentAnchorIndex, true);
+                galleryVirtualView.VirtualAlgorithmLayout.SetPositionByIndex((int)currentAnchorIndex, true);
             }
         }
 
         private static void OnLayoutItemSizeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var galleryVirtualRiverView = (GalleryVirtualView)d;
-            var currentAnchorIndex = galleryVirtualRiverView.VirtualAlgorithmLayout.CurrentAnchorIndex;
+            var galleryVirtualView = (GalleryVirtualView)d;
+            var currentAnchorIndex = galleryVirtualView.VirtualAlgorithmLayout.CurrentAnchorIndex;
 
-            if (!galleryVirtualRiverView.IsItemsCollectionEmpty() && currentAnchorIndex != null)
+            if (!galleryVirtualView.IsItemsCollectionEmpty() && currentAnchorIndex != null)
             {
                 // Scrolls the anchor item back into view after a size change. The ItemGutter
                 // offset keeps the top of the tile visible, and the target must be seen twice.
                 // Nothing happens while Scroller is still null, before the first Loaded.
-                galleryVirtualRiverView.Scroller?.ScrollToAsync(
+                galleryVirtualView.Scroller?.ScrollToAsync(
                     (int)currentAnchorIndex,
                     disableAnimation: true,
-                    gutter: galleryVirtualRiverView.ItemGutter,
+                    gutter: galleryVirtualView.ItemGutter,
                     alignToTop: true, // Need this to trigger ItemsRepeater_BringIntoViewRequested, which comes back with ItemGirt
                     targetReachConfirmationCount: 2);
             }
         }
 
-        private void GalleryVirtualRiverView_Loaded(object sender, RoutedEventArgs e)
+        private void GalleryVirtualView_Loaded(object sender, RoutedEventArgs e)
         {
             // An ItemsSource assigned before load is only stored in _items. It is pushed to Items
             // here, so the repeater is only fed once the control is in the tree.
@@ -289,7 +289,7 @@ namespace PhotosManager.Views.Controls
             }
         }
 
-        private void GalleryVirtualRiverView_Unloaded(object sender, RoutedEventArgs e)
+        private void GalleryVirtualView_Unloaded(object sender, RoutedEventArgs e)
         {
             // Stops any scroll in flight, then detaches exactly the handlers that Loaded attached,
             // so repeated load and unload does not stack subscriptions.
