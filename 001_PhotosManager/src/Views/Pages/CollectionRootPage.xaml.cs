@@ -390,10 +390,10 @@ public partial class CollectionRootPage : Page
             || selectedContainer.FocusState != FocusState.Keyboard)
         {
             // If this item is not yet selected by the user keep it expanded
-            if (e.SelectedItemContainer?.DataContext is MenuItem android
-                && android.IsExpanded)
+            if (e.SelectedItemContainer?.DataContext is MenuItem menuItem
+                && menuItem.IsExpanded)
             {
-                android.ShouldCollapse = false;
+                menuItem.ShouldCollapse = false;
             }
         }
     }
@@ -700,9 +700,9 @@ public partial class CollectionRootPage : Page
         if (isPaneOpen)
         {
             var element = FocusManagerExtensions.GetFocusedElementSafely(XamlRoot) as UIElement;
-            var model = element?.FindAscendantOrSelf<OneDriveQuotaView>();
+            var quotaView = element?.FindAscendantOrSelf<OneDriveQuotaView>();
 
-            if (model is not null)
+            if (quotaView is not null)
             {
                 var focusOptions = new FindNextElementOptions { SearchRoot = XamlRoot.Content };
                 var nextElementControl = FocusManager.FindNextElement(FocusNavigationDirection.Up, focusOptions)
@@ -804,7 +804,7 @@ public partial class CollectionRootPage : Page
     private void NavigationViewControl_PaneClosed(NavigationView sender, object args)
     {
         ResetOpeningClosingState();
-        var expandedMenuItems = MenuItemsViewModel.AllMenuItems.Where(item => item is MenuItem android && android.IsExpanded);
+        var expandedMenuItems = MenuItemsViewModel.AllMenuItems.Where(item => item is MenuItem menuItem && menuItem.IsExpanded);
         if (expandedMenuItems == null)
         {
             return;
