@@ -88,13 +88,13 @@ public sealed partial class OneDriveNotSignedInTeachingTip : TeachingTip, IConte
         // Zero or less means the tip has never been closed, which is the only case in which the
         // first-time branch below can pass.
         var notificationLastShownDefined = _applicationSettings.OneDrivePromoLastShown > 0;
-        var isWithin4Months = false;
+        var have4MonthsPassed = false;
         if (notificationLastShownDefined)
         {
             var nextShownDate = DateTimeOffset.FromUnixTimeSeconds(_applicationSettings.OneDrivePromoLastShown).AddMonths(4);
-            // Despite its name, this is true once at least four months have passed since the last
-            // close, for example a close stamped on 1 January allows a reshow from 1 May on.
-            isWithin4Months = DateTimeOffset.Compare(DateTimeOffset.UtcNow, nextShownDate) >= 0;
+            // True once at least four months have passed since the last close, for example a close
+            // stamped on 1 January allows a reshow from 1 May on.
+            have4MonthsPassed = DateTimeOffset.Compare(DateTimeOffset.UtcNow, nextShownDate) >= 0;
         }
 
         // The tip shows on a first eligible visit or after the four-month wait. In either case the
@@ -102,7 +102,7 @@ public sealed partial class OneDriveNotSignedInTeachingTip : TeachingTip, IConte
         return (((!_applicationSettings.IsFirstRun && !_experimentationService.IsExperimentEnabled(RuntimeConfigId.OneDriveFreHashTear))
             && _applicationSettings.IsSCOOBEEnabled
             && !notificationLastShownDefined)
-            || isWithin4Months)
+            || have4MonthsPassed)
             && !_oneDriveService.IsPersonalClientSignedIn
             && _navigationService.CurrentPageNavigationInfo.PageGalleryType == GalleryType.AllPhotos;
     }
