@@ -329,35 +329,35 @@ public sealed class GalleryTileContainer
 
     private void AnimateReduceScale()
     {
-        AnimationBuilder has_modifiers = AnimationBuilder.Create();
-        double target_scale = 0.98;
-        double? from_scale = 1;
+        AnimationBuilder animationBuilder = AnimationBuilder.Create();
+        double targetScale = 0.98;
+        double? fromScale = 1;
         // The animation runs on the composition layer, so it changes the rendered scale only and
         // layout sizes stay as they are.
-        _ = has_modifiers.Scale(
-            target_scale,
-            from_scale,
+        _ = animationBuilder.Scale(
+            targetScale,
+            fromScale,
             duration: TimeSpan.FromMilliseconds(100),
             easingType: EasingType.Linear,
             easingMode: Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseOut,
             layer: FrameworkLayer.Composition);
-        has_modifiers.Start(this);
+        animationBuilder.Start(this);
     }
 
     private void AnimateResetScale()
     {
-        AnimationBuilder has_modifiers = AnimationBuilder.Create();
+        AnimationBuilder animationBuilder = AnimationBuilder.Create();
         double targetValue = 1;
         // With no start value the reset goes on from whatever scale is current, so a release
         // during the shrink doesn't jump back to 1 first.
-        _ = has_modifiers.Scale(
+        _ = animationBuilder.Scale(
             targetValue,
             null,
             duration: TimeSpan.FromMilliseconds(100),
             easingType: EasingType.Linear,
             easingMode: Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseOut,
             layer: FrameworkLayer.Composition);
-        has_modifiers.Start(this);
+        animationBuilder.Start(this);
     }
 
     private void GalleryTileContainer_LostFocus(object sender, RoutedEventArgs e)
