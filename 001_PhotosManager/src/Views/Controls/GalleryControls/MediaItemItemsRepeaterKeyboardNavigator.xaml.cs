@@ -503,11 +503,11 @@ public sealed partial class MediaItemItemsRepeaterKeyboardNavigator: IEventSubsc
     {
         var endOfRowIndex = isDownwards ? ChildItemsRepeater.ItemsSourceView.Count - 1 : 0;
 
-        var svc = ChildItemsRepeater.TryGetElement(itemIndex);
-        var svcEndOfRow = ChildItemsRepeater.TryGetElement(endOfRowIndex);
+        var itemElement = ChildItemsRepeater.TryGetElement(itemIndex);
+        var endOfRowElement = ChildItemsRepeater.TryGetElement(endOfRowIndex);
         // Rows are compared by the integer part of the Y offset, so sub-pixel layout differences
         // still count as one row; unrealized elements give false.
-        return svc != null && svcEndOfRow != null && (int)svc.ActualOffset.Y == (int)svcEndOfRow.ActualOffset.Y;
+        return itemElement != null && endOfRowElement != null && (int)itemElement.ActualOffset.Y == (int)endOfRowElement.ActualOffset.Y;
     }
 
     /// <summary>
@@ -906,7 +906,7 @@ public sealed partial class MediaItemItemsRepeaterKeyboardNavigator: IEventSubsc
         }
 
         var minDifference = float.MaxValue;
-        int closestElement = -1;
+        int closestIndex = -1;
 
         var scrollViewerHeight = ParentScrollViewer.ActualHeight;
         for (int i = VisibleRange.Last; i >= VisibleRange.First; i--)
@@ -926,12 +926,12 @@ public sealed partial class MediaItemItemsRepeaterKeyboardNavigator: IEventSubsc
                 if (difference < minDifference)
                 {
                     minDifference = difference;
-                    closestElement = i;
+                    closestIndex = i;
                 }
             }
         }
 
-        return closestElement;
+        return closestIndex;
     }
 
     private void ScrollParentScrollViewerByPages(int deltaPages)
