@@ -11,12 +11,12 @@ public sealed partial class ImportDeleteErrorDialog : ErrorDialog
         this.InitializeComponent();
         // Clamps the failed count to the total. For example, 5 failed of 3 gives 3, which is then
         // reported as a full failure.
-        uint minOfTwo = (uint)Math.Min(failedItemCount, totalFilesToDeleteCount);
+        uint clampedFailedItemCount = (uint)Math.Min(failedItemCount, totalFilesToDeleteCount);
         // All only when the clamped count equals the total: 3 of 3 is All, 2 of 5 is Partial. A
         // total of 0 also counts as All.
-        FailureType failureType = minOfTwo == totalFilesToDeleteCount ? FailureType.All : FailureType.Partial;
+        FailureType failureType = clampedFailedItemCount == totalFilesToDeleteCount ? FailureType.All : FailureType.Partial;
         Title = GetTitle(failureType);
-        Content = GetMessage(minOfTwo, totalFilesToDeleteCount, sourceFolderName, fileNameOfOnlyFile, failureType);
+        Content = GetMessage(clampedFailedItemCount, totalFilesToDeleteCount, sourceFolderName, fileNameOfOnlyFile, failureType);
     }
 
     private static string GetTitle(FailureType failureType)
