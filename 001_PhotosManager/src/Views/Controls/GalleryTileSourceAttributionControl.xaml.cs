@@ -31,7 +31,7 @@ public sealed partial class GalleryTileSourceAttributionControl : UserControl
 
     private readonly ISourceAttributionService _sourceAttributionService;
 
-    private readonly TimeSpan dismissFlyoutDelayMilliSecond;
+    private readonly TimeSpan dismissFlyoutDelayPointer;
 
     private readonly TimeSpan dismissFlyoutDelayKeyboard;
     private readonly ITelemetryService _telemetryService;
@@ -61,7 +61,7 @@ public sealed partial class GalleryTileSourceAttributionControl : UserControl
     {
         // Hover dismissal waits 100 ms; keyboard dismissal waits 10 ms, only long enough for focus
         // to move.
-        dismissFlyoutDelayMilliSecond = TimeSpan.FromMilliseconds(100.0);
+        dismissFlyoutDelayPointer = TimeSpan.FromMilliseconds(100.0);
         dismissFlyoutDelayKeyboard = TimeSpan.FromMilliseconds(10.0);
 
         this.InitializeComponent();
@@ -209,7 +209,7 @@ public sealed partial class GalleryTileSourceAttributionControl : UserControl
             // The short delay gives the pointer time to move between icon and popup; the flags are
             // re-read afterwards because the matching Entered handler may have run in the
             // meantime.
-            await Task.Delay(dismissFlyoutDelayMilliSecond);
+            await Task.Delay(dismissFlyoutDelayPointer);
             if (!PointerInAttributionIcon && !PointerInAttributionFlyout)
             {
                 SourceAttributionsFlyout.Hide();
@@ -228,7 +228,7 @@ public sealed partial class GalleryTileSourceAttributionControl : UserControl
 
         // Same grace period as for the icon, so moving from the popup back onto the icon keeps it
         // open.
-        await Task.Delay(dismissFlyoutDelayMilliSecond);
+        await Task.Delay(dismissFlyoutDelayPointer);
         if (!PointerInAttributionIcon && !PointerInAttributionFlyout && sender as StackPanel != null)
         {
             SourceAttributionsFlyout.Hide();
