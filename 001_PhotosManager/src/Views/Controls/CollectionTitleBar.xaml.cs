@@ -208,7 +208,7 @@ public sealed partial class CollectionTitleBar : UserControl, ITitleBar
         }
     }
 
-    private void ImportButton_Click(object e, RoutedEventArgs args)
+    private void ImportButton_Click(object sender, RoutedEventArgs args)
     {
         // The suggestion dropdown is closed first so its overlay does not stay active while the
         // import menu is open.
