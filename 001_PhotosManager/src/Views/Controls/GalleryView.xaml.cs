@@ -42,8 +42,7 @@ public sealed partial class GalleryView : UserControl
 
     /// <summary>
     /// Built from the constants below, which is allowed before their declaration because constants
-    /// are compile-time values. The other five size targets repeat their numbers as literals, so
-    /// changing a constant does not change its target.
+    /// are compile-time values.
     /// </summary>
     public static readonly LayoutItemSizeTarget LargeRiverThumbnailSize = new(
         minHeight: LargeRiverThumbnailMinHeight,
@@ -56,9 +55,9 @@ public sealed partial class GalleryView : UserControl
     public const double LargeRiverThumbnailMaxHeight = 980.0;
 
     public static readonly LayoutItemSizeTarget LargeSquareThumbnailSize = new(
-        minHeight: 330.0,
-        targetHeight: 390.0,
-        maxHeight: 450.0);
+        minHeight: LargeSquareThumbnailMinHeight,
+        targetHeight: LargeSquareThumbnailTargetHeight,
+        maxHeight: LargeSquareThumbnailMaxHeight);
 
     public const double LargeSquareThumbnailMinHeight = 330.0;
 
@@ -67,9 +66,9 @@ public sealed partial class GalleryView : UserControl
     public const double LargeSquareThumbnailMaxHeight = 450.0;
 
     public static readonly LayoutItemSizeTarget MediumRiverThumbnailSize = new(
-        minHeight: 112.0,
-        targetHeight: 280.0,
-        maxHeight: 800.0);
+        minHeight: MediumRiverThumbnailMinHeight,
+        targetHeight: MediumRiverThumbnailTargetHeight,
+        maxHeight: MediumRiverThumbnailMaxHeight);
 
     public const double MediumRiverThumbnailMinHeight = 112.0;
 
@@ -78,9 +77,9 @@ public sealed partial class GalleryView : UserControl
     public const double MediumRiverThumbnailMaxHeight = 800.0;
 
     public static readonly LayoutItemSizeTarget MediumSquareThumbnailSize = new(
-        minHeight: 240.0,
-        targetHeight: 270.0,
-        maxHeight: 300.0);
+        minHeight: MediumSquareThumbnailMinHeight,
+        targetHeight: MediumSquareThumbnailTargetHeight,
+        maxHeight: MediumSquareThumbnailMaxHeight);
 
     public const double MediumSquareThumbnailMinHeight = 240.0;
 
@@ -89,9 +88,9 @@ public sealed partial class GalleryView : UserControl
     public const double MediumSquareThumbnailMaxHeight = 300.0;
 
     public static readonly LayoutItemSizeTarget SmallRiverThumbnailSize = new(
-        minHeight: 100.0,
-        targetHeight: 142.0,
-        maxHeight: 240.0);
+        minHeight: SmallRiverThumbnailMinHeight,
+        targetHeight: SmallRiverThumbnailTargetHeight,
+        maxHeight: SmallRiverThumbnailMaxHeight);
 
     public const double SmallRiverThumbnailMinHeight = 100.0;
 
@@ -100,9 +99,9 @@ public sealed partial class GalleryView : UserControl
     public const double SmallRiverThumbnailMaxHeight = 240.0;
 
     public static readonly LayoutItemSizeTarget SmallSquareThumbnailSize = new(
-        minHeight: 120.0,
-        targetHeight: 135.0,
-        maxHeight: 150.0);
+        minHeight: SmallSquareThumbnailMinHeight,
+        targetHeight: SmallSquareThumbnailTargetHeight,
+        maxHeight: SmallSquareThumbnailMaxHeight);
 
     public const double SmallSquareThumbnailMinHeight = 120.0;
 
