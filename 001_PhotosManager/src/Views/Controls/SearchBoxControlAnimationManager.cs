@@ -268,7 +268,7 @@ namespace PhotosManager.Views.Controls
                 }
 
                 animatedVisualSource.TryCreateAnimatedVisual(searchIconCompositor, out animatedVisual);
-                _aiSearchIconPlayer.Source = (IAnimatedVisualSource)animatedVisualSource;
+                _aiSearchIconPlayer.Source = animatedVisualSource;
             }
             else
             {
@@ -276,13 +276,13 @@ namespace PhotosManager.Views.Controls
                 {
                     SearchIconLight animatedVisualSource = new();
                     animatedVisualSource.TryCreateAnimatedVisual(searchIconCompositor, out animatedVisual);
-                    _aiSearchIconPlayer.Source = (IAnimatedVisualSource)animatedVisualSource;
+                    _aiSearchIconPlayer.Source = animatedVisualSource;
                 }
                 else
                 {
                     SearchIconDark animatedVisualSource = new();
                     animatedVisualSource.TryCreateAnimatedVisual(searchIconCompositor, out animatedVisual);
-                    _aiSearchIconPlayer.Source = (IAnimatedVisualSource)animatedVisualSource;
+                    _aiSearchIconPlayer.Source = animatedVisualSource;
                 }
             }
 
@@ -344,57 +344,57 @@ namespace PhotosManager.Views.Controls
                     // The play call is not awaited, so a later state change can interrupt a
                     // segment part-way. The final false means the segment is not looped.
                     _aiSearchIconPlayer.PlayAsync(
-                        (double)SearchIconAnimationProgress.UnfocusedToUnfocusedStart,
-                        (double)SearchIconAnimationProgress.UnfocusedToUnfocusedEnd,
+                        SearchIconAnimationProgress.UnfocusedToUnfocusedStart,
+                        SearchIconAnimationProgress.UnfocusedToUnfocusedEnd,
                         false);
                     SearchAnimatedIconState = SearchAnimatedIconState.UnfocusedToUnfocused;
                     break;
                 case SearchAnimatedIconState.UnfocusedToPointerOver:
                     _aiSearchIconPlayer.PlayAsync(
-                        (double)SearchIconAnimationProgress.UnfocusedToPointerOverStart,
-                        (double)SearchIconAnimationProgress.UnfocusedToPointerOverEnd,
+                        SearchIconAnimationProgress.UnfocusedToPointerOverStart,
+                        SearchIconAnimationProgress.UnfocusedToPointerOverEnd,
                         false);
                     SearchAnimatedIconState = SearchAnimatedIconState.UnfocusedToPointerOver;
                     break;
                 case SearchAnimatedIconState.UnfocusedToFocused:
                     _aiSearchIconPlayer.PlayAsync(
-                        (double)SearchIconAnimationProgress.UnfocusedToFocusedStart,
-                        (double)SearchIconAnimationProgress.UnfocusedToFocusedEnd,
+                        SearchIconAnimationProgress.UnfocusedToFocusedStart,
+                        SearchIconAnimationProgress.UnfocusedToFocusedEnd,
                         false);
                     SearchAnimatedIconState = SearchAnimatedIconState.UnfocusedToFocused;
                     break;
                 case SearchAnimatedIconState.PointerOverToUnfocused:
                     _aiSearchIconPlayer.PlayAsync(
-                        (double)SearchIconAnimationProgress.PointerOverToUnfocusedStart,
-                        (double)SearchIconAnimationProgress.PointerOverToUnfocusedEnd,
+                        SearchIconAnimationProgress.PointerOverToUnfocusedStart,
+                        SearchIconAnimationProgress.PointerOverToUnfocusedEnd,
                         false);
                     SearchAnimatedIconState = SearchAnimatedIconState.PointerOverToUnfocused;
                     break;
                 case SearchAnimatedIconState.PointerOverToFocused:
                     _aiSearchIconPlayer.PlayAsync(
-                        (double)SearchIconAnimationProgress.PointerOverToFocusedStart,
-                        (double)SearchIconAnimationProgress.PointerOverToFocusedEnd,
+                        SearchIconAnimationProgress.PointerOverToFocusedStart,
+                        SearchIconAnimationProgress.PointerOverToFocusedEnd,
                         false);
                     SearchAnimatedIconState = SearchAnimatedIconState.PointerOverToFocused;
                     break;
                 case SearchAnimatedIconState.FocusedToUnfocused:
                     _aiSearchIconPlayer.PlayAsync(
-                        (double)SearchIconAnimationProgress.FocusedToUnfocusedStart,
-                        (double)SearchIconAnimationProgress.FocusedToUnfocusedEnd,
+                        SearchIconAnimationProgress.FocusedToUnfocusedStart,
+                        SearchIconAnimationProgress.FocusedToUnfocusedEnd,
                         false);
                     SearchAnimatedIconState = SearchAnimatedIconState.FocusedToUnfocused;
                     break;
                 case SearchAnimatedIconState.NoAnimationFocused:
                     _aiSearchIconPlayer.PlayAsync(
-                        (double)SearchIconAnimationProgress.NoAnimationFocusedStart,
-                        (double)SearchIconAnimationProgress.NoAnimationFocusedEnd,
+                        SearchIconAnimationProgress.NoAnimationFocusedStart,
+                        SearchIconAnimationProgress.NoAnimationFocusedEnd,
                         false);
                     SearchAnimatedIconState = SearchAnimatedIconState.NoAnimationFocused;
                     break;
                 case SearchAnimatedIconState.NoAnimationUnFocused:
                     _aiSearchIconPlayer.PlayAsync(
-                        (double)SearchIconAnimationProgress.NoAnimationNotFocusedStart,
-                        (double)SearchIconAnimationProgress.NoAnimationNotFocusedEnd,
+                        SearchIconAnimationProgress.NoAnimationNotFocusedStart,
+                        SearchIconAnimationProgress.NoAnimationNotFocusedEnd,
                         false);
                     SearchAnimatedIconState = SearchAnimatedIconState.NoAnimationUnFocused;
                     break;
