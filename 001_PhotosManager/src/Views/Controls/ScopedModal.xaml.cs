@@ -31,7 +31,7 @@ public sealed partial class ScopedModal : UserControl
 
     public object UnderlayContent
     {
-        get => (object)this.GetValue(UnderlayContentProperty);
+        get => this.GetValue(UnderlayContentProperty);
         set => this.SetValue(UnderlayContentProperty, value);
     }
 
