@@ -69,7 +69,7 @@ public sealed partial class MoodboardPromptSuggestionsControl : UserControl
         {
             // ToString() on a null Content throws here; the DataTemplate binds Content to Name, so
             // the string is the pill's Name and acts as the key UpdatePromptPillData receives.
-            string textContent = ((ContentControl)pill).Content.ToString();
+            string textContent = pill.Content.ToString();
 
             this.ViewModel.UpdatePromptPillData(
                 textContent,
