@@ -23,9 +23,9 @@ public sealed partial class ImportFilesErrorDialog : ErrorDialog
     {
         InitializeComponent();
         _totalFilesToImportCount = totalFilesToImportCount;
-        // The cast widens the uint so it compares with the int as long; a count at or above the
-        // total (including a total of zero or less) counts as all failed.
-        _failureType = (long)failedItemCount >= totalFilesToImportCount
+        // The uint and the int compare as long; a count at or above the total (including a total
+        // of zero or less) counts as all failed.
+        _failureType = failedItemCount >= totalFilesToImportCount
             ? FailureType.All
             : FailureType.Partial;
         _failedItemCount = failedItemCount;
