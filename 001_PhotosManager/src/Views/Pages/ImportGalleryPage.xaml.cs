@@ -364,7 +364,7 @@ public sealed partial class ImportGalleryPage : Page, IGalleryPage, IEventSubscr
         // is an index into selectedSortedIndices. It is translated to that item's index in the
         // whole folder, because the store works with folder indices. The end position is clamped
         // to the last selected item.
-        if (this.ViewModel.ShouldOnlyShowSelected && (ulong)startOfRange < (ulong)this.selectedSortedIndices.Count)
+        if (this.ViewModel.ShouldOnlyShowSelected && startOfRange < this.selectedSortedIndices.Count)
         {
             var startPosition = startOfRange;
             startOfRange = (uint)this.selectedSortedIndices[(int)startPosition];
