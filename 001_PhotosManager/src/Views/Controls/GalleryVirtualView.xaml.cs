@@ -200,8 +200,8 @@ namespace PhotosManager.Views.Controls
             GalleryTileContainer? itemContainer = GalleryVirtualViewItemsRepeater.TryGetElement(itemIndex) as GalleryTileContainer;
             // Polls up to 40 times at 125 ms, so it waits at most about 5 seconds for the tile to
             // be realized before giving up.
-            var pollCount = (uint)0;
-            var maxPollingCount = (uint)40;
+            uint pollCount = 0;
+            uint maxPollingCount = 40;
             while (itemContainer is null && pollCount < maxPollingCount)
             {
                 await Task.Delay(125);
