@@ -665,7 +665,7 @@ public partial class CollectionRootPage : Page
                 bool isShiftTabFromODQuota = KeyModifiersExtensions.IsPressed(VirtualKey.Shift) &&
                 isQuotaViewVisible &&
                 focusedElement.FindAscendantOrSelf<RelativePanel>()?.Name == _relativePanelName &&
-                focusedElement as DependencyObject == nextFoundElement;
+                focusedElement == nextFoundElement;
                 bool isShiftTabFromFirstMenuItem = KeyModifiersExtensions.IsPressed(VirtualKey.Shift) &&
                 isQuotaViewVisible &&
                 focusedElement as ToggleButton is { DataContext: OneDriveQuotaViewModel };
