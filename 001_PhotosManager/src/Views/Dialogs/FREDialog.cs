@@ -111,8 +111,7 @@ namespace PhotosManager.Views.Dialogs
             {
                 var bounds = currentWindow.Bounds;
                 (ViewModel.FreDialogMaxWidth, ViewModel.FreDialogMaxHeight) = Helpers.FREDimensionHelper.DialogDimensionPicker(bounds.Width, bounds.Height);
-                var windowMode = Helpers.FREDimensionHelper.DialogWindowMode(bounds.Width, bounds.Height);
-                ViewModel.FreWindowMode = windowMode;
+                ViewModel.FreWindowMode = Helpers.FREDimensionHelper.DialogWindowMode(bounds.Width, bounds.Height);
             }
         }
 
