@@ -192,11 +192,10 @@ public sealed partial class ImportGalleryPage : Page, IGalleryPage, IEventSubscr
     private IList<int> GetSortedIndices(IReadOnlyList<ulong> itemKeys)
     {
         var itemKeysSet = new HashSet<ulong>(itemKeys);
-        var indices = ViewModel.UIState.SelectedImportFolder!.Items.WithIndex()
+        return ViewModel.UIState.SelectedImportFolder!.Items.WithIndex()
             .Where(item => itemKeysSet.Contains(item.Item.Key))
             .Select(item => item.Index)
             .ToList();
-        return indices;
     }
 
     private void SelectSortedIndices(IList<int> sortedIndices)
