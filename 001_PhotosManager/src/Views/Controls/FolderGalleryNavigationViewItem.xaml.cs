@@ -263,10 +263,9 @@ public sealed partial class FolderGalleryNavigationViewItem : NavigationViewItem
         else if (args.IsImportEvent())
         {
             var mediaItemKeys = args.GetImportMediaItemKeys().ToList();
-            var telemetry = _telemetryService;
 
             // Log dragging import (verb = 'import', action = 'drag and drop');
-            telemetry.Telemetry.TelemetryLog.Command_Import(telemetry.EntryPoint, Convert.ToUInt32(mediaItemKeys.Count));
+            _telemetryService.Telemetry.TelemetryLog.Command_Import(_telemetryService.EntryPoint, Convert.ToUInt32(mediaItemKeys.Count));
             await _fileTransferService.Import(mediaItemKeys, mediaFolderDestination, deleteAfterImport: false);
         }
         else
