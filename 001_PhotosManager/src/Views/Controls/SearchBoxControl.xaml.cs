@@ -109,14 +109,13 @@ namespace PhotosManager.Views.Controls
         public static string SearchCategoryToText(SuggestionCategoryType type)
         {
             // Unknown categories get an empty group header.
-            var text = type switch
+            return type switch
             {
                 SuggestionCategoryType.Date => "SearchSuggestionCategory_Date".Localized(),
                 SuggestionCategoryType.FileName => "SearchSuggestionCategory_FileName".Localized(),
                 SuggestionCategoryType.Location => "SearchSuggestionCategory_Location".Localized(),
                 _ => string.Empty
             };
-            return text;
         }
 
         public void RequestCloseSuggestionDropdown()
