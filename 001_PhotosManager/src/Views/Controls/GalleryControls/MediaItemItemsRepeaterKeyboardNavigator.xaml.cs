@@ -878,8 +878,7 @@ public sealed partial class MediaItemItemsRepeaterKeyboardNavigator: IEventSubsc
         // The page is at least two rows of the first visible tile, so a viewport shorter than one
         // or two tiles still advances the content.
         var renderedLineHeight = 2 * GetFirstVisibleItemHeight();
-        var adjustedscrollingPageHieght = Math.Max(ParentScrollViewer.ActualHeight, renderedLineHeight);
-        return adjustedscrollingPageHieght;
+        return Math.Max(ParentScrollViewer.ActualHeight, renderedLineHeight);
     }
 
     private Vector3 GetClampedUIElementMidPositionInViewport(UIElement tile)
