@@ -690,8 +690,7 @@ public partial class CollectionRootPage : Page
         {
             // Marking Up as handled only when focus was moved stops NavigationView from moving it
             // a second time.
-            bool previousKeyWasUp = HasUpKeyMovedFocusTolastFolderFromODQuota(navView.IsPaneOpen);
-            e.Handled = previousKeyWasUp;
+            e.Handled = HasUpKeyMovedFocusTolastFolderFromODQuota(navView.IsPaneOpen);
         }
     }
 
