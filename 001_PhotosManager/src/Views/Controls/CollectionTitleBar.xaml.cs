@@ -213,8 +213,7 @@ public sealed partial class CollectionTitleBar : UserControl, ITitleBar
         // The suggestion dropdown is closed first so its overlay does not stay active while the
         // import menu is open.
         SearchBoxControl?.RequestCloseSuggestionDropdown();
-        IObservableVector<ImportMediaFolder> devicelist = ViewModel.UIState.AllImportFolders;
-        BuildImportMenu(devicelist);
+        BuildImportMenu(ViewModel.UIState.AllImportFolders);
     }
 
     private void TitleCommandBarControl_Opened(object sender, object e)
