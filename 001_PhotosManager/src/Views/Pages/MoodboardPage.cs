@@ -292,7 +292,7 @@ public sealed partial class MoodboardPage : Page
             && scrollViewer.VerticalOffset >= scrollViewer.ScrollableHeight - HeightFromBottomToTriggerGenerateFromScroll)
         {
             // generate in place
-            ViewModel.GenerateFromScroll("FromScroll");
+            ViewModel.GenerateFromScroll(MoodboardGenerateExecutionType.FromScroll);
         }
     }
 
@@ -435,7 +435,7 @@ public sealed partial class MoodboardPage : Page
                 scrollViewer.ScrollableHeight,
                 scrollViewer.VerticalOffset))
         {
-            ViewModel.GenerateFromScroll("FromScroll");
+            ViewModel.GenerateFromScroll(MoodboardGenerateExecutionType.FromScroll);
         }
     }
 
@@ -451,7 +451,7 @@ public sealed partial class MoodboardPage : Page
                 scrollViewer.ScrollableHeight,
                 scrollViewer.VerticalOffset))
         {
-            ViewModel.GenerateFromScroll("FromScroll");
+            ViewModel.GenerateFromScroll(MoodboardGenerateExecutionType.FromScroll);
         }
     }
 
