@@ -208,13 +208,12 @@ public sealed partial class CollectionTitleBar : UserControl, ITitleBar
         }
     }
 
-    private void ImportButton_Click(object e, RoutedEventArgs args)
+    private void ImportButton_Click(object sender, RoutedEventArgs args)
     {
         // The suggestion dropdown is closed first so its overlay does not stay active while the
         // import menu is open.
         SearchBoxControl?.RequestCloseSuggestionDropdown();
-        IObservableVector<ImportMediaFolder> devicelist = ViewModel.UIState.AllImportFolders;
-        BuildImportMenu(devicelist);
+        BuildImportMenu(ViewModel.UIState.AllImportFolders);
     }
 
     private void TitleCommandBarControl_Opened(object sender, object e)

@@ -192,11 +192,10 @@ public sealed partial class ImportGalleryPage : Page, IGalleryPage, IEventSubscr
     private IList<int> GetSortedIndices(IReadOnlyList<ulong> itemKeys)
     {
         var itemKeysSet = new HashSet<ulong>(itemKeys);
-        var indices = ViewModel.UIState.SelectedImportFolder!.Items.WithIndex()
+        return ViewModel.UIState.SelectedImportFolder!.Items.WithIndex()
             .Where(item => itemKeysSet.Contains(item.Item.Key))
             .Select(item => item.Index)
             .ToList();
-        return indices;
     }
 
     private void SelectSortedIndices(IList<int> sortedIndices)
@@ -364,7 +363,7 @@ public sealed partial class ImportGalleryPage : Page, IGalleryPage, IEventSubscr
         // is an index into selectedSortedIndices. It is translated to that item's index in the
         // whole folder, because the store works with folder indices. The end position is clamped
         // to the last selected item.
-        if (this.ViewModel.ShouldOnlyShowSelected && (ulong)startOfRange < (ulong)this.selectedSortedIndices.Count)
+        if (this.ViewModel.ShouldOnlyShowSelected && startOfRange < this.selectedSortedIndices.Count)
         {
             var startPosition = startOfRange;
             startOfRange = (uint)this.selectedSortedIndices[(int)startPosition];
