@@ -269,7 +269,7 @@ public partial class GalleryVirtualViewModel : ViewModel
 
     private bool CanExecutePrint()
     {
-        if (!CanExecuteIfBetweenZeroAnd(500))
+        if (!CanExecuteIfBetweenZeroAnd(StoreExtensions.StorageFileOperationMaxCount))
         {
             return false;
         }
@@ -347,7 +347,7 @@ public partial class GalleryVirtualViewModel : ViewModel
 
     private bool CanExecuteCopy()
     {
-        return CanExecuteIfBetweenZeroAnd(500);
+        return CanExecuteIfBetweenZeroAnd(StoreExtensions.StorageFileOperationMaxCount);
     }
 
     // Yarn - EntryPoint2
@@ -426,7 +426,7 @@ public partial class GalleryVirtualViewModel : ViewModel
                 var folderLaunchOption = new FolderLauncherOptions();
                 // Beyond 500 items, the folder opens without preselecting files, which skips
                 // fetching each storage file.
-                if (GetActionableItemKeys().Count <= 500)
+                if (GetActionableItemKeys().Count <= StoreExtensions.StorageFileOperationMaxCount)
                 {
                     var storageFiles = await Store.GetStorageFilesAsync(GetActionableItemKeys());
 
@@ -538,7 +538,7 @@ public partial class GalleryVirtualViewModel : ViewModel
         // This marker property is added before the count check, so even a refused drag (none
         // selected or more than 500) still identifies itself as a media-item drag.
         args.Data.Properties.Add(nameof(IMediaItem), true);
-        if (CanExecuteIfBetweenZeroAnd(500))
+        if (CanExecuteIfBetweenZeroAnd(StoreExtensions.StorageFileOperationMaxCount))
         {
             // Drags are allowed only for 1 to 500 actionable items. Any other count sets the
             // operation to None below.

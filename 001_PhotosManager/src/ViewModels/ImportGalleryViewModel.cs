@@ -504,7 +504,7 @@ namespace PhotosManager.ViewModels
 
         private bool CanExecuteIfBetweenZeroAndStorageFileMax(int selectedCount)
         {
-            return selectedCount > 0 && selectedCount <= 500;
+            return selectedCount > 0 && selectedCount <= StoreExtensions.StorageFileOperationMaxCount;
         }
 
         [GeneratedBindableCustomProperty]
