@@ -34,7 +34,7 @@ namespace PhotosManager.ViewModels
         private string _playPauseButtonGlyph = string.Empty;
 
         [ObservableProperty]
-        private int _freDialogTitleFontSize = 36; // default to large window mode
+        private int _freDialogTitleFontSize = FRESlideFontSizeConstants.Large; // default to large window mode
 
         public FRESlideViewModel(IStore store, IUIState uiState) : base(store, uiState) { }
 
@@ -109,7 +109,7 @@ namespace PhotosManager.ViewModels
                 var windowSize = FREDimensionHelper.DialogWindowMode(windowWidth, windowHeight);
 
                 // Small and Medium windows use a 28 title; every other mode uses 36.
-                FreDialogTitleFontSize = (windowSize == FREWindowMode.Small || windowSize == FREWindowMode.Medium) ? 28 : 36;
+                FreDialogTitleFontSize = (windowSize == FREWindowMode.Small || windowSize == FREWindowMode.Medium) ? FRESlideFontSizeConstants.Small : FRESlideFontSizeConstants.Large;
             }
         }
     }
