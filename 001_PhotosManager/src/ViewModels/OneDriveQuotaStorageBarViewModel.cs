@@ -22,10 +22,10 @@ public partial class OneDriveQuotaStorageBarViewModel(
     /// Rounding is applied only on the outer ends of the bar; inner joins between segments stay
     /// square.
     /// </summary>
-    private static readonly CornerRadius RoundedLeftRadius = new CornerRadius(2, 0, 0, 2);
-    private static readonly CornerRadius RoundedRightRadius = new CornerRadius(0, 2, 2, 0);
+    private static readonly CornerRadius RoundedLeftRadius = new CornerRadius(CornerRadiusSize, 0, 0, CornerRadiusSize);
+    private static readonly CornerRadius RoundedRightRadius = new CornerRadius(0, CornerRadiusSize, CornerRadiusSize, 0);
     private static readonly CornerRadius NotRoundedRadius = new CornerRadius(0, 0, 0, 0);
-    private static readonly CornerRadius RoundedBothSidesRadius = new CornerRadius(2, 2, 2, 2);
+    private static readonly CornerRadius RoundedBothSidesRadius = new CornerRadius(CornerRadiusSize, CornerRadiusSize, CornerRadiusSize, CornerRadiusSize);
 
     /// <summary>
     /// A segment must be wider than radius plus a tick for a tick to sit inside it without touching
