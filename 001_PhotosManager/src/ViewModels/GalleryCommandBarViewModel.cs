@@ -562,7 +562,7 @@ namespace PhotosManager.ViewModels
 
             foreach (var itemKey in SelectionService.GetSelected())
             {
-                var item = (IMediaItemBase?)Store.MediaCollection.getMediaItemByKey(itemKey);
+                var item = Store.MediaCollection.getMediaItemByKey(itemKey);
 
                 // One item that is not api is enough to offer backup. For example, three selected
                 // items with providers api, api and local give true.

@@ -38,7 +38,7 @@ namespace PhotosManager.ViewModels
                     // subtitle even when the index status also says a rebuild was requested.
                     // Identity comparison is used because the signed-out state is represented by a
                     // single shared instance.
-                    if ((object)this._graphService.GraphObservable.SelectedODAccount == (object)global::OneDriveUI.OneDrive.LoggedOutUserAccount.Instance)
+                    if (this._graphService.GraphObservable.SelectedODAccount == global::OneDriveUI.OneDrive.LoggedOutUserAccount.Instance)
                         return global::PhotosManager
                             .Extensions
                             .StringExtensions
@@ -172,7 +172,7 @@ namespace PhotosManager.ViewModels
                 // Sign-in state only matters for online search; offline search never reports the
                 // user as signed out.
                 if (this.SearchObservable.IsOnlineSearchEnabled)
-                    return (object)this._graphService.GraphObservable.SelectedODAccount == (object)global::OneDriveUI.OneDrive.LoggedOutUserAccount.Instance;
+                    return this._graphService.GraphObservable.SelectedODAccount == global::OneDriveUI.OneDrive.LoggedOutUserAccount.Instance;
                 return false;
             }
         }
@@ -275,7 +275,7 @@ namespace PhotosManager.ViewModels
         public void Subscribe()
         {
             this.SearchObservable.PropertyChanged += new global::System.ComponentModel.PropertyChangedEventHandler(this.SearchObservable_PropertyChanged);
-            ((global::CommunityToolkit.Mvvm.ComponentModel.ObservableObject)this._graphService.GraphObservable).PropertyChanged += new global::System.ComponentModel.PropertyChangedEventHandler(this.GraphObservable_PropertyChanged);
+            this._graphService.GraphObservable.PropertyChanged += new global::System.ComponentModel.PropertyChangedEventHandler(this.GraphObservable_PropertyChanged);
         }
 
         public void Unsubscribe()
@@ -283,7 +283,7 @@ namespace PhotosManager.ViewModels
             // Removal matches by target and method, so a new delegate instance still detaches the
             // handler added in Subscribe.
             this.SearchObservable.PropertyChanged -= new global::System.ComponentModel.PropertyChangedEventHandler(this.SearchObservable_PropertyChanged);
-            ((global::CommunityToolkit.Mvvm.ComponentModel.ObservableObject)this._graphService.GraphObservable).PropertyChanged -= new global::System.ComponentModel.PropertyChangedEventHandler(this.GraphObservable_PropertyChanged);
+            this._graphService.GraphObservable.PropertyChanged -= new global::System.ComponentModel.PropertyChangedEventHandler(this.GraphObservable_PropertyChanged);
         }
 
         private void NavigateSearchBack() => this._searchService.GoBackToSearchPageWithSuggestionsOnly();
@@ -324,7 +324,7 @@ namespace PhotosManager.ViewModels
             // If the user is still signed out afterwards, for example after cancelling, no retry
             // happens and the empty view stays as it is.
             await this._graphService.TryRestoreAccount(true);
-            if ((object)this._graphService.GraphObservable.SelectedODAccount == (object)global::OneDriveUI.OneDrive.LoggedOutUserAccount.Instance)
+            if (this._graphService.GraphObservable.SelectedODAccount == global::OneDriveUI.OneDrive.LoggedOutUserAccount.Instance)
                 return;
             // RetrySearch also logs a retry click, so a successful sign-in is recorded as a retry.
             this.RetrySearch();
@@ -380,7 +380,7 @@ namespace PhotosManager.ViewModels
             // example 4 with four variants) is logged and replaced by 0, so the array access at
             // the end never throws. When no experimentation service was injected the index stays 0
             // and no error is logged.
-            if (index < 0L || index >= (long)SearchEmptyGalleryViewModel.IndexUnavailableErrorSubtitleVariants.Length)
+            if (index < 0L || index >= SearchEmptyGalleryViewModel.IndexUnavailableErrorSubtitleVariants.Length)
             {
                 global::Photos.Logging.Logger.Error("[GetOnlineSearchIndexUnavailableSubtitle] ExperimentationService failed to provide valid variant index");
                 index = 0L;
