@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using Lightbox;
 using PhotosManager.Extensions;
 using PhotosManager.Models;
-using MDMC = PhotosManager.Models.ImageCategory;
 
 namespace PhotosManager.ViewModels
 {
@@ -23,9 +22,9 @@ namespace PhotosManager.ViewModels
                 return string.Empty;
             }
 
-            // MDMC.All picks the plural "Categories" resource keys; any other category uses the
+            // ImageCategory.All picks the plural "Categories" resource keys; any other category uses the
             // singular "Category" keys. The other three getters follow the same rule.
-            return (context.Category == MDMC.All) ? "CategoriesEmptyGalleryControl/NoPhotosHeader".Localized() : "CategoryEmptyGalleryControl/NoPhotosHeader".Localized();
+            return (context.Category == ImageCategory.All) ? "CategoriesEmptyGalleryControl/NoPhotosHeader".Localized() : "CategoryEmptyGalleryControl/NoPhotosHeader".Localized();
         }
 
         public string GetNoPhotosText(object pageParameter)
@@ -35,7 +34,7 @@ namespace PhotosManager.ViewModels
                 return string.Empty;
             }
 
-            return context.Category == MDMC.All ? "CategoriesEmptyGalleryControl/NoPhotosText".Localized() : "CategoryEmptyGalleryControl/NoPhotosText".Localized();
+            return context.Category == ImageCategory.All ? "CategoriesEmptyGalleryControl/NoPhotosText".Localized() : "CategoryEmptyGalleryControl/NoPhotosText".Localized();
         }
 
         public string GetNoVideosHeader(object pageParameter)
@@ -45,7 +44,7 @@ namespace PhotosManager.ViewModels
                 return string.Empty;
             }
 
-            return (context.Category == MDMC.All) ? "CategoriesEmptyGalleryControl/NoVideosHeader".Localized() : "CategoryEmptyGalleryControl/NoVideosHeader".Localized();
+            return (context.Category == ImageCategory.All) ? "CategoriesEmptyGalleryControl/NoVideosHeader".Localized() : "CategoryEmptyGalleryControl/NoVideosHeader".Localized();
         }
 
         public string GetNoVideosText(object pageParameter)
@@ -55,7 +54,7 @@ namespace PhotosManager.ViewModels
                 return string.Empty;
             }
 
-            return context.Category == MDMC.All ? "CategoriesEmptyGalleryControl/NoVideosText".Localized() : "CategoryEmptyGalleryControl/NoVideosText".Localized();
+            return context.Category == ImageCategory.All ? "CategoriesEmptyGalleryControl/NoVideosText".Localized() : "CategoryEmptyGalleryControl/NoVideosText".Localized();
         }
     }
 }
