@@ -397,8 +397,8 @@ namespace PhotosManager.ViewModels
         {
             var dragItemsStartingEventArgs = parameter.DragItemsStartingEventArgs;
             dragItemsStartingEventArgs.Data.Properties.Add("ImportMediaItem", true);
-            var list = dragItemsStartingEventArgs.Items;
-            if (CanExecuteIfBetweenZeroAndStorageFileMax(list.Count))
+            var draggedItems = dragItemsStartingEventArgs.Items;
+            if (CanExecuteIfBetweenZeroAndStorageFileMax(draggedItems.Count))
             {
                 dragItemsStartingEventArgs.Data.RequestedOperation = DataPackageOperation.Copy;
 
@@ -408,18 +408,18 @@ namespace PhotosManager.ViewModels
                     // setting the keys is only reported to telemetry, and the drag goes on.
                     XamlMarkupHelper.UnloadObject((GalleryDragUI)parameter.FrameworkElement.FindName("ImportDragUI"));
 
-                    List<ulong> list2 = new List<ulong>();
-                    for (int i = 0; i < list.Count; i++)
+                    List<ulong> importMediaItemKeys = new List<ulong>();
+                    for (int i = 0; i < draggedItems.Count; i++)
                     {
                         // Only ImportMediaItem entries add a key. Any other dragged object is
                         // skipped.
-                        if (list[i] is ImportMediaItem importMediaItem)
+                        if (draggedItems[i] is ImportMediaItem importMediaItem)
                         {
-                            list2.Add(importMediaItem.Key);
+                            importMediaItemKeys.Add(importMediaItem.Key);
                         }
                     }
 
-                    dragItemsStartingEventArgs.SetImportMediaItemKeys(list2);
+                    dragItemsStartingEventArgs.SetImportMediaItemKeys(importMediaItemKeys);
                 }
                 catch (System.Exception exception)
                 {
