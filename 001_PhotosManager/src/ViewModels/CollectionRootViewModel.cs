@@ -162,7 +162,7 @@ namespace PhotosManager.ViewModels
 
         public void BuildKeyboardAccelerators(IList<KeyboardAccelerator> keyboardAccelerators)
         {
-            List<KeyboardAccelerator> list =
+            List<KeyboardAccelerator> accelerators =
             [
                 new (){
                     Key = VirtualKey.W,
@@ -173,12 +173,12 @@ namespace PhotosManager.ViewModels
                 }
             ];
             // The indexes match the order of the list: 0 is Ctrl+W and 1 is F11.
-            list[0].Invoked += this.CtrlWInvoked;
-            list[1].Invoked += this.F11Invoked;
+            accelerators[0].Invoked += this.CtrlWInvoked;
+            accelerators[1].Invoked += this.F11Invoked;
 
             // Contains compares the new instances just built above, so repeated calls can still
             // add duplicate accelerators.
-            foreach (KeyboardAccelerator keyboardAccelerator in list)
+            foreach (KeyboardAccelerator keyboardAccelerator in accelerators)
             {
                 if (!keyboardAccelerators.Contains(keyboardAccelerator))
                 {
