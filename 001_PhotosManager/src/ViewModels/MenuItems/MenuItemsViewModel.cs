@@ -412,13 +412,13 @@ public partial class MenuItemsViewModel : ObservableObject
             if (_uiState.SelectedImportFolder != null && DeferredNavigationViewSelectionState != null)
             {
                 // Copies the item and flag before the pending state is replaced.
-                var hold = DeferredNavigationViewSelectionState.MenuItem;
-                if (hold.PageType == typeof(ImportGalleryPage) && hold.Id == 0)
+                var deferredMenuItem = DeferredNavigationViewSelectionState.MenuItem;
+                if (deferredMenuItem.PageType == typeof(ImportGalleryPage) && deferredMenuItem.Id == 0)
                 {
-                    hold.Id = _uiState.SelectedImportFolder.Key;
+                    deferredMenuItem.Id = _uiState.SelectedImportFolder.Key;
                 }
                 var isUserNavigationViewSelection = DeferredNavigationViewSelectionState.IsUserNavigationViewSelection;
-                DeferredNavigationViewSelectionState = new NavigationViewSelectionState(hold, isUserNavigationViewSelection);
+                DeferredNavigationViewSelectionState = new NavigationViewSelectionState(deferredMenuItem, isUserNavigationViewSelection);
             }
         }
     }
@@ -997,7 +997,7 @@ public partial class MenuItemsViewModel : ObservableObject
             return new ObservableCollection<MenuItem>();
         }
         
-        var itunesSyncSub = new ObservableCollection<MenuItem> { };
+        var oneDriveSub = new ObservableCollection<MenuItem> { };
         foreach (var folder in _uiState.LibraryFolders)
         {
             // Only OneDrive folders under this sync root's path are listed. The same test is
@@ -1010,10 +1010,10 @@ public partial class MenuItemsViewModel : ObservableObject
                     oneDriveRootSyncMenuItem,
                     folderFilter: folder => folder.Provider == Provider.OneDrive && StringExtensions.IsSameOrSubDirectoryPathOf(folder.Path, syncRootPath));
 
-                itunesSyncSub.Add(folderMenuItem);
+                oneDriveSub.Add(folderMenuItem);
             }
         }
-        return itunesSyncSub;
+        return oneDriveSub;
     }
 
     private ObservableCollection<MenuItem> CreateLocalFolderMenuItems()
@@ -1589,17 +1589,17 @@ public partial class MenuItemsViewModel : ObservableObject
     /// </summary>
     private void ShowMemoriesMenuIfSignedIn()
     {
-        var hasMemories = DefaultOneDriveMenuItem.SubMenuItems.FirstOrDefault(item => item == MemoriesMenuItem);
+        var existingMemoriesMenuItem = DefaultOneDriveMenuItem.SubMenuItems.FirstOrDefault(item => item == MemoriesMenuItem);
         if (_oneDriveService.OneDriveObservable.ClientState == OneDriveClientState.SignedIn)
         {
-            if (hasMemories == null)
+            if (existingMemoriesMenuItem == null)
             {
                 DefaultOneDriveMenuItem.SubMenuItems.Insert(0,MemoriesMenuItem);
             }  
         }
-        else if (hasMemories != null)
+        else if (existingMemoriesMenuItem != null)
         {
-            DefaultOneDriveMenuItem.SubMenuItems.Remove(hasMemories);
+            DefaultOneDriveMenuItem.SubMenuItems.Remove(existingMemoriesMenuItem);
         }
     }
 
