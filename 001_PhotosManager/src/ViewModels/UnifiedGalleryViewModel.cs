@@ -381,7 +381,7 @@ public partial class UnifiedGalleryViewModel : ObservableObject, IEventSubscribe
         {
             //Try finding personal syncRoot
             activeSyncRoot = syncRoot.IsPersonal
-                ? UIState.OneDriveRootsAll.FirstOrDefault(syncRootId => syncRootId.IsPersonal)
+                ? UIState.OneDriveRootsAll.FirstOrDefault(root => root.IsPersonal)
                 : UIState.OneDriveRootsAll.FirstOrDefault();
         }
         else
@@ -579,7 +579,7 @@ public partial class UnifiedGalleryViewModel : ObservableObject, IEventSubscribe
         {
             // With no active root, the first signed-in personal root is adopted if there is one.
             // Otherwise nothing is reloaded.
-            var personelSyncRoot = UIState.OneDriveRoots.FirstOrDefault(syncRootId => syncRootId.IsPersonal);
+            var personelSyncRoot = UIState.OneDriveRoots.FirstOrDefault(root => root.IsPersonal);
             if (personelSyncRoot is not null)
             {
                 _activeOneDriveSyncClientTracker.ActiveOneDriveSyncClient = personelSyncRoot;
@@ -589,7 +589,7 @@ public partial class UnifiedGalleryViewModel : ObservableObject, IEventSubscribe
         else
         {
             //If the pivot page is not empty, fetch the active OneDriveSyncClient and load collection (could possibly be stale sync root instance)
-            if (!UIState.OneDriveRoots.Any(syncRootId => syncRootId.SyncRootId == activeOneDriveSyncClient.SyncRootId))
+            if (!UIState.OneDriveRoots.Any(root => root.SyncRootId == activeOneDriveSyncClient.SyncRootId))
             {
                 if (activeOneDriveSyncClient.IsPersonal)
                 {
