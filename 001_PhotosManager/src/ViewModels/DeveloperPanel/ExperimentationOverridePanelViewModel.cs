@@ -51,10 +51,10 @@ public partial class ExperimentationOverridePanelViewModel : ViewModel
         newText = newText.ToLowerInvariant();
         foreach (UIElement item in items)
         {
-            if (item is ListViewItem content && content.ContentTemplateRoot is SettingsCard isc)
+            if (item is ListViewItem listViewItem && listViewItem.ContentTemplateRoot is SettingsCard settingsCard)
             {
                 // Determine visibility of the item based on the text entered.
-                string header = isc.Header.ToString()?.ToLowerInvariant() ?? string.Empty;
+                string header = settingsCard.Header.ToString()?.ToLowerInvariant() ?? string.Empty;
 
                 item.Visibility = string.IsNullOrEmpty(newText) || header.Contains(newText) ? Visibility.Visible : Visibility.Collapsed;
             }
