@@ -98,10 +98,9 @@ public partial class GalleryHeaderViewModel : ViewModel, IRecipient<PageDisplayI
     public string GetHeaderTitle(SearchParams searchQueryInfo, SelectionMode selectionMode, int selectionCount, PageDisplayInfo pageDisplayInfo)
     {
         var title = string.Empty;
-        var isSingleClickEnabled = IsSingleClickEnabled;
         // With single click off, selection mode never changes the title. The selection count is
         // shown only when the experiment is on and a selection mode is active.
-        if (!isSingleClickEnabled || selectionMode == SelectionMode.None)
+        if (!IsSingleClickEnabled || selectionMode == SelectionMode.None)
         {
             if (searchQueryInfo is not null && IsSearchPageRequested())
             {
@@ -112,7 +111,7 @@ public partial class GalleryHeaderViewModel : ViewModel, IRecipient<PageDisplayI
                 title = pageDisplayInfo.PageName ?? string.Empty;
             }
         }
-        else if (isSingleClickEnabled)
+        else if (IsSingleClickEnabled)
         {
             if (selectionCount > 0)
             {
