@@ -63,7 +63,7 @@ namespace PhotosManager.ViewModels
                 return;
             }
 
-            // Anything other than Success, not only Failed, goes down the failure path.
+            // Anything other than Success, not only Failure, goes down the failure path.
             var result = await Store.PicturesLibrary.RemoveFolderFromPicturesLibraryAsync(mediaFolder!.Path);
 
             // Stopped before logging so the reported time excludes dialog queuing and telemetry.
@@ -85,7 +85,7 @@ namespace PhotosManager.ViewModels
             var dialog = new RemoveFolderErrorDialog(mediaFolder is not null ? FolderName : string.Empty);
             _dialogService.QueueDialog(dialog);
 
-            // Every failure is reported as Failed regardless of the actual library result.
+            // Every failure is reported as Failure regardless of the actual library result.
             LogTelemetry(Photos.Telemetry.CommandName.RemoveFolder, false, stopwatch.ElapsedMilliseconds, PicturesLibraryResult.Failure);
             // Each exit path calls PerfLogStop once, pairing the PerfLogStart at the top of
             // RemoveFolderAsync.

@@ -512,8 +512,8 @@ public partial class ToastNotificationViewModel :
         }
         else if (this._imageCategorizationService.ModelInstallState == PackageInstallStatus.Error)
         {
-            // Failed and NotInstalled show an action button, which runs InfoBarAction. Pending and
-            // Downloading leave the button text unchanged because the button is hidden.
+            // Error and Uninstalled show an action button, which runs InfoBarAction. Pending and
+            // Installing leave the button text unchanged because the button is hidden.
             this.InfoBarActionButtonVisible = true;
             this.InfoBarProgressIsVisible = false;
             this.Severity = InfoBarSeverity.Error;
@@ -545,7 +545,7 @@ public partial class ToastNotificationViewModel :
         else
         {
             // Default case: progress is hidden and the banner opens only while the provider
-            // reports Idle.
+            // reports NotRunning.
             this.InfoBarTitle = StringExtensions.Localized("CategoryPage_CategorizationInProgressTitle");
             this.InfoBarMessage = StringExtensions.Localized("CategoryPage_CategorizationInProgressMessage");
             this.InfoBarProgressIsVisible = false;

@@ -101,7 +101,7 @@ public partial class UserAvatarViewModel : ObservableObject, IEventSubscriber
 
     private void InitializeUserAvatar()
     {
-        // Only Available counts as signed in; NotInitialized and SignedOut both leave this false.
+        // Only SignedIn counts as signed in; Loading and SignedOut both leave this false.
         IsSignedIn = _authenticationProvider.State() == ProviderState.SignedIn;
         var userData = _authenticationProvider.UserData();
         UpdateUserData(userData);
@@ -124,7 +124,7 @@ public partial class UserAvatarViewModel : ObservableObject, IEventSubscriber
     private void AuthenticationProvider_ProviderStateChanged(object? sender, string state)
     {
         // The state is read back from the provider rather than taken from the event's string
-        // argument. Any other state leaves both flags unchanged, and NotInitialized keeps the last
+        // argument. Any other state leaves both flags unchanged, and Loading keeps the last
         // IsSignedIn value while loading.
         switch (_authenticationProvider.State())
         {
