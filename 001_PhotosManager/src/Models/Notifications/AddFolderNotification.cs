@@ -38,7 +38,7 @@ public class AddFolderNotification : NotificationBase
     /// Glyph switches once IsCompleted is set; the progress bar stays indeterminate because no item
     /// count is known.
     /// </summary>
-    public override string Glyph => IsCompleted ? "\uE73E" : "\uE946";
+    public override string Glyph => IsCompleted ? NotificationGlyph.SuccessGlyph : NotificationGlyph.InfoGlyph;
 
     public override string NotificationFriendlyName => "AddingFolderNotification_FriendlyName".Localized();
 

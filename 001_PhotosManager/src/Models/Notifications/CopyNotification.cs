@@ -23,7 +23,7 @@ public class CopyNotification : HyperlinkMediaItemOperationNotification
         TargetFilesNames = notificationData.TargetFilesNames;
     }
 
-    public override string Glyph => "\uE8C8";
+    public override string Glyph => NotificationGlyph.CopyGlyph;
 
     public override string NotificationFriendlyName => "CopyNotification_FriendlyName".Localized();
 

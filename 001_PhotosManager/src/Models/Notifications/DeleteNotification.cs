@@ -25,7 +25,7 @@ public partial class DeleteNotification : MediaItemOperationNotification
     [ObservableProperty]
     private string currentTextResource = string.Empty;
 
-    public override string Glyph => "\uE74D";
+    public override string Glyph => NotificationGlyph.DeleteGlyph;
 
     public override string NotificationFriendlyName => "DeleteNotification_FriendlyName".Localized();
 

@@ -56,7 +56,7 @@ public partial class ImportDeleteNotification : ValueNotification<HResultObject>
     private string SingleItemInProgressTextResource => "ImportDeleteNotification_SingleItem_InProgress".Localized();
 
     /// <inheritdoc/>
-    public override string Glyph => "\uE74D";
+    public override string Glyph => NotificationGlyph.DeleteGlyph;
 
     /// <inheritdoc/>
     public override string NotificationFriendlyName => "ImportDeleteNotification_FriendlyName".Localized();

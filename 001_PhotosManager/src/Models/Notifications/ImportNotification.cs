@@ -75,7 +75,7 @@ public partial class ImportNotification : HyperlinkMediaItemOperationNotificatio
         }
     }
 
-    public override string Glyph => "\uE89D";
+    public override string Glyph => NotificationGlyph.ImportGlyph;
 
     public override string NotificationFriendlyName => "ImportNotification_FriendlyName".Localized();
 

@@ -30,7 +30,7 @@ public partial class MoveNotification : HyperlinkMediaItemOperationNotification
         public Guid OperationGroupId { get; init; } = Guid.Empty;
     }
 
-    public override string Glyph => "\uE8DE";
+    public override string Glyph => NotificationGlyph.MoveGlyph;
 
     public override string NotificationFriendlyName => "MoveNotification_FriendlyName".Localized();
 

@@ -10,7 +10,7 @@ public abstract partial class NotificationBase : ObservableObject
     /// <summary>
     /// Default glyph; subclasses override it to show their own icon.
     /// </summary>
-    public virtual string Glyph { get; } = "\uE946";
+    public virtual string Glyph { get; } = NotificationGlyph.InfoGlyph;
 
     public virtual string NotificationFriendlyName { get; } = "Notification_FriendlyName".Localized();
 

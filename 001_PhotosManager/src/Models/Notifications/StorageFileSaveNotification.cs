@@ -35,7 +35,7 @@ public abstract class StorageFileSaveNotification : ValueNotification<StorageFil
         EvaluateText();
     }
 
-    public override string Glyph => "\uE74E";
+    public override string Glyph => NotificationGlyph.SaveGlyph;
 
     public Uri LearnMoreLink { get; init; }
 
