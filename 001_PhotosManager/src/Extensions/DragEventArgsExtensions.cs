@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
+using PhotosManager.Helpers;
 using Windows.Storage;
 
 namespace PhotosManager.Extensions;
@@ -43,7 +44,7 @@ public static class DragEventArgsExtensions
     /// </summary>
     /// <param name="args">The drag that's invoked inside the gallery's drag host for the gallery.</param>
     /// <returns>The media item keys for the items in the operation.</returns>
-    public static IEnumerable<ulong> GetMediaItemKeys(this DragEventArgs args) => args.GetData<IEnumerable<ulong>>("IMediaItem.Key") ?? new List<ulong>();
+    public static IEnumerable<ulong> GetMediaItemKeys(this DragEventArgs args) => args.GetData<IEnumerable<ulong>>(DragEventArgsDataKeys.IMediaItemKeyDataKey) ?? new List<ulong>();
 
     /// <summary>
     /// Get the keys of the media items (ImportMediaItem.Key) dragged inside the gallery.
@@ -51,7 +52,7 @@ public static class DragEventArgsExtensions
     /// </summary>
     /// <param name="args">The drag that's invoked inside the gallery's drag host for the gallery.</param>
     /// <returns>The media item keys for the items in the operation.</returns>
-    public static IEnumerable<ulong> GetImportMediaItemKeys(this DragEventArgs args) => args.GetData<IEnumerable<ulong>>("ImportMediaItem.Key") ?? new List<ulong>();
+    public static IEnumerable<ulong> GetImportMediaItemKeys(this DragEventArgs args) => args.GetData<IEnumerable<ulong>>(DragEventArgsDataKeys.ImportMediaItemKeyDataKey) ?? new List<ulong>();
 
     /// <summary>
     /// Get the names of the media items (IMediaItem.Name) dragged inside the gallery.
@@ -59,7 +60,7 @@ public static class DragEventArgsExtensions
     /// </summary>
     /// <param name="args">The drag that's invoked inside the gallery's drag host for the gallery.</param>
     /// <returns>The media item names for the items in the operation.</returns>
-    public static IEnumerable<string> GetMediaItemNames(this DragEventArgs args) => args.GetData<IEnumerable<string>>("IMediaItem.Name") ?? new List<string>();
+    public static IEnumerable<string> GetMediaItemNames(this DragEventArgs args) => args.GetData<IEnumerable<string>>(DragEventArgsDataKeys.IMediaItemNameDataKey) ?? new List<string>();
     
     /// <summary>
     /// Get the names of the media folders (IMediaFolder.Name) dragged inside the gallery.
@@ -67,7 +68,7 @@ public static class DragEventArgsExtensions
     /// </summary>
     /// <param name="args">The drag that's invoked inside the gallery's drag host for the gallery.</param>
     /// <returns>The media folder names for the items in the operation.</returns>
-    public static IEnumerable<string> GetMediaFolderNames(this DragEventArgs args) => args.GetData<IEnumerable<string>>("IMediaFolder.Name") ?? new List<string>();
+    public static IEnumerable<string> GetMediaFolderNames(this DragEventArgs args) => args.GetData<IEnumerable<string>>(DragEventArgsDataKeys.IMediaFolderNameDataKey) ?? new List<string>();
 
     /// <summary>
     /// Get the external storage context from a drag event transferred from the system to us.
@@ -83,12 +84,12 @@ public static class DragEventArgsExtensions
     /// </summary>
     /// <param name="args">The drag that's invoked inside the gallery's drag host for the gallery.</param>
     /// <returns>Whether or not we can use the extension methods for getting data in this class.</returns>
-    public static bool IsInternalEvent(this DragEventArgs args) => args.DataView.Properties.ContainsKey("IMediaItem");
+    public static bool IsInternalEvent(this DragEventArgs args) => args.DataView.Properties.ContainsKey(DragEventArgsDataKeys.IMediaItemDataKey);
 
     /// <summary>
     /// Check if this drag event is an import drag event.
     /// </summary>
     /// <param name="args">The drag that's invoked inside the gallery's drag host for the gallery.</param>
     /// <returns>Whether or not this is an import drag event.</returns>
-    public static bool IsImportEvent(this DragEventArgs args) => args.DataView.Properties.ContainsKey("ImportMediaItem");
+    public static bool IsImportEvent(this DragEventArgs args) => args.DataView.Properties.ContainsKey(DragEventArgsDataKeys.ImportMediaItemDataKey);
 }

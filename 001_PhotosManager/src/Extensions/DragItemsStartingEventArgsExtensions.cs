@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.UI.Xaml.Controls;
+using PhotosManager.Helpers;
 
 namespace PhotosManager.Extensions;
 
@@ -17,6 +18,6 @@ public static class DragItemsStartingEventArgsExtensions
     {
         // Properties.Add on an existing key is expected to throw, so this should be called once
         // per drag.
-        args.Data.Properties.Add("ImportMediaItem.Key", keys);
+        args.Data.Properties.Add(DragEventArgsDataKeys.ImportMediaItemKeyDataKey, keys);
     }
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.UI.Xaml;
+using PhotosManager.Helpers;
 
 namespace PhotosManager.Extensions;
 
@@ -17,7 +18,7 @@ public static class DragStartingEventArgsExtensions
     {
         // The key string has to match the one read by DragEventArgsExtensions.GetMediaItemKeys, or
         // drops get an empty list.
-        args.Data.Properties.Add("IMediaItem.Key", keys);
+        args.Data.Properties.Add(DragEventArgsDataKeys.IMediaItemKeyDataKey, keys);
     }
     
     /// <summary>
@@ -29,7 +30,7 @@ public static class DragStartingEventArgsExtensions
     {
         // Read back by GetMediaItemNames; the stored value must be IEnumerable<string> for the
         // typed read to succeed.
-        args.Data.Properties.Add("IMediaItem.Name", keys);
+        args.Data.Properties.Add(DragEventArgsDataKeys.IMediaItemNameDataKey, keys);
     }
     
     /// <summary>
@@ -40,6 +41,6 @@ public static class DragStartingEventArgsExtensions
     public static void SetMediaFolderNames(this DragStartingEventArgs args, IEnumerable<string> keys)
     {
         // Read back by GetMediaFolderNames with the same key string.
-        args.Data.Properties.Add("IMediaFolder.Name", keys);
+        args.Data.Properties.Add(DragEventArgsDataKeys.IMediaFolderNameDataKey, keys);
     }
 }
