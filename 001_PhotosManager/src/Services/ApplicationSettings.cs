@@ -591,9 +591,9 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
         {
             // read personal one drive status from setting
             bool isEnabled = true;
-            if (oneDriveRootstatus.ContainsKey("noPersonalOneDriveRoot"))
+            if (oneDriveRootstatus.ContainsKey(IApplicationSettings.Constants.NoPersonalOneDriveRootKey))
             {
-                isEnabled = oneDriveRootstatus["noPersonalOneDriveRoot"];
+                isEnabled = oneDriveRootstatus[IApplicationSettings.Constants.NoPersonalOneDriveRootKey];
             }
             else
             {
@@ -602,14 +602,14 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
                 oneDriveRootstatus.ForEach(root =>
                 {
                     // For the case where last time we have personal OneDrive before migration
-                    if (root.Key.Contains("Personal"))
+                    if (root.Key.Contains(IApplicationSettings.Constants.OneDrivePersonalID))
                     {
                         isEnabled = root.Value;
                     }
                 });
             }
 
-            rootsStatus.Add("noPersonalOneDriveRoot", isEnabled);
+            rootsStatus.Add(IApplicationSettings.Constants.NoPersonalOneDriveRootKey, isEnabled);
         }
 
         roots.ForEach(root =>
@@ -663,7 +663,7 @@ public partial class ApplicationSettings : ObservableObject, IApplicationSetting
     {
         // The placeholder key carries no root path, so it is excluded from the matching.
         IEnumerable<string> hiddenRootKeys = OneDriveRootsStatus
-            .Where(root => root.Key != "noPersonalOneDriveRoot" && !root.Value)
+            .Where(root => root.Key != IApplicationSettings.Constants.NoPersonalOneDriveRootKey && !root.Value)
             .Select(root => root.Key);
 
         // When no root is hidden, this returns an empty set without scanning the library folders.
