@@ -56,7 +56,7 @@ namespace PhotosManager.Commands
                    {
                        // Enabled only for 1 to 50 items; null or empty collections disable the
                        // command.
-                       var result = collection != null && collection.Count > 0 && collection?.Count <= 50;
+                       var result = collection != null && collection.Count > 0 && collection?.Count <= StoreExtensions.ClipchampStorageFileOperationMaxCount;
 
                        // The below check is to exclude Slide Show from validation as we don't have valid media at times
                        return entryPoint switch

@@ -95,7 +95,7 @@ namespace PhotosManager.Commands
                     }
 
                     // Note: Sharing is limited to 500 items.
-                    return parameter.ActionableItemKeys.Count > 0 && parameter.ActionableItemKeys.Count <= 500;
+                    return parameter.ActionableItemKeys.Count > 0 && parameter.ActionableItemKeys.Count <= StoreExtensions.StorageFileOperationMaxCount;
                 });
         }
 
