@@ -427,5 +427,5 @@ internal class VirtualRiverLayoutAlgorithm : IVirtualLayoutAlgorithm
     /// <summary>
     /// 250 × 250 until ItemSizeRange is set and replaces the predictor.
     /// </summary>
-    SizePredictor _sizePredictor = new SizePredictor(250, 250);
+    SizePredictor _sizePredictor = new SizePredictor(LayoutItemSizeTarget.DefaultLayoutItemTargetHeight, LayoutItemSizeTarget.DefaultLayoutItemTargetHeight);
 }
