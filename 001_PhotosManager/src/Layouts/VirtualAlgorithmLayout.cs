@@ -722,10 +722,10 @@ namespace PhotosManager.Layouts
                 }
             }
 
-            (int indexA, double topA) =
+            (int adjustedIndex, double adjustedTop) =
                 LayoutAlgorithm.AdjustAnchor(context, availableSize, ItemGutter, GalleryMargin, anchor.Index, anchor.Y);
 
-            anchor = new Anchor(indexA, topA);
+            anchor = new Anchor(adjustedIndex, adjustedTop);
             return anchor;
         }
 

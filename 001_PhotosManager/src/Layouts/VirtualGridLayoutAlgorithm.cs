@@ -80,13 +80,13 @@ internal class VirtualGridLayoutAlgorithm : IVirtualLayoutAlgorithm
         // width of the virtualizing panel minus the margin area
         var availableWidth = availableSize.Width - (margin.Left + margin.Right);
 
-        var its = this.GetItemsPerRow(availableWidth, gutter);
+        var itemsPerRow = this.GetItemsPerRow(availableWidth, gutter);
 
         // Row pitch is one item height plus one gutter, since tiles are square.
-        var itemWidth = this.GetItemWidth(availableWidth, its, gutter) + gutter;
+        var itemWidth = this.GetItemWidth(availableWidth, itemsPerRow, gutter) + gutter;
 
         // A partly filled last row still takes a full row: 10 items at 4 per row gives 3 rows.
-        var totalRows = Math.Ceiling((double)context.ItemCount / (double)its);
+        var totalRows = Math.Ceiling((double)context.ItemCount / (double)itemsPerRow);
         return new Rect(context.LayoutOrigin.X, context.LayoutOrigin.Y, availableSize.Width, totalRows * itemWidth);
     }
 
@@ -95,12 +95,12 @@ internal class VirtualGridLayoutAlgorithm : IVirtualLayoutAlgorithm
         var availableWidth = availableSize.Width - (margin.Left + margin.Right);
 
 
-        var its = this.GetItemsPerRow(availableWidth, gutter);
+        var itemsPerRow = this.GetItemsPerRow(availableWidth, gutter);
 
-        var itemWidth = this.GetItemWidth(availableWidth, its, gutter) + gutter;
+        var itemWidth = this.GetItemWidth(availableWidth, itemsPerRow, gutter) + gutter;
         // Integer division by the row width gives the row; for example, index 9 at 4 per row is
         // row 2, so top = 2 * pitch.
-        var result = Math.Floor((double)anchorIndex / (double)its) * itemWidth;
+        var result = Math.Floor((double)anchorIndex / (double)itemsPerRow) * itemWidth;
         return result;
     }
 

@@ -231,7 +231,7 @@ public class VirtualRealizedRects : VirtualRealizedItems<RealizedItemData>
     {
         var forward = direction == GenerateDirection.Forward;
         // Step of +1 scans forward through indexes, -1 scans backward.
-        var visibilityMultiplier = forward ? 1 : -1;
+        var step = forward ? 1 : -1;
 
         var currentIndex = rowStartIndex;
 
@@ -284,7 +284,7 @@ public class VirtualRealizedRects : VirtualRealizedItems<RealizedItemData>
                 return result;
             }
 
-            currentIndex += visibilityMultiplier;
+            currentIndex += step;
         }
 
         // Reaching one past the window's edge means the row ran to the end of the realized items

@@ -147,8 +147,8 @@ internal class VirtualRiverLayoutAlgorithm : IVirtualLayoutAlgorithm
 
         // Counts the items after the last realized one; each is charged one estimated height,
         // matching the per-item estimate used for the anchor.
-        var lastImageRow = Math.Max(0, context.ItemCount - (lastItemIndex + 1));
-        var futureRowHeight = lastImageRow * GetEstimatedImageHeight(width);
+        var remainingItemCount = Math.Max(0, context.ItemCount - (lastItemIndex + 1));
+        var futureRowHeight = remainingItemCount * GetEstimatedImageHeight(width);
 
         double top;
         if (anchorIndex == 0)
