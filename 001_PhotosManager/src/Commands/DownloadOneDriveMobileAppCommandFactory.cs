@@ -17,10 +17,10 @@ namespace PhotosManager.Commands
         private readonly ITelemetryService _telemetryService;
 
         public DownloadOneDriveMobileAppCommandFactory(
-            IOneDriveService oneSriveService, 
+            IOneDriveService oneDriveService, 
             ITelemetryService telemetryService)
         {
-            _oneDriveService = oneSriveService;
+            _oneDriveService = oneDriveService;
             _telemetryService = telemetryService;
         }
 

@@ -70,10 +70,10 @@ namespace PhotosManager.Extensions
                 return str;
 
             // Longest overlap is tried first so the least text is appended.
-            for (var num = Math.Min(str.Length, ending.Length); num > 0; num--)
+            for (var overlapLength = Math.Min(str.Length, ending.Length); overlapLength > 0; overlapLength--)
             {
-                if (DoStringsOverlap(str, ending, num))
-                    return str + ending.Substring(num);
+                if (DoStringsOverlap(str, ending, overlapLength))
+                    return str + ending.Substring(overlapLength);
             }
 
             return str + ending;

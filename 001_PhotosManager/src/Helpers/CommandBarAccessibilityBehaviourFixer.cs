@@ -185,12 +185,12 @@ public class CommandBarAccessibilityBehaviourFixer
                     // Items with duplicate Text share the first matching position, because the
                     // group list stores each text once.
                     int position = groups[radioMenuFlyoutItem.GroupName].IndexOf(radioMenuFlyoutItem.Text);
-                    int shareTot = groups[radioMenuFlyoutItem.GroupName].Count();
+                    int groupSize = groups[radioMenuFlyoutItem.GroupName].Count();
                     item.SetValue(AutomationProperties.NameProperty,
                         string.Format("CommandBarAccessibilityBehaviourFixer_FlyoutItemWithGroupName_FriendlyName".Localized(), radioMenuFlyoutItem.GroupName,
                             radioMenuFlyoutItem.Text));
                     item.SetValue(AutomationProperties.PositionInSetProperty, position + 1);
-                    item.SetValue(AutomationProperties.SizeOfSetProperty, shareTot);
+                    item.SetValue(AutomationProperties.SizeOfSetProperty, groupSize);
                 }
                 else
                 {

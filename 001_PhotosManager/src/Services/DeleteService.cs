@@ -151,8 +151,8 @@ namespace PhotosManager.Services
             if (result.code != 0)
             {
                 var folderName = folderToDelete?.Name ?? string.Empty;
-                var parentFolder2 = parentFolder?.Name ?? string.Empty;
-                DeleteFolderErrorDialog folderErrorDialog = new(folderName, parentFolder2);
+                var parentFolderName = parentFolder?.Name ?? string.Empty;
+                DeleteFolderErrorDialog folderErrorDialog = new(folderName, parentFolderName);
                 _dialogService.QueueDialog(folderErrorDialog);
             }
             // Logged whether or not the delete succeeded.

@@ -165,7 +165,7 @@ namespace PhotosManager.Services
             {
                 // selected items to be moved
                 var selectedMediaItems = itemKeys.Select(key => _store.MediaCollection.getMediaItemByKey(key)).Where(mediaItem => mediaItem != null);
-                var mediaFoldersNames = selectedMediaItems.Select(mediamediaItem => _store.MediaCollection.getMediaFolderByKey(mediamediaItem.FolderKey))
+                var mediaFoldersNames = selectedMediaItems.Select(mediaItem => _store.MediaCollection.getMediaFolderByKey(mediaItem.FolderKey))
                                                           .Where(mediaFolder => mediaFolder != null)
                                                           .Distinct()
                                                           .Select(x => x.Name).ToList();

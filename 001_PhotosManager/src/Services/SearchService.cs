@@ -288,7 +288,7 @@ namespace PhotosManager.Services
             _isSearchInProgress = false;
             // Both properties are refreshed before the event fires, so handlers read values for
             // this search. The event arguments carry the same values.
-            HasValidOnlineSearchResults = EvaluteHasValidOnlineSearchResults();
+            HasValidOnlineSearchResults = EvaluateHasValidOnlineSearchResults();
             IsWindowsIndexingInProgress = EvaluateIsWindowsIndexingInProgress();
             SearchCompleted?.Invoke(this, new SearchCompletedEventArgs(IsWindowsIndexingInProgress, HasValidOnlineSearchResults));
         }
@@ -495,7 +495,7 @@ namespace PhotosManager.Services
             }
         }
 
-        private bool EvaluteHasValidOnlineSearchResults()
+        private bool EvaluateHasValidOnlineSearchResults()
         {
             // Because HasSearchResults already excludes None and OneDriveError, this is true only
             // for the two online sources when they have results.

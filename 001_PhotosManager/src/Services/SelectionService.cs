@@ -232,7 +232,7 @@ public class SelectionService : ISelectionService
     public void SelectAll()
     {
         // Read before inversion, so it holds the count as it was before SelectAll.
-        int oldNewCount = GetSelectedCount();
+        int oldCount = GetSelectedCount();
         IsSelectionInverted = true;
         SelectionKeys.Clear();
 
@@ -241,7 +241,7 @@ public class SelectionService : ISelectionService
             keys: new List<ulong>(),
             type: SelectionEventType.SelectAll,
             newCount: newCount,
-            oldCount: oldNewCount));
+            oldCount: oldCount));
     }
 
     /// <summary>
@@ -374,11 +374,11 @@ public class SelectionService : ISelectionService
             RemoveKeysNotFound(selectionCopy);
 
             // Raise the event that we've reset the collection.
-            int selectedCount1 = GetSelectedCount();
+            int selectedCount = GetSelectedCount();
             OnSelectionChanged(new(
                 keys: new List<ulong>(),
                 type: SelectionEventType.Reset,
-                newCount: selectedCount1,
+                newCount: selectedCount,
                 oldCount: 0
                 ));
         }

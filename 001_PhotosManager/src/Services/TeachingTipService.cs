@@ -46,7 +46,7 @@ namespace PhotosManager.Services
 			await _mediaCollectionLoadService.SyncMediaCollectionFromFileSystemTask;
 			this.QueueStartupLaunchExperienceTips();
 
-			bool forceStartupLaunchExperienTipsToShow = _experimentationService.IsExperimentEnabled(RuntimeConfigId.ForceStartupLaunchExperienceTeachingTipsToShow);
+			bool forceStartupLaunchExperienceTipsToShow = _experimentationService.IsExperimentEnabled(RuntimeConfigId.ForceStartupLaunchExperienceTeachingTipsToShow);
 
 			// Each startup tip is shown and closed before the next is considered, so at most one
 			// is open at once.
@@ -55,7 +55,7 @@ namespace PhotosManager.Services
 				IContextAwareTeachingTip tipToConsider = _startupLaunchExperienceQueue.Dequeue();
 				// The experiment override bypasses CanShow, but a tip without a viable target is
 				// still skipped.
-				bool shouldShowTip = forceStartupLaunchExperienTipsToShow || tipToConsider.CanShow();
+				bool shouldShowTip = forceStartupLaunchExperienceTipsToShow || tipToConsider.CanShow();
 
 				if (!shouldShowTip)
 				{
