@@ -8,7 +8,7 @@ using System.Diagnostics.CodeAnalysis;
 using Windows.ApplicationModel.DataTransfer;
 using Windows.Storage.Streams;
 using Windows.UI.ViewManagement;
-using Telemetry = Photos.Telemetry.CloseAction;
+using CloseAction = Photos.Telemetry.CloseAction;
 using CopyActions = Photos.Telemetry.Command_BasicActions;
 using SharedServices;
 
@@ -92,7 +92,7 @@ public class ShareCharmService : IShareCharmService
         }
         catch (Exception ex)
         {
-            _telemetryService.LogDialogClosed_Share(Telemetry.ErrorOccurred, false, false, "", null, null);
+            _telemetryService.LogDialogClosed_Share(CloseAction.ErrorOccurred, false, false, "", null, null);
             return;
         }
     }
@@ -113,9 +113,9 @@ public class ShareCharmService : IShareCharmService
         // share.
         string title = this.FilesToShare.Count() > 1 ? "ShareCharm_CopyToClipboardTitleMultiple".Localized() : "ShareCharm_CopyToClipboardTitleSingle".Localized();
         RandomAccessStreamReference? imageStream = RandomAccessStreamReference.CreateFromUri(new Uri("ms-appx:///Assets/Common/ShareProvider_CopyFile24x24.png"));
-        Windows.UI.Color format = new UISettings().GetColorValue(UIColorType.Accent);
+        Windows.UI.Color accentColor = new UISettings().GetColorValue(UIColorType.Accent);
 
-        return new ShareProvider(title, imageStream, format, CopyToClipboardProviderHandler);
+        return new ShareProvider(title, imageStream, accentColor, CopyToClipboardProviderHandler);
     }
 
     private void OnDataRequested(DataTransferManager sender, DataRequestedEventArgs args)
@@ -138,14 +138,14 @@ public class ShareCharmService : IShareCharmService
         }
         catch (Exception ex)
         {
-            _telemetryService.LogDialogClosed_Share(Telemetry.ErrorOccurred, false, false, "", null, null);
+            _telemetryService.LogDialogClosed_Share(CloseAction.ErrorOccurred, false, false, "", null, null);
         }
     }
 
     private void OnShareCanceled(DataPackage sender, object args)
     {
         sender.ShareCanceled -= OnShareCanceled;
-        _telemetryService.LogDialogClosed_Share(Telemetry.Cancelled, false, false, "", null, null);
+        _telemetryService.LogDialogClosed_Share(CloseAction.Cancelled, false, false, "", null, null);
     }
 
     private void OnShareProvidersRequested(DataTransferManager sender, ShareProvidersRequestedEventArgs args)
@@ -159,7 +159,7 @@ public class ShareCharmService : IShareCharmService
     {
         // This marks the share as successful as soon as a target app is picked, with the chosen
         // app's name.
-        _telemetryService.LogDialogClosed_Share(Telemetry.Success, false, false, args.ApplicationName, null, this.MediaItems);
+        _telemetryService.LogDialogClosed_Share(CloseAction.Success, false, false, args.ApplicationName, null, this.MediaItems);
     }
     #endregion
 }
