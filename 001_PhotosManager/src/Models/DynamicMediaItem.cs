@@ -105,15 +105,15 @@ public class DynamicMediaItem : ObservableObject, IMediaItem
         // The key is taken from the local clock ticks, raised past the last key handed out so
         // two items created within one tick still receive distinct keys.
         Key = NextKey();
-        FolderKey = (ulong)0;
-        FileAttributes = (uint)0;
-        DuplicateCount = (uint)0;
-        FileSize = (ulong)0;
+        FolderKey = 0;
+        FileAttributes = 0;
+        DuplicateCount = 0;
+        FileSize = 0;
         IsImage = true;
         DateTime now = DateTime.Now;
-        DateModified = (DateTimeOffset)now;
-        DateCreated = (DateTimeOffset)now;
-        ItemDate = (DateTimeOffset)now;
+        DateModified = now;
+        DateCreated = now;
+        ItemDate = now;
         Provider = Provider.AIGenerated;
         ThumbnailStatus = ThumbnailLoadStatus.Loading;
         // The image bytes are held in memory, so the item counts as hydrated at once, with zero
