@@ -63,8 +63,8 @@ public record ValueOperation<T> : ValueOperationBase<T> {
 	/// EqualityContract.
 	/// </summary>
 	public virtual bool Equals (ValueOperation<T> other) {
-		return (object) this == (object) other || base.Equals ((ValueOperationBase<T>) other);
+		return (object) this == (object) other || base.Equals (other);
 	}
 
-	protected ValueOperation (ValueOperation<T> original) : base ((ValueOperationBase<T>) original) { }
+	protected ValueOperation (ValueOperation<T> original) : base (original) { }
 }

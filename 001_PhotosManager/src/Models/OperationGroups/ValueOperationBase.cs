@@ -117,11 +117,11 @@ public abstract record ValueOperationBase<T> :
 		builder.Append (", IsCancelled = ");
 		builder.Append (IsCancelled.ToString ());
 		builder.Append (", WorkFunc = ");
-		builder.Append ((object) WorkFunc);
+		builder.Append (WorkFunc);
 		builder.Append (", WorkTask = ");
-		builder.Append ((object) WorkTask);
+		builder.Append (WorkTask);
 		builder.Append (", Result = ");
-		builder.Append ((object) Result);
+		builder.Append (Result);
 		return true;
 	}
 
