@@ -451,10 +451,9 @@ namespace PhotosManager.Layouts
             // Prepare the layout we use for generation.
             // The layout generator gets some additional scale on the top and bottom so we can prepare rows
             // that might come into view soon.
-            const double verticalExtraScaleLg = LayoutGeneratorExtraScale;
             // The generator runs one realization height beyond each edge. For example, a 900-pixel
             // rect generates down to Bottom + 900 and up to Top - 900.
-            var extraSpaceV = (realizationRect.Height * verticalExtraScaleLg);
+            var extraSpaceV = (realizationRect.Height * LayoutGeneratorExtraScale);
 
             GenerateLayoutDirection(
                 context,

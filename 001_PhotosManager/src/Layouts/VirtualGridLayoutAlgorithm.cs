@@ -68,8 +68,7 @@ internal class VirtualGridLayoutAlgorithm : IVirtualLayoutAlgorithm
     {
         // Negative tops (overscroll above the content) are clamped to 0 so the anchor index is
         // never negative.
-        var result = GetFirstIndexOfTop(in availableSize, gutter, margin, Math.Max(top, 0));
-        return result;
+        return GetFirstIndexOfTop(in availableSize, gutter, margin, Math.Max(top, 0));
     }
 
     public Rect GetExtent(VirtualizingLayoutContext context, in Size availableSize,
@@ -100,8 +99,7 @@ internal class VirtualGridLayoutAlgorithm : IVirtualLayoutAlgorithm
         var itemWidth = this.GetItemWidth(availableWidth, itemsPerRow, gutter) + gutter;
         // Integer division by the row width gives the row; for example, index 9 at 4 per row is
         // row 2, so top = 2 * pitch.
-        var result = Math.Floor((double)anchorIndex / (double)itemsPerRow) * itemWidth;
-        return result;
+        return Math.Floor((double)anchorIndex / (double)itemsPerRow) * itemWidth;
     }
 
     public Tuple<int, double> AdjustAnchor(VirtualizingLayoutContext context, in Size availableSize,
