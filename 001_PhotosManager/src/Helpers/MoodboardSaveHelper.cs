@@ -430,8 +430,7 @@ namespace PhotosManager.Helpers
             {
                 // CreateFolderAsync without a collision option fails when the name already exists.
                 // The catch turns that failure into a null result.
-                StorageFolder? folderInPicturesLibrary = await KnownFolders.PicturesLibrary.CreateFolderAsync(folderName);
-                return folderInPicturesLibrary;
+                return await KnownFolders.PicturesLibrary.CreateFolderAsync(folderName);
             }
             catch (Exception)
             {

@@ -280,8 +280,7 @@ namespace PhotosManager.Services
         /// </summary>
         private async Task<HResultObject> DeleteAsync(ulong key)
         {
-            HResultObject result = await _store.CollectionUserAction.DeleteMediaItemAsync(key);
-            return result;
+            return await _store.CollectionUserAction.DeleteMediaItemAsync(key);
         }
 
         private void OnDeleteFilesEnded(ValueOperationGroup<HResultObject, IOperationMetadata> operationGroup, DeleteNotification.Data data)

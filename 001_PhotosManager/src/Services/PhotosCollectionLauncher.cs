@@ -206,8 +206,7 @@ public class PhotosCollectionLauncher : ICollectionLauncher
     /// </summary>
     private async Task<DeviceInformationCollection> GetDeviceInformationCollectionAsync()
     {
-        var deviceInfoCollection = await DeviceInformation.FindAllAsync(StorageDevice.GetDeviceSelector());
-        return deviceInfoCollection;
+        return await DeviceInformation.FindAllAsync(StorageDevice.GetDeviceSelector());
     }
 
     private void InitializeServices()
