@@ -60,7 +60,7 @@ namespace PhotosManager.Helpers
             // A new operation group is created per call, so each save gets its own progress and
             // notification id.
             var operationGroupService = Ioc.Default.GetRequiredService<IOperationGroupService>();
-            var _notificationService = Ioc.Default.GetRequiredService<INotificationService>();
+            var notificationService = Ioc.Default.GetRequiredService<INotificationService>();
             ValueOperationGroup<StorageFile> saveGroup = operationGroupService
                 .Create<ValueOperationGroup<StorageFile>>();
 
@@ -111,7 +111,7 @@ namespace PhotosManager.Helpers
 
             // The notification is created before the group runs so it can follow
             // saveGroup.Progress from the start.
-            _notificationService.CreateNotification(notificationData);
+            notificationService.CreateNotification(notificationData);
 
             // Sequential mode keeps the delays in order and lets only one file write happen at a
             // time.
@@ -173,11 +173,11 @@ namespace PhotosManager.Helpers
                 var structuredInputModerationScores = AIService.GetStructuredModerationScores(inputModerationScores, inputModerationThresholds);
                 var structuredOutputModerationScores = AIService.GetStructuredModerationScores(outputModerationScores, outputModerationThresholds);
 
-                var projection = Ioc.Default.GetRequiredService<IAIProvenanceService>();
+                var provenanceService = Ioc.Default.GetRequiredService<IAIProvenanceService>();
 
                 var upsellVariant = Ioc.Default.GetRequiredService<IExperimentationService>().GetExperimentValueAsString(RuntimeConfigId.EditGenerationFreemiumUpsell);
 
-                var provenanceManifestResult = await projection.GetCloudProvenanceManifestAsync(
+                var provenanceManifestResult = await provenanceService.GetCloudProvenanceManifestAsync(
                     upsellVariant,
                     byteArrayBuffer,
                     provenanceApi,
