@@ -353,11 +353,11 @@ public class GraphService : IGraphServiceAccount, IGraphServiceItems, IGraphServ
         }
 
         // Albums with no creation date sort last.
-        var casllAlbumList = albumlist.OrderByDescending(album => album.CreatedDateTime ?? DateTime.MinValue);
+        var sortedAlbumList = albumlist.OrderByDescending(album => album.CreatedDateTime ?? DateTime.MinValue);
 
         // A new collection is assigned instead of filling the old one, so bindings see a single
         // replacement after sorting.
-        GraphObservable.Albums = new ObservableCollection<Album>(casllAlbumList);
+        GraphObservable.Albums = new ObservableCollection<Album>(sortedAlbumList);
 
         return albumResult;
     }
