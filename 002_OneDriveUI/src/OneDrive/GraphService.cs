@@ -102,7 +102,7 @@ public class GraphService : IGraphServiceAccount, IGraphServiceItems, IGraphServ
     private async Task<IResult> TryRestoreAccount_Internal(bool affirmativeSignin = false)
     {
         IUserAccount acct = new ProxyUserAccount(_authenticationProvider);
-        GraphClient? testOdb = null;
+        GraphClient? graphClient = null;
         try
         {
             // Placeholder failure; it survives only when the quiet refresh is skipped and no
@@ -136,7 +136,7 @@ public class GraphService : IGraphServiceAccount, IGraphServiceItems, IGraphServ
             // The retry handler captures acct, which may already have been swapped to
             // LoggedOutUserAccount.Instance; a stale token is refreshed quietly and the Bearer
             // header is replaced only when that refresh succeeds.
-            testOdb = new GraphClient(acct, new StaleTokenRetryHandler(async r =>
+            graphClient = new GraphClient(acct, new StaleTokenRetryHandler(async r =>
             {
                 if ((await acct.QuietTokenRefreshAsync()).Succeeded)
                 {
@@ -147,7 +147,7 @@ public class GraphService : IGraphServiceAccount, IGraphServiceItems, IGraphServ
                 return r;
             }));
 
-            await ConfigureAccountUserData(acct, testOdb);
+            await ConfigureAccountUserData(acct, graphClient);
         }
         catch (Exception e)
         {
@@ -157,14 +157,14 @@ public class GraphService : IGraphServiceAccount, IGraphServiceItems, IGraphServ
 
         try
         {
-            if (testOdb == null)
+            if (graphClient == null)
             {
                 throw new ArgumentNullException("graphClient");
             }
 
             // Replaces any earlier requests for this account, so a restore always rebuilds the
             // client.
-            _graphRequests[acct] = ToGraphRequests(testOdb);
+            _graphRequests[acct] = ToGraphRequests(graphClient);
         }
         catch (Exception e)
         {
