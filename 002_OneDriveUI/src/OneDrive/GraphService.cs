@@ -374,8 +374,7 @@ public class GraphService : IGraphServiceAccount, IGraphServiceItems, IGraphServ
         // A null response is turned into a generic error result.
         if (resp is null || !resp.Succeeded)
         {
-            var toReturn = (IResult?)resp;
-            return toReturn ?? new Result(StatusCode.GenericError);
+            return (IResult?)resp ?? new Result(StatusCode.GenericError);
         }
         try
         {
