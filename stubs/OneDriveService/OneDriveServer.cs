@@ -96,7 +96,7 @@ public class OneDriveServer : IDisposable
             case ["me", "photo", "$value"]:
                 return _data.Photo is null ? Error("ImageNotFound", "The user has no photo.", 404) : (200, _data.Photo, "image/gif");
             case ["me", "drive", "recommendedItemsConsumer"]:
-                return Page(_data.Recommendations.Select(r => (JsonNode)Select(Thumbnails(new JsonObject
+                return Page(_data.Recommendations.Select(r => Select(Thumbnails(new JsonObject
                 {
                     ["id"] = r.Id,
                     ["name"] = r.Title,
@@ -148,7 +148,7 @@ public class OneDriveServer : IDisposable
             Thumbnails(o, i.CoverImageItemId ?? i.Id, query, request);
             if (searched)
                 o["searchResult"] = i.OnClickTelemetryUrl is null ? new JsonObject() : new JsonObject { ["onClickTelemetryUrl"] = i.OnClickTelemetryUrl };
-            return (JsonNode)Select(o, query);
+            return Select(o, query);
         }), query, next);
     }
 
