@@ -50,7 +50,7 @@ public class GalleryTests
         var oneDrive = Fake.Of<IOneDriveService>(("IsItemKeyFromOneDrivePersonal", (ulong key) => key == 1));
         var page = new OneDriveGalleryPageParameter(Fake.Of<ISyncProviderRoot>());
         var navigation = Fake.Of<INavigationService>(("get_CurrentPageNavigationInfo",
-            () => (IPageNavigationInfo)new PageNavigationInfo { Page = null, PageParameter = page, PageGalleryType = page.GalleryType }));
+            () => new PageNavigationInfo { Page = null, PageParameter = page, PageGalleryType = page.GalleryType }));
         var delete = new DeleteService(store, null, Host.Get<IOperationGroupService>(), Host.Get<INotificationService>(), null, navigation,
             Fake.Of<ITelemetryService>(), Fake.Of<ISelectionService>(), new DuplicateService(store, oneDrive), null, oneDrive, null);
 
