@@ -396,7 +396,7 @@ namespace PhotosManager.ViewModels
         private void DragStarting(ImportDragStartingCommandParameter parameter)
         {
             var dragItemsStartingEventArgs = parameter.DragItemsStartingEventArgs;
-            dragItemsStartingEventArgs.Data.Properties.Add("ImportMediaItem", true);
+            dragItemsStartingEventArgs.Data.Properties.Add(DragEventArgsDataKeys.ImportMediaItemDataKey, true);
             var draggedItems = dragItemsStartingEventArgs.Items;
             if (CanExecuteIfBetweenZeroAndStorageFileMax(draggedItems.Count))
             {

@@ -77,7 +77,7 @@ public partial class MediaCollectionLoadViewModel : ObservableObject, IEventSubs
         // key; the "noPersonalOneDriveRoot" entry is skipped.
         foreach (var pair in _applicationSettings.GetOneDriveRootsStatusRaw())
         {
-            if (!pair.Value && pair.Key != "noPersonalOneDriveRoot")
+            if (!pair.Value && pair.Key != IApplicationSettings.Constants.NoPersonalOneDriveRootKey)
             {
                 _store.MediaCollection.SetCloudSources(Photos.Models.Provider.OneDrive, pair.Key, pair.Value);
             }
