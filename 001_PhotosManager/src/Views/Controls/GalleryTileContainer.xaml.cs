@@ -557,14 +557,17 @@ public sealed class GalleryTileContainer
 
         // Update checkbox as well.
         container.PartSelectionCheckbox ??= container.LoadSelectionCheckbox();
-        // When the checkbox can't be loaded, the screen reader status also stays as it was, since
-        // the return comes before it is set.
-        if (container.PartSelectionCheckbox is null || e.NewValue is not bool value)
+        // Before the template is applied there is no checkbox yet; it gets IsChecked when it is
+        // loaded, and the screen reader status below is set in either case.
+        if (e.NewValue is not bool value)
         {
             return;
         }
 
-        container.PartSelectionCheckbox.IsChecked = value;
+        if (container.PartSelectionCheckbox is not null)
+        {
+            container.PartSelectionCheckbox.IsChecked = value;
+        }
 
         // The item status starts as deselected in the constructor and is brought up to date on
         // each selection change, so screen readers announce the current state.
